@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.Serialization;
+using System.Text.Json.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+
+namespace GarmeNia.Core.Model.Hl7
+{
+	/// <summary>
+	/// Nine-component coded element bound to composite 01813; Pos values give the wire order, so
+	/// reordering properties does not change the serialized layout.
+	/// </summary>
+	[DataContract]
+	  [Serializable]
+	  [Composite("01813")]
+	public class HLErrorCode
+	{
+		/// <summary>
+		/// Storage key only; excluded from XML, JSON and data-contract output so it never appears
+		/// in a message.
+		/// </summary>
+		[XmlIgnore]
+		[JsonIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+		/// <summary>
+		/// Checked against the MessageErrorCondition code list rather than a length limit, unlike
+		/// the free-text identifiers in sibling composites.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_1", typeof (MessageErrorCondition))]
+		[Pos(1)]
+		public string Identifier_01 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof (AlphanumericText))]
+		[Pos(2)]
+		public string Text_02 { get; set; }
+		[DataMember]
+		[DataElement("CWE_3", typeof (CodingSystemCode))]
+		[Pos(3)]
+		public string NameOfCodingSystem_03 { get; set; }
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof (AlphanumericText))]
+		[Pos(4)]
+		public string AlternateIdentifier_04 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof (AlphanumericText))]
+		[Pos(5)]
+		public string AlternateText_05 { get; set; }
+		[DataMember]
+		[DataElement("CWE_6", typeof (CodingSystemCode))]
+		[Pos(6)]
+		public string NameOfAlternateCodingSystem_06 { get; set; }
+		/// <summary>
+		/// Version fields cap at 10 characters, half the 20 allowed for identifiers.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof (AlphanumericText))]
+		[Pos(7)]
+		public string CodingSystemVersionID_07 { get; set; }
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof (AlphanumericText))]
+		[Pos(8)]
+		public string AlternateCodingSystemVersionID_08 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof (AlphanumericText))]
+		[Pos(9)]
+		public string OriginalText_09 { get; set; }
+	}
+}

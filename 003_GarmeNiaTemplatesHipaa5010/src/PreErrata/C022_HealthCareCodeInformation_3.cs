@@ -1,0 +1,105 @@
+namespace GarmeNia.Templates.Hipaa5010.PreErrata
+{
+	using System;
+	using System.Runtime.Serialization;
+	using GarmeNia.Core.Annotations.Edi;
+	using GarmeNia.Core.Annotations.Validation;
+	using GarmeNia.Core.Model.Edi;
+	using GarmeNia.Core.Model.Edi.X12;
+	using GarmeNia.Templates.Hipaa5010;
+
+	/// <summary>
+	/// Composite C022 variant that differs from _2 only in its code lists: X12_ID_1270_2 for
+	/// position 1 and X12_ID_1250_6 for position 3; positions 1 to 4 stay required.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("C022")]
+	public class C022_HealthCareCodeInformation_3 : C022, I_C022
+	{
+		/// <summary>
+		/// Qualifier must be one of the X12_ID_1270_2 codes and cannot be left empty.
+		/// </summary>
+		[DataMember]
+		[Pos(1)]
+		[DataElement("1270", typeof(X12_ID_1270_2))]
+		[Required]
+		public override string CodeListQualifierCode_01 { get; set; }
+
+		///<remarks>
+		///Max length: 30
+		///</remarks>
+		[DataMember]
+		[Pos(2)]
+		[DataElement("1271", typeof(X12_AN))]
+		[Required]
+		[StringLength(1, 30)]
+		public override string IndustryCode_02 { get; set; }
+
+		/// <summary>
+		/// Paired with position 4, and both required, so a date format qualifier is never sent
+		/// without its date value.
+		/// </summary>
+		[DataMember]
+		[Pos(3)]
+		[DataElement("1250", typeof(X12_ID_1250_6))]
+		[Paired(new [] {4})]
+		[Required]
+		public override string DateTimePeriodFormatQualifier_03 { get; set; }
+
+		///<remarks>
+		///Max length: 35
+		///</remarks>
+		[DataMember]
+		[Pos(4)]
+		[DataElement("1251", typeof(X12_AN))]
+		[Required]
+		[StringLength(1, 35)]
+		public override string DateTimePeriod_04 { get; set; }
+
+		///<remarks>
+		///Max length: 18
+		///</remarks>
+		[DataMember]
+		[Pos(5)]
+		[DataElement("782", typeof(X12_R))]
+		[StringLength(1, 18)]
+		public override string MonetaryAmount_05 { get; set; }
+
+		///<remarks>
+		///Max length: 15
+		///</remarks>
+		[DataMember]
+		[Pos(6)]
+		[DataElement("380", typeof(X12_R))]
+		[StringLength(1, 15)]
+		public override string Quantity_06 { get; set; }
+
+		///<remarks>
+		///Max length: 30
+		///</remarks>
+		[DataMember]
+		[Pos(7)]
+		[DataElement("799", typeof(X12_AN))]
+		[StringLength(1, 30)]
+		public override string VersionIdentifier_07 { get; set; }
+
+		///<remarks>
+		///Max length: 30
+		///</remarks>
+		[DataMember]
+		[Pos(8)]
+		[DataElement("1271", typeof(X12_AN))]
+		[Exclusion(new [] {9})]
+		[StringLength(1, 30)]
+		public override string IndustryCode_08 { get; set; }
+
+		/// <summary>
+		/// Mutually exclusive with IndustryCode_08; a message carrying both fails validation.
+		/// </summary>
+		[DataMember]
+		[Pos(9)]
+		[DataElement("1073", typeof(X12_ID_1073_2))]
+		public override string YesNoConditionorResponseCode_09 { get; set; }
+	}
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Hl7;
+using GarmeNia.Templates.Hl7;
+
+namespace GarmeNia.Templates.Hl726
+{
+	
+	/// <summary>
+	/// Nine components in Pos order 1 to 9; a gap or duplicate Pos would misplace every component
+	/// after it.
+	/// </summary>
+	[DataContract]
+	[Serializable]
+	[Composite("00528")]
+	public class AccidentCode
+	{
+		/// <summary>
+		/// Zero to 20 characters, so an empty code is within range.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_1", typeof(HL7_AN))]
+		[Pos(1)]
+		public virtual string AccidentCode01 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+		/// <summary>
+		/// This and the alternate system at Pos 6 carry no StringLength; only the HL7_ID_396 type
+		/// applies.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+		[DataMember]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+		/// <summary>
+		/// Not part of the serialized message: both XML and data contract serializers skip it.
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+	}
+}

@@ -1,0 +1,95 @@
+namespace GarmeNia.Templates.Hl726
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using GarmeNia.Core.Annotations.Edi;
+    using GarmeNia.Core.Annotations.Validation;
+    using GarmeNia.Core.Model.Edi;
+    using Hl7 = GarmeNia.Core.Model.Hl7;
+
+    /// <summary>
+    /// HL7 Composite 00204 - ALLERGEN TYPE CODE
+    /// </summary>
+    [Serializable]
+	[DataContract]
+	[Composite("00204")]
+	public class AllergenTypeCode
+	{
+		/// <summary>
+		/// Property is used internally by the library to identify the position in the data and should not be changed.
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+
+		/// <summary>
+		/// The allergen type code is checked against HL7_ID_127, referenced without the Hl7 alias,
+		/// while the other lists use it.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_1", typeof(HL7_ID_127))]
+		[Pos(1)]
+		public virtual string AllergenTypeCode01 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_2", typeof(Hl7.HL7_AN))]
+		[StringLength(0, 199)]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+
+		/// <summary>
+		/// Positions 3 and 6 both validate against HL7_ID_396.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+
+		/// <summary>
+		/// An alternate identifier longer than 20 characters fails validation.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_4", typeof(Hl7.HL7_AN))]
+		[StringLength(0, 20)]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_5", typeof(Hl7.HL7_AN))]
+		[StringLength(0, 199)]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+
+		/// <summary>
+		/// Each version ID at positions 7 and 8 may be up to 10 characters.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_7", typeof(Hl7.HL7_AN))]
+		[StringLength(0, 10)]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_8", typeof(Hl7.HL7_AN))]
+		[StringLength(0, 10)]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+
+		/// <summary>
+		/// Every part is optional, so an allergen type code may arrive wholly empty and still
+		/// validate.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_9", typeof(Hl7.HL7_AN))]
+		[StringLength(0, 199)]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+
+	}
+}

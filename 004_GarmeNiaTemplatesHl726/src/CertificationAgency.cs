@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Hl7;
+using GarmeNia.Templates.Hl7;
+
+namespace GarmeNia.Templates.Hl726
+{
+	
+	/// <summary>
+	/// Same nine-component layout as the other coded-value templates here; only the Composite
+	/// number and first property name differ.
+	/// </summary>
+	[DataContract]
+	[Serializable]
+	[Composite("00519")]
+	public class CertificationAgency
+	{
+		/// <summary>
+		/// Identifier limited to 0 to 20 characters, so an empty value is accepted.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_1", typeof(HL7_AN))]
+		[Pos(1)]
+		public virtual string CertificationAgency01 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+		[DataMember]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+		[DataMember]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+		/// <summary>
+		/// Version IDs are capped at 10 characters, shorter than the 20 allowed for identifiers.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+		/// <summary>
+		/// XmlIgnore and IgnoreDataMember keep this out of all serialized forms.
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+	}
+}

@@ -1,0 +1,106 @@
+#region
+
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Tags;
+using GarmeNia.Core.Model.Hl7;
+
+#endregion
+
+namespace GarmeNia.Templates.Hl726
+{
+    /// <summary>
+    /// CWE composite; each component's Pos sets its place in the field.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [Composite("00811")]
+    
+    
+    public class PatientsRelationshipToInsured
+    {
+		/// <summary>
+		/// Primary code restricted to table HL7_ID_344.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_1", typeof (HL7_ID_344))]
+		[Pos(1)]
+		public virtual string PatientsRelationshipToInsured01 { get; set; }
+		
+		[DataMember]
+		[DataElement("CWE_2", typeof (HL7_AN))]
+		[StringLength(0, 199)]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+		
+		/// <summary>
+		/// Validated against table HL7_ID_396, shared with position 6.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_3", typeof (HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+		
+		[DataMember]
+		[DataElement("CWE_4", typeof (HL7_AN))]
+		[StringLength(0, 20)]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+		
+		/// <summary>
+		/// Alternate text capped at 199 characters.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_5", typeof (HL7_AN))]
+		[StringLength(0, 199)]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+		
+		[DataMember]
+		[DataElement("CWE_6", typeof (HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+		
+		[DataMember]
+		[DataElement("CWE_7", typeof (HL7_AN))]
+		[StringLength(0, 10)]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+		
+		/// <summary>
+		/// At most 10 characters; null or empty passes.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_8", typeof (HL7_AN))]
+		[StringLength(0, 10)]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+		
+		[DataMember]
+		[DataElement("CWE_9", typeof (HL7_AN))]
+		[StringLength(0, 199)]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+		
+
+		
+		
+
+        /// <summary>
+        /// Excluded from both XML and data-contract output.
+        /// </summary>
+        [XmlIgnore]
+        [IgnoreDataMember]
+        public int Id
+        {
+            // Derived from the object hash each time it is read.
+            get { return GetHashCode(); }
+            // Setter is empty, so assigned values never persist.
+            set { }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace GarmeNia.Templates.Hl726
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.Xml.Serialization;
+	
+	using GarmeNia.Core.Annotations.Edi;
+	using GarmeNia.Core.Annotations.Validation;
+	using GarmeNia.Core.Model.Edi;
+	using GarmeNia.Core.Model.Edi.ErrorContext;
+	using GarmeNia.Core.Model.Hl7;
+
+	/// <summary>
+	/// Nine positional components; unlike its siblings, the first one is free text, not a table
+	/// code.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("01891")]
+	public class CostCenterCode
+	{
+		/// <summary>
+		/// Excluded from both serializers, so it never appears in a message.
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+
+		/// <summary>
+		/// The code is plain alphanumeric, checked only for a length of zero to twenty characters,
+		/// with no code table.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_1", typeof(HL7_AN))]
+		[Pos(1)]
+		public virtual string CostCenterCode01 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+
+		/// <summary>
+		/// Only the coding system names, primary and alternate, are bound to a table here.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+
+		/// <summary>
+		/// Original text allows up to 199 characters, the same as the other texts.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+	}
+}

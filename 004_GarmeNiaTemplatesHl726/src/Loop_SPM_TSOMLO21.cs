@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Annotations.Edi;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.Hl726
+{
+	/// <summary>
+	/// SPM: Group
+	/// </summary>
+	[Serializable, DataContract, Group(typeof(SPM))]
+	public class Loop_SPM_TSOMLO21
+	{
+
+
+		/// <summary>
+		/// Identifies each component instance within parent collection
+		/// </summary>
+		[XmlIgnore, IgnoreDataMember]
+		public int Id { get; set; }
+
+
+
+
+		/// <summary>
+		///SPM (Pos: 1)
+		/// </summary>
+		[DataMember, Required, Pos(1)]
+		public virtual SPM SPM { get; set; }
+
+		/// <summary>
+		///OBX (Pos: 2)
+		/// </summary>
+		[DataMember, Pos(2)]
+		public virtual List<OBX> OBX { get; set; }
+
+		/// <summary>
+		///SAC (Pos: 3)
+		/// </summary>
+		[DataMember, Pos(3)]
+		public virtual List<Loop_SAC_TSOMLO21> LoopSAC { get; set; }
+	}
+}

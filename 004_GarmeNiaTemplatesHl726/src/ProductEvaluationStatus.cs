@@ -1,0 +1,77 @@
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Hl7;
+using System.Xml.Serialization;
+
+
+namespace GarmeNia.Templates.Hl726
+{
+	/// <summary>
+	/// CWE composite with nine components in order; the first is checked against a code table.
+	/// </summary>
+	[System.Serializable]
+	[DataContract]
+	[Composite("01112")]
+	public class ProductEvaluationStatus
+	{
+		/// <summary>
+		/// Marked so that neither DataContract nor XML serialization writes it.
+		/// </summary>
+		[IgnoreDataMember]
+		[XmlIgnore]
+		public int Id { get; set; }
+
+		/// <summary>
+		/// Value comes from the HL7_ID_247 table and has no StringLength limit.
+		/// </summary>
+		[DataMember]
+		[Pos(1)]
+		[DataElement("CWE_1", typeof(HL7_ID_247))]
+		public virtual string ProductEvaluationStatus01 { get; set; }
+		/// <summary>
+		/// Limited to 199 characters; an empty value is accepted.
+		/// </summary>
+		[DataMember]
+		[Pos(2)]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		public virtual string Text_02 { get; set; }
+		/// <summary>
+		/// Coding-system name is checked against HL7_ID_396, like component six.
+		/// </summary>
+		[DataMember]
+		[Pos(3)]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+		[DataMember]
+		[Pos(4)]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		public virtual string AlternateIdentifier_04 { get; set; }
+		[DataMember]
+		[Pos(5)]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		public virtual string AlternateText_05 { get; set; }
+		[DataMember]
+		[Pos(6)]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+		[DataMember]
+		[Pos(7)]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+		[DataMember]
+		[Pos(8)]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+		[DataMember]
+		[Pos(9)]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		public virtual string OriginalText_09 { get; set; }
+	}
+}

@@ -1,0 +1,105 @@
+namespace GarmeNia.Templates.Hl726
+{
+	using System;
+	using System.Linq;
+	using System.Xml.Serialization;
+	using System.Runtime.Serialization;
+	using GarmeNia.Core.Annotations.Edi;
+	using GarmeNia.Core.Annotations.Validation;
+	using Hl7 = GarmeNia.Core.Model.Hl7;
+
+	/// <summary>
+	/// The CWE data type consists of nine components. For a specified set of values (HL7 tables and user-defined tables), the first three components must be valued.  The remaining components are optional. For values from HL7 tables, the second through third components are fixed. All of the fields in this data type are of the ST data type.     
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("01962")]
+	public class ProductServiceCodeModifier
+	{
+		/// <summary>
+		/// This is a dummy id - not to be used.     
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+		
+		/// <summary>
+		/// Comp 1: Identifier        
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_1", typeof(Hl7.HL7_AN))]
+		[Pos(1)]
+		public virtual string ProductServiceCodeModifier01 { get; set; }
+		
+		/// <summary>
+		/// Comp 2: Text        
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(Hl7.HL7_AN))]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+		
+		/// <summary>
+		/// Comp 3: Name Of Coding System        
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+		
+		/// <summary>
+		/// Comp 4: Alternate Identifier        
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(Hl7.HL7_AN))]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+		
+		/// <summary>
+		/// Comp 5: Alternate Text        
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(Hl7.HL7_AN))]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+		
+		/// <summary>
+		/// Comp 6: Name Of Alternate Coding System        
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+		
+		/// <summary>
+		/// Comp 7: Coding System Version ID        
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(Hl7.HL7_AN))]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+		
+		/// <summary>
+		/// Comp 8: Alternate Coding System Version ID        
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(Hl7.HL7_AN))]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+		
+		/// <summary>
+		/// Comp 9: Original Text        
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(Hl7.HL7_AN))]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+	}
+}

@@ -1,0 +1,80 @@
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Hl7;
+using System.Xml.Serialization;
+
+
+namespace GarmeNia.Templates.Hl726
+{
+	/// <summary>
+	/// Maps one CWE composite; Pos sets the order of the nine components, and the values in each
+	/// Pos must stay unique and in sequence.
+	/// </summary>
+	[System.Serializable]
+	[DataContract]
+	[Composite("01138")]
+	public class ReferralPriority
+	{
+		/// <summary>
+		/// Identifies the row for storage only; IgnoreDataMember and XmlIgnore keep it out of both
+		/// serializers, so it never appears in a message.
+		/// </summary>
+		[IgnoreDataMember]
+		[XmlIgnore]
+		public int Id { get; set; }
+
+		/// <summary>
+		/// Takes no StringLength; it is validated against the HL7_ID_280 code table instead of by
+		/// length.
+		/// </summary>
+		[DataMember]
+		[Pos(1)]
+		[DataElement("CWE_1", typeof(HL7_ID_280))]
+		public virtual string ReferralPriority01 { get; set; }
+		/// <summary>
+		/// Accepts up to 199 characters, and an empty value passes the length check.
+		/// </summary>
+		[DataMember]
+		[Pos(2)]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		public virtual string Text_02 { get; set; }
+		/// <summary>
+		/// Components three and six are checked against the HL7_ID_396 coding-system table.
+		/// </summary>
+		[DataMember]
+		[Pos(3)]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+		[DataMember]
+		[Pos(4)]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		public virtual string AlternateIdentifier_04 { get; set; }
+		[DataMember]
+		[Pos(5)]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		public virtual string AlternateText_05 { get; set; }
+		[DataMember]
+		[Pos(6)]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+		[DataMember]
+		[Pos(7)]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+		[DataMember]
+		[Pos(8)]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+		[DataMember]
+		[Pos(9)]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		public virtual string OriginalText_09 { get; set; }
+	}
+}

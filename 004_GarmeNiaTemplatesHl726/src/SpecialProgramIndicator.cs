@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Hl7;
+using GarmeNia.Templates.Hl7;
+
+namespace GarmeNia.Templates.Hl726
+{
+	
+	/// <summary>
+	/// Positional composite: parsing assigns each component by Pos, so a field's number matters
+	/// more than where it sits in the class.
+	/// </summary>
+	[DataContract]
+	[Serializable]
+	[Composite("00541")]
+	public class SpecialProgramIndicator
+	{
+		/// <summary>
+		/// Identifier up to 20 characters; an empty string stays within the StringLength range.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_1", typeof(HL7_AN))]
+		[Pos(1)]
+		public virtual string SpecialProgramIndicator01 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+		/// <summary>
+		/// Validated through the HL7_ID_396 element type rather than a StringLength range.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+		[DataMember]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+		/// <summary>
+		/// Kept out of XML and data contract output by XmlIgnore and IgnoreDataMember.
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+	}
+}

@@ -1,0 +1,90 @@
+namespace GarmeNia.Templates.Hl726
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.Xml.Serialization;
+	
+	using GarmeNia.Core.Annotations.Edi;
+	using GarmeNia.Core.Annotations.Validation;
+	using GarmeNia.Core.Model.Edi;
+	using GarmeNia.Core.Model.Edi.ErrorContext;
+	using GarmeNia.Core.Model.Hl7;
+
+	/// <summary>
+	/// Maps one coded entry of nine positional components; the Composite attribute ties this class
+	/// to that component layout in messages.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("01908")]
+	public class SpecimenHandlingCode
+	{
+		/// <summary>
+		/// Kept out of XML and data contract output, so it never travels in a message.
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+
+		/// <summary>
+		/// The code must come from the code table bound by HL7_ID_376; it has no length limit of
+		/// its own here.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_1", typeof(HL7_ID_376))]
+		[Pos(1)]
+		public virtual string SpecimenHandlingCode01 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+
+		/// <summary>
+		/// Version IDs allow up to ten characters, empty included; longer values fail validation.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+
+		/// <summary>
+		/// Original text shares the 199 character limit of the other text fields.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+	}
+}

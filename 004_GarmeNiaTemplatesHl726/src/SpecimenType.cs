@@ -1,0 +1,89 @@
+namespace GarmeNia.Templates.Hl726
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.Xml.Serialization;
+	
+	using GarmeNia.Core.Annotations.Edi;
+	using GarmeNia.Core.Annotations.Validation;
+	using GarmeNia.Core.Model.Edi;
+	using GarmeNia.Core.Model.Edi.ErrorContext;
+	using GarmeNia.Core.Model.Hl7;
+
+	/// <summary>
+	/// Holds a coded specimen type as nine ordered components; Pos attributes set the order, not
+	/// property declaration order.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("01900")]
+	public class SpecimenType
+	{
+		/// <summary>
+		/// Never serialized to XML or data contracts, so it is not part of any message.
+		/// </summary>
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+
+		/// <summary>
+		/// Checked against the code table bound by HL7_ID_487 rather than by length.
+		/// </summary>
+		[DataMember]
+		[DataElement("CWE_1", typeof(HL7_ID_487))]
+		[Pos(1)]
+		public virtual string SpecimenType01 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_2", typeof(HL7_AN))]
+		[Pos(2)]
+		public virtual string Text_02 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[Pos(3)]
+		public virtual string NameOfCodingSystem_03 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 20)]
+		[DataElement("CWE_4", typeof(HL7_AN))]
+		[Pos(4)]
+		public virtual string AlternateIdentifier_04 { get; set; }
+
+		/// <summary>
+		/// Alternate text has the same 199 character limit as the primary text.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_5", typeof(HL7_AN))]
+		[Pos(5)]
+		public virtual string AlternateText_05 { get; set; }
+
+		[DataMember]
+		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[Pos(6)]
+		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_7", typeof(HL7_AN))]
+		[Pos(7)]
+		public virtual string CodingSystemVersionID_07 { get; set; }
+
+		/// <summary>
+		/// Alternate version ID also allows zero to ten characters.
+		/// </summary>
+		[DataMember]
+		[StringLength(0, 10)]
+		[DataElement("CWE_8", typeof(HL7_AN))]
+		[Pos(8)]
+		public virtual string AlternateCodingSystemVersionID_08 { get; set; }
+
+		[DataMember]
+		[StringLength(0, 199)]
+		[DataElement("CWE_9", typeof(HL7_AN))]
+		[Pos(9)]
+		public virtual string OriginalText_09 { get; set; }
+	}
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.ModelBinder;
+using GarmeNia.Core.Model.Hl7;
+
+namespace GarmeNia.Templates.Hl726
+{
+    /// <summary>
+    /// LSUU12
+    /// Laboratory Automation
+    /// 
+    /// Laboratory Automation
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [Message("HL7", "LSUU12")]
+    public class TSLSUU12 : EdiMessage
+    {
+        /// <summary>
+        /// Id used by GarmeNia to optimize internal serialization/deserialization. Not used in xml serialization.
+        /// <para>Path: LSUU12 - Laboratory Automation</para>
+        /// </summary>
+        [IgnoreDataMember]
+        [XmlIgnore]
+        public Int32 Id { get; set; }
+    
+        /// <summary>
+        /// Property MSH.
+        /// <para>Path: LSUU12 - Laboratory Automation / MSH</para>
+        /// </summary>
+        [DataMember]
+        [Pos(1)]
+        [Required]
+        public virtual MSH MSH { get; set; }
+        
+        /// <summary>
+        /// List of SFT.
+        /// <para>Path: LSUU12 - Laboratory Automation / SFT</para>
+        /// </summary>
+        [DataMember]
+        [Pos(2)]
+        public virtual List<SFT> SFT { get; set; }
+        
+        /// <summary>
+        /// Property UAC.
+        /// <para>Path: LSUU12 - Laboratory Automation / UAC</para>
+        /// </summary>
+        [DataMember]
+        [Pos(3)]
+        public virtual UAC UAC { get; set; }
+        
+        /// <summary>
+        /// Property EQU.
+        /// <para>Path: LSUU12 - Laboratory Automation / EQU</para>
+        /// </summary>
+        [DataMember]
+        [Pos(4)]
+        [Required]
+        public virtual EQU EQU { get; set; }
+        
+        /// <summary>
+        /// List of EQP.
+        /// <para>Path: LSUU12 - Laboratory Automation / EQP</para>
+        /// </summary>
+        [DataMember]
+        [Pos(5)]
+        [Required]
+        public virtual List<EQP> EQP { get; set; }
+        
+        /// <summary>
+        /// Property ROL.
+        /// <para>Path: LSUU12 - Laboratory Automation / ROL</para>
+        /// </summary>
+        [DataMember]
+        [Pos(6)]
+        public virtual ROL ROL { get; set; }
+    }
+
+}

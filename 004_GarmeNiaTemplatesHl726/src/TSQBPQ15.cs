@@ -1,0 +1,72 @@
+namespace GarmeNia.Templates.Hl726
+{
+    using System;
+    using GarmeNia.Core.Model.Hl7;
+    using GarmeNia.Core.Annotations.Edi;
+    using GarmeNia.Core.Annotations.Validation;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+    using System.Collections.Generic;
+    
+    /// <summary>
+    /// Model of the QBPQ15 message; it holds two RCP and DSC pairs in sequence, at positions 5 to
+    /// 8.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [Message("HL7", "QBPQ15")]
+    public class TSQBPQ15: GarmeNia.Core.Model.Edi.EdiMessage
+    {
+        /// <summary>
+        /// Kept out of XML and data contract output, so it never appears in the serialized message.
+        /// </summary>
+        [XmlIgnore]
+        [IgnoreDataMember]
+        public int Id { get; set; }
+        
+        [DataMember]
+        [Required]
+        [Pos(1)]
+        public virtual MSH MSH { get; set; }
+        
+        /// <summary>
+        /// SFT may repeat, so it is a list; it is optional, and an empty or null list is allowed.
+        /// </summary>
+        [DataMember]
+        [Pos(2)]
+        public virtual List<SFT> SFT { get; set; }
+        
+        [DataMember]
+        [Pos(3)]
+        public virtual UAC UAC { get; set; }
+        
+        [DataMember]
+        [Required]
+        [Pos(4)]
+        public virtual QPD QPD { get; set; }
+        
+        [DataMember]
+        [Required]
+        [Pos(5)]
+        public virtual RCP RCP { get; set; }
+        
+        [DataMember]
+        [Pos(6)]
+        public virtual DSC DSC { get; set; }
+        
+        /// <summary>
+        /// The second RCP is also required, so a message with only one RCP fails validation.
+        /// </summary>
+        [DataMember]
+        [Required]
+        [Pos(7)]
+        public virtual RCP RCP2 { get; set; }
+        
+        /// <summary>
+        /// The second DSC is optional and must come after the second RCP.
+        /// </summary>
+        [DataMember]
+        [Pos(8)]
+        public virtual DSC DSC2 { get; set; }
+    }
+}

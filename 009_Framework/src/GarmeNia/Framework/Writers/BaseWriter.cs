@@ -1,0 +1,88 @@
+using GarmeNia.Core.Model.Edi;
+using System;
+using System.IO;
+using System.Text;
+
+namespace GarmeNia.Framework.Writers
+{
+	public abstract class BaseWriter : IDisposable
+	{
+		protected readonly StreamWriter Writer;
+
+		protected readonly string PostFix;
+
+		protected readonly bool PreserveWhitespace;
+
+		protected BaseWriter(Stream stream, string postfix, bool preserveWhitespace, Encoding encoding)
+		{
+			if (stream == null)
+			{
+				throw new ArgumentNullException(StringTable.DecodeString("谿讪谽豼谿讪谚豹谪讼", 63621));
+			}
+			Stream stream1 = stream;
+			Encoding uTF8 = encoding;
+			if (encoding == null)
+			{
+				uTF8 = Encoding.UTF8;
+			}
+			this.Writer = new StreamWriter(stream1, uTF8, 1024, true);
+			string str = postfix;
+			if (postfix == null)
+			{
+				str = "";
+			}
+			this.PostFix = str;
+			this.PreserveWhitespace = preserveWhitespace;
+		}
+
+		protected BaseWriter(string path, bool append, string postfix, bool preserveWhitespace, Encoding encoding)
+		{
+			if (string.IsNullOrEmpty(path))
+			{
+				throw new ArgumentNullException(StringTable.DecodeString("馞谦馃豾谽谤谢谧谪难豺谿", 61675));
+			}
+			FileStream fileStream = File.Open(path, (append ? FileMode.Append : FileMode.Create), FileAccess.Write);
+			FileStream fileStream1 = fileStream;
+			Encoding uTF8 = encoding;
+			if (encoding == null)
+			{
+				uTF8 = Encoding.UTF8;
+			}
+			this.Writer = new StreamWriter(fileStream1, uTF8, 4096, false);
+			string str = postfix;
+			if (postfix == null)
+			{
+				str = "";
+			}
+			this.PostFix = str;
+			this.PreserveWhitespace = preserveWhitespace;
+		}
+
+		public virtual void Dispose()
+		{
+			StreamWriter writer = this.Writer;
+
+			if (writer != null) {
+				this.Writer.Flush();
+			}
+			StreamWriter streamWriter = this.Writer;
+			if (streamWriter != null)
+			{
+				streamWriter.Dispose();
+			}
+		}
+
+		[Obsolete("Flush is deprecated, use the Dispose method of the BaseWriter instead (either implicitly or explicitly).")]
+		public virtual void Flush()
+		{
+			this.Writer.Flush();
+		}
+
+		public abstract void Write(EdiMessage message, bool autoTrailer = true);
+
+		protected void Write(string segment)
+		{
+			this.Writer.Write(string.Concat(segment, this.PostFix));
+		}
+	}
+}

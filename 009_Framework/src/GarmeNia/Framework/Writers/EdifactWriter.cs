@@ -1,0 +1,55 @@
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Edifact;
+
+namespace GarmeNia.Framework.Writers
+{
+	public sealed class EdifactWriter : EdiWriter<UNB, UNG>
+	{
+		public override void Write(UNB interchangeHeader, Separators separators = null)
+		{
+			Separators separators1 = separators;
+			if (separators == null)
+			{
+				separators1 = base.Separators;
+			}
+			Separators separator = separators1;
+			if (!separator.bq(Separators.Edifact))
+			{
+				this.Write(separator.ToUna());
+			}
+			base.BeginInterchange(interchangeHeader, interchangeHeader.InterchangeControlReference_5, separators);
+		}
+
+		public override void Write(UNG groupHeader)
+		{
+			base.BeginGroup(groupHeader, groupHeader.GroupReferenceNumber_5);
+		}
+
+		protected override object SetGroupTrailer(int count, string controlNr)
+		{
+			return new UNE()
+			{
+				GroupControlCount_1 = count.ToString(),
+				GroupReferenceNumber_2 = controlNr
+			};
+		}
+
+		protected override object SetInterchangeTrailer(int count, string controlNr)
+		{
+			return new UNZ()
+			{
+				InterchangeControlCount_1 = count.ToString(),
+				InterchangeControlReference_2 = controlNr
+			};
+		}
+
+		protected override object SetMessageTrailer(int count, string controlNr)
+		{
+			return new UNT()
+			{
+				NumberofSegmentsinaMessage_01 = count.ToString(),
+				MessageReferenceNumber_02 = controlNr
+			};
+		}
+	}
+}
