@@ -273,9 +273,9 @@ internal class EdiDataElementValidator
             return new DataElementErrorContext(dataElementName, context.InSegmentIndex, DataElementErrorCode.InvalidCharacterInDataElement, context.InCompositeIndex, context.RepetitionIndex, value, ResourceStrings.GetString(29550) + value + ResourceStrings.GetString(29565) + usedSyntaxSet.GetName() + ResourceStrings.GetString(29587) + usedSyntaxSet.GetValidChars());
 
         // A component separator inside the value would split it on output, so its presence is
-        // reported as an error.
+        // reported as an invalid character.
         if (context.ComponentDataElement.HasValue && value.Contains(context.ComponentDataElement.Value))
-            return new DataElementErrorContext(dataElementName, context.InSegmentIndex, DataElementErrorCode.DataElementTooLong, context.InCompositeIndex, context.RepetitionIndex, value, ResourceStrings.GetString(30685) + context.ComponentDataElement.Value + ResourceStrings.GetString(29713));
+            return new DataElementErrorContext(dataElementName, context.InSegmentIndex, DataElementErrorCode.InvalidCharacterInDataElement, context.InCompositeIndex, context.RepetitionIndex, value, ResourceStrings.GetString(30685) + context.ComponentDataElement.Value + ResourceStrings.GetString(29713));
 
         return null;
     }

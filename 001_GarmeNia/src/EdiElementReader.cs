@@ -14,7 +14,7 @@ using GarmeNia.Core.Annotations.Validation;
 
 /// <summary>
 /// Reflection-driven reader that fills the properties of mapped item objects from one segment's
-/// value. Any failure tied to a position is raised as a SegmentErrorException whose context carries
+/// value. Any failure tied to a position is raised as a SegmentException whose context carries
 /// the tag, segment index and element position.
 /// </summary>
 internal static class EdiElementReader
@@ -183,7 +183,7 @@ internal static class EdiElementReader
 
                     parseError.Add(error);
 
-                    throw new SegmentErrorException(parseError);
+                    throw new SegmentException(parseError);
                 }
 
                 // ISA control properties are never split on the repetition separator, because that
@@ -212,7 +212,7 @@ internal static class EdiElementReader
                     {
                         var error = new DataElementErrorContext(
                             EdiReflectionExtensions.GetElementTypeInfo(prop.Property).GetCustomAttribute<EdiAttribute>().Id,
-                            positionIndex, exception.ErrorCode, exception.Position, repetitionIndex, repetition,
+                            positionIndex, exception.GetErrorCode(), exception.GetErrorPosition(), repetitionIndex, repetition,
                             exception.Message);
 
                         var parseError = new SegmentErrorContext(context.Tag, segmentIndex,
@@ -221,7 +221,7 @@ internal static class EdiElementReader
 
                         parseError.Add(error);
 
-                        throw new SegmentErrorException(parseError);
+                        throw new SegmentException(parseError);
                     }
                 }
 
@@ -284,7 +284,7 @@ internal static class EdiElementReader
 
                 parseError.Add(error);
 
-                throw new SegmentErrorException(parseError);
+                throw new SegmentException(parseError);
             }
             var value = remainStringValue.Substring(0, lenAttr.MaxLen);
             remainStringValue = remainStringValue.Substring(lenAttr.MaxLen);
@@ -303,7 +303,7 @@ internal static class EdiElementReader
                 context.Tag + ResourceStrings.GetString(27643));
 
             parseError.Add(error);
-            throw new SegmentErrorException(parseError);
+            throw new SegmentException(parseError);
         }
     }
         
@@ -359,7 +359,7 @@ internal static class EdiElementReader
 
                 parseError.Add(error);
 
-                throw new SegmentErrorException(parseError);
+                throw new SegmentException(parseError);
             }
 
             index++;
@@ -380,14 +380,14 @@ internal static class EdiElementReader
         }
         catch (Exception exception)
         {
-            throw new ValidationException(exception.Message, ReaderErrorCode.InvalidInterchangeContent);
+            throw new ReaderException(exception.Message, ReaderErrorCode.InvalidInterchangeContent);
         }
     }
         
     public static T CreateItem<T>(Segment context, int segmentIndex)
     {
         // T needs a public parameterless constructor, or Activator throws, and the ReadItem
-        // wrapper turns that into a ValidationException.
+        // wrapper turns that into a ReaderException.
         T item = (T)Activator.CreateInstance(typeof(T));
         item.ReadDataElements(context, segmentIndex, null);
         return item;
@@ -401,7 +401,7 @@ internal static class EdiElementReader
         }
         catch (Exception exception)
         {
-            throw new ValidationException(exception.Message, ReaderErrorCode.InvalidInterchangeContent);
+            throw new ReaderException(exception.Message, ReaderErrorCode.InvalidInterchangeContent);
         }
     }
 
@@ -502,9 +502,8 @@ internal static class EdiElementReader
             if (EdiReflectionExtensions.GetElementTypeInfo(prop.Property).AsType() != typeof(string))
             {
                 // A nested composite reads from the remaining values, and its returned count
-                // advances this level's index. The extra increment then moves past one more value.
+                // advances this level's index.
                 index += ReadSubComponents(prop.CreateItem(), values.Skip(index).ToArray(), separators, selectAfterProperties);
-                index++;
                 continue;
             }
 
@@ -554,10 +553,9 @@ internal static class EdiElementReader
 
             if (EdiReflectionExtensions.GetElementTypeInfo(prop.Property).AsType() != typeof(string))
             {
-                // The full values array is passed here, not the remainder, and the returned count
-                // is not used.
-                ReadSubComponents(prop.CreateItem(), values, separators, selectAfterProperties);
-                index++;
+                // As in the string overload, the nested composite reads the remaining values and
+                // its returned count advances the index.
+                index += ReadSubComponents(prop.CreateItem(), values.Skip(index).ToArray(), separators, selectAfterProperties);
                 continue;
             }
 

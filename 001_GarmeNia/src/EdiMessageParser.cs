@@ -86,7 +86,7 @@ internal class EdiMessageParser
 		// The position advances even for values set directly, so later error positions stay in
 		// step.
 		_segmentPosition++;
-		tag.__n5af0acca57065538ce20fc86(segment);
+		tag.SetValue(segment);
 		_messageTags.Remove(tag);
 		}
 
@@ -244,7 +244,7 @@ internal class EdiMessageParser
 
 	    // When no node matches by id, the first node whose name is empty or null gets a try at the
 	    // segment.
-	    var firstTag = _messageTags.FirstOrDefault(x => string.IsNullOrEmpty(x.__n5af0acca57065538ce20fc86()));
+	    var firstTag = _messageTags.FirstOrDefault(x => string.IsNullOrEmpty(x.GetId()));
 	    if (firstTag != null)
 		{
 		var firstResult = firstTag.Resolve(segment, _segmentPosition, Message.bvb, false);
@@ -355,12 +355,12 @@ internal class EdiMessageParser
 		//Different tasks might return different nested derived segment tag exceptions
 		foreach (var exc in errors.InnerExceptions)
 		    {
-		    var tagInfoException = exc as SegmentErrorException;
+		    var tagInfoException = exc as SegmentException;
 		    // Anything other than a segment error is rethrown; segment errors from all tasks, even
 		    // nested ones, go into the message's error context.
 		    if (tagInfoException == null)
 				throw exc;
-		    Message.ErrorContext.Add(tagInfoException.lpf);
+		    Message.ErrorContext.Add(tagInfoException.GetContext());
 		    }
 	    }
 

@@ -48,14 +48,45 @@ internal abstract class EdiNode
 
     #endregion
 
-    public abstract ParseResult Resolve(Segment segment, int position,
+    /// <summary>
+    /// A node that is no segment, group or All group takes no segment, so the base fails; the
+    /// segment and group nodes override it.
+    /// </summary>
+    public virtual ParseResult Resolve(Segment segment, int position,
         Func<Type, List<PosProperty>> getPropertyDescriptors,
-        Action<object, Segment, int, Func<Type, List<PosProperty>>, bool> writeProperty, bool includeAll = false);
+        Action<object, Segment, int, Func<Type, List<PosProperty>>, bool> writeProperty, bool includeAll = false)
+    {
+        return new ParseResult(null, false, new List<EdiNode>(), null);
+    }
 
-    public abstract ParseResult Resolve(string edi, int position, Func<Type, List<PosProperty>> getPropertyDescriptors,
-        bool validate = true);
+    public virtual ParseResult Resolve(string edi, int position, Func<Type, List<PosProperty>> getPropertyDescriptors,
+        bool validate = true)
+    {
+        return new ParseResult(null, false, new List<EdiNode>(), null);
+    }
 
-    public abstract bool MatchesId(string segmentId);
+    public virtual bool MatchesId(string segmentId)
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Looks for a code value among the node's data elements; the base finds none. Property and
+    /// data element nodes override it for ReadCodeValues.
+    /// </summary>
+    public virtual ParseResult FindSegment(string segmentId)
+    {
+        return new ParseResult(null, false, new List<EdiNode>(), null);
+    }
+
+    /// <summary>
+    /// The codes an All group matches on: for a segment or group node its own Id; AllGroupNode
+    /// joins those of its members.
+    /// </summary>
+    public virtual string GetConcatenatedCodes()
+    {
+        return GetId();
+    }
 
     public virtual string GetId()
     {

@@ -197,7 +197,7 @@ internal static class EdiReflectionExtensions
             return new AllGroupNode(property, instance, ediAttribute as AllAttribute);
 
         // A type with no recognised attribute becomes a plain node.
-        return new EdiNode(property, instance);
+        return new PropertyNode(property, instance);
     }
 
     public static List<EdiNode> BuildChildElements(this object instance,

@@ -537,10 +537,11 @@ internal class GroupAcknowledgment : AckContainer<GS, GE, MessageErrorContext>
             // Create one IK3 loop for the segment with element errors, with one IK4 per element error
             if (segment.Errors.Any())
             {
-                // The IK3 for element errors uses code "7", where the 997 uses "8".
+                // The IK3 for element errors uses code "8" (segment has data element errors), as
+                // the 997 does.
                 var elementIk3Loop = new TS999_IK3Loop1
                 {
-                    IK3 = CreateIK3(segment, "7"),
+                    IK3 = CreateIK3(segment, "8"),
                     IK4Loop1 = new List<TS999_IK4Loop1>()
                 };
 

@@ -7,90 +7,6 @@ using GarmeNia.Core.Model.Edi.Edifact;
 
 namespace GarmeNia.Templates.Edigas40
 {
-    /// <summary>
-    /// Each class maps one segment by its tag; Pos gives element order, so renumbering or
-    /// reordering Pos values changes where each value is read from and written to.
-    /// </summary>
-    [Serializable]
-    [System.Runtime.Serialization.DataContract]
-	[Segment("ODI")]
-    public class ODI
-    {
-        /// <summary>
-        /// ListCount(2) caps the repeats at two; a third value makes the segment fail validation
-        /// rather than being dropped.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [ListCount(2)]
-        [DataElement("3225", typeof(EDIFACT_ID_3225))]
-        [Pos(1)]
-        public List<string> LocationIdentifier_01 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [ListCount(2)]
-        [DataElement("1050", typeof(EDIFACT_ID_1050))]
-        [Pos(2)]
-        public List<string> SequencePositionIdentifier_02 { get; set; }
-    }
-
-	[Serializable]
-    [System.Runtime.Serialization.DataContract]
-	[Segment("ODS")]
-    public class ODS
-    {
-        /// <summary>
-        /// Required means validation reports the segment as invalid when this element is absent,
-        /// even if other elements are filled.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [DataElement("9605", typeof(EDIFACT_AN))]
-        [Required]
-        [Pos(1)]
-        public string DATACODEQUALIFIER_01 { get; set; }
-        /// <summary>
-        /// Both Required and ListCount(999) apply: the list needs at least one entry and at most
-        /// 999 repeats.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [ListCount(999)]
-        [Required]
-        [Pos(2)]
-        public List<E015> E015_02 { get; set; }
-    }
-
-	[Serializable]
-    [System.Runtime.Serialization.DataContract]
-	[Segment("ORG")]
-    public class ORG
-    {
-        /// <summary>
-        /// Composite elements carry no DataElement attribute; their code and value type come from
-        /// the composite class's own annotations.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [Pos(1)]
-        public E973 E973_01 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [Pos(2)]
-        public E974 E974_02 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [Pos(3)]
-        public E975 E975_03 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [DataElement("3036", typeof(EDIFACT_AN))]
-        [Pos(4)]
-        public string PartyName_04 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [DataElement("3457", typeof(EDIFACT_AN))]
-        [Pos(5)]
-        public string ORIGINATORTYPECODE_05 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [Pos(6)]
-        public E976 E976_06 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [DataElement("3503", typeof(EDIFACT_AN))]
-        [Pos(7)]
-        public string ACCESSAUTHORISATIONIDENTIFIER_07 { get; set; }
-    }
 
 	[Serializable]
     [System.Runtime.Serialization.DataContract]
@@ -230,24 +146,6 @@ namespace GarmeNia.Templates.Edigas40
 
 	[Serializable]
     [System.Runtime.Serialization.DataContract]
-	[Segment("PCD")]
-    public class PCD
-    {
-        /// <summary>
-        /// Required composite; the status code that follows is optional and may be left null.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [Required]
-        [Pos(1)]
-        public C501 C501_01 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [DataElement("4405", typeof(EDIFACT_ID_4405))]
-        [Pos(2)]
-        public string StatusDescriptionCode_02 { get; set; }
-    }
-
-	[Serializable]
-    [System.Runtime.Serialization.DataContract]
 	[Segment("PCI")]
     public class PCI
     {
@@ -318,21 +216,6 @@ namespace GarmeNia.Templates.Edigas40
 
 	[Serializable]
     [System.Runtime.Serialization.DataContract]
-	[Segment("PGI")]
-    public class PGI
-    {
-        [System.Runtime.Serialization.DataMember]
-        [DataElement("5379", typeof(EDIFACT_AN))]
-        [Required]
-        [Pos(1)]
-        public string PRODUCTGROUPTYPECODE_01 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [Pos(2)]
-        public C288 C288_02 { get; set; }
-    }
-
-	[Serializable]
-    [System.Runtime.Serialization.DataContract]
 	[Segment("PIA")]
     public class PIA
     {
@@ -380,24 +263,6 @@ namespace GarmeNia.Templates.Edigas40
         [ListCount(99)]
         [Pos(1)]
         public List<E008> E008_01 { get; set; }
-    }
-
-	[Serializable]
-    [System.Runtime.Serialization.DataContract]
-	[Segment("PMT")]
-    public class PMT
-    {
-        /// <summary>
-        /// Neither list is Required, so either may be null or empty.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [Pos(1)]
-        [ListCount(99)]
-        public List<E977> E977_01 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [Pos(2)]
-        [ListCount(99)]
-        public List<E978> E978_02 { get; set; }
     }
 
 	[Serializable]
@@ -520,24 +385,6 @@ namespace GarmeNia.Templates.Edigas40
 
 	[Serializable]
     [System.Runtime.Serialization.DataContract]
-	[Segment("POS")]
-    public class POS
-    {
-        /// <summary>
-        /// Both lists allow up to 999 repeats and neither is required.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [ListCount(999)]
-        [Pos(1)]
-        public List<E032> E032_01 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [ListCount(999)]
-        [Pos(2)]
-        public List<E975> E975_02 { get; set; }
-    }
-
-	[Serializable]
-    [System.Runtime.Serialization.DataContract]
 	[Segment("PRC")]
     public class PRC
     {
@@ -566,23 +413,5 @@ namespace GarmeNia.Templates.Edigas40
         [ListCount(6)]
         [Pos(2)]
         public List<string> PartyName_02 { get; set; }
-    }
-
-	[Serializable]
-    [System.Runtime.Serialization.DataContract]
-	[Segment("PRE")]
-    public class PRE
-    {
-        /// <summary>
-        /// Up to 20 repeats; the list is optional and may be null.
-        /// </summary>
-        [System.Runtime.Serialization.DataMember]
-        [ListCount(20)]
-        [Pos(1)]
-        public List<E018> E018_01 { get; set; }
-        [System.Runtime.Serialization.DataMember]
-        [DataElement("5213", typeof(EDIFACT_AN))]
-        [Pos(2)]
-        public string SUBLINEITEMPRICECHANGEOPERATIONCODE_02 { get; set; }
     }
 }

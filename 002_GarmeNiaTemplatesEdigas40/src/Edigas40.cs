@@ -278,33 +278,6 @@ namespace GarmeNia.Templates.Edigas40
 	}
 
 	///<summary>
-	///Validation result
-	///</summary>
-	[Serializable]
-	[DataContract]
-	[Segment("AUT", null, null)]
-	public class AUT
-	{
-		///<summary>
-		///Validation result text
-		///</summary>
-		[DataMember]
-		[Required]
-		[DataElement("9280", typeof(EDIFACT_AN))]
-		[Pos(1)]
-		public string VALIDATIONRESULTTEXT_01 { get; set; }
-
-		///<summary>
-		///Coded validation key identification 
-		///</summary>
-		[DataMember]
-		[DataElement("9282", typeof(EDIFACT_AN))]
-		[Pos(2)]
-		public string VALIDATIONKEYIDENTIFIER_02 { get; set; }
-
-	}
-
-	///<summary>
 	///Basis information
 	///</summary>
 	[Serializable]
@@ -328,106 +301,6 @@ namespace GarmeNia.Templates.Edigas40
 		[Required]
 		[Pos(2)]
 		public C974 C974_02 { get; set; }
-
-	}
-
-	///<summary>
-	///Benefit coverage details
-	///</summary>
-	[Serializable]
-	[DataContract]
-	[Segment("BCD", null, null)]
-	public class BCD
-	{
-		///<summary>
-		///Service type code
-		///</summary>
-		[DataMember]
-		[Required]
-		[DataElement("5267", typeof(EDIFACT_AN))]
-		[Pos(1)]
-		public string ServiceTypeCode_01 { get; set; }
-
-		///<summary>
-		///Benefit coverage code
-		///</summary>
-		[DataMember]
-		[Required]
-		[DataElement("7517", typeof(EDIFACT_AN))]
-		[Pos(2)]
-		public string BENEFITANDCOVERAGECODE_02 { get; set; }
-
-		///<summary>
-		///Benefit coverage constituents code
-		///</summary>
-		[DataMember]
-		[DataElement("3507", typeof(EDIFACT_AN))]
-		[Pos(3)]
-		public string BENEFITCOVERAGECONSTITUENTSCODE_03 { get; set; }
-
-		///<summary>
-		///Period type code
-		///</summary>
-		[DataMember]
-		[DataElement("2151", typeof(EDIFACT_ID_2151))]
-		[Pos(4)]
-		public string PERIODTYPECODE_04 { get; set; }
-
-		///<summary>
-		///Measure details
-		///</summary>
-		[DataMember]
-		[Pos(5)]
-		public E017 E017_05 { get; set; }
-
-		///<summary>
-		///Percentage
-		///</summary>
-		[DataMember]
-		[DataElement("5482", typeof(EDIFACT_N))]
-		[Pos(6)]
-		public string PERCENTAGE_06 { get; set; }
-
-		///<summary>
-		///Quantity type code qualifier
-		///</summary>
-		[DataMember]
-		[DataElement("6063", typeof(EDIFACT_ID_6063))]
-		[Pos(7)]
-		public string QUANTITYTYPECODEQUALIFIER_07 { get; set; }
-
-		///<summary>
-		///Quantity
-		///</summary>
-		[DataMember]
-		[DataElement("6060", typeof(EDIFACT_AN))]
-		[Pos(8)]
-		public string QUANTITY_08 { get; set; }
-
-		///<summary>
-		///Yes or no indicator code
-		///</summary>
-		[ListCount(2)]
-		[DataMember]
-		[DataElement("9607", typeof(EDIFACT_AN))]
-		[Pos(9)]
-		public List<string> YESORNOINDICATORCODE_09 { get; set; }
-
-		///<summary>
-		///Insurance cover type code
-		///</summary>
-		[DataMember]
-		[DataElement("4497", typeof(EDIFACT_AN))]
-		[Pos(10)]
-		public string INSURANCECOVERTYPECODE_10 { get; set; }
-
-		///<summary>
-		///Free text
-		///</summary>
-		[DataMember]
-		[DataElement("4440", typeof(EDIFACT_AN))]
-		[Pos(11)]
-		public string FreeText_11 { get; set; }
 
 	}
 
@@ -634,80 +507,6 @@ namespace GarmeNia.Templates.Edigas40
 	}
 
 	///<summary>
-	///Credit cover details
-	///</summary>
-	[Serializable]
-	[DataContract]
-	[Segment("CCD", null, null)]
-	public class CCD
-	{
-		///<summary>
-		///Credit cover request type code
-		///</summary>
-		[DataMember]
-		[DataElement("4505", typeof(EDIFACT_AN))]
-		[Pos(1)]
-		public string CREDITCOVERREQUESTTYPECODE_01 { get; set; }
-
-		///<summary>
-		///Credit cover response type code
-		///</summary>
-		[DataMember]
-		[DataElement("4507", typeof(EDIFACT_AN))]
-		[Pos(2)]
-		public string CREDITCOVERRESPONSETYPECODE_02 { get; set; }
-
-		///<summary>
-		///Credit cover response reason code
-		///</summary>
-		[DataMember]
-		[DataElement("4509", typeof(EDIFACT_AN))]
-		[Pos(3)]
-		public string CREDITCOVERRESPONSEREASONCODE_03 { get; set; }
-
-	}
-
-	///<summary>
-	///Characteristic/class id
-	///</summary>
-	[Serializable]
-	[DataContract]
-	[Segment("CCI", null, null)]
-	public class CCI
-	{
-		///<summary>
-		///Class type code
-		///</summary>
-		[DataMember]
-		[DataElement("7059", typeof(EDIFACT_ID_7059))]
-		[Pos(1)]
-		public string CLASSTYPECODE_01 { get; set; }
-
-		///<summary>
-		///Classified information
-		///</summary>
-		[DataMember]
-		[Pos(2)]
-		public C502 C502_02 { get; set; }
-
-		///<summary>
-		///Characteristic description
-		///</summary>
-		[DataMember]
-		[Pos(3)]
-		public C240 C240_03 { get; set; }
-
-		///<summary>
-		///Characteristic relevance code
-		///</summary>
-		[DataMember]
-		[DataElement("4051", typeof(EDIFACT_AN))]
-		[Pos(4)]
-		public string CHARACTERISTICRELEVANCECODE_04 { get; set; }
-
-	}
-
-	///<summary>
 	///State details
 	///</summary>
 	[Serializable]
@@ -765,57 +564,6 @@ namespace GarmeNia.Templates.Edigas40
 		[DataElement("4513", typeof(EDIFACT_AN))]
 		[Pos(3)]
 		public string MAINTENANCEOPERATIONCODE_03 { get; set; }
-
-	}
-
-	///<summary>
-	///Code value details
-	///</summary>
-	[Serializable]
-	[DataContract]
-	[Segment("CDV", null, null)]
-	public class CDV
-	{
-		///<summary>
-		///Code value text
-		///</summary>
-		[DataMember]
-		[Required]
-		[DataElement("9426", typeof(EDIFACT_AN))]
-		[Pos(1)]
-		public string CODEVALUETEXT_01 { get; set; }
-
-		///<summary>
-		///Code name
-		///</summary>
-		[DataMember]
-		[DataElement("9434", typeof(EDIFACT_AN))]
-		[Pos(2)]
-		public string CODENAME_02 { get; set; }
-
-		///<summary>
-		///Maintenance operation code
-		///</summary>
-		[DataMember]
-		[DataElement("4513", typeof(EDIFACT_AN))]
-		[Pos(3)]
-		public string MAINTENANCEOPERATIONCODE_03 { get; set; }
-
-		///<summary>
-		///Code value source code
-		///</summary>
-		[DataMember]
-		[DataElement("9453", typeof(EDIFACT_AN))]
-		[Pos(4)]
-		public string CODEVALUESOURCECODE_04 { get; set; }
-
-		///<summary>
-		///Requirement designator code
-		///</summary>
-		[DataMember]
-		[DataElement("7299", typeof(EDIFACT_AN))]
-		[Pos(5)]
-		public string RequirementDesignatorCode_05 { get; set; }
 
 	}
 }

@@ -44,18 +44,6 @@ namespace GarmeNia.Templates.Edigas40
 		[DataMember][Required][Pos(1)]
 		public LOC LOC { get; set; }
 	}
-	[DataContract][Serializable][Group(typeof(RFF))]
-	public class Loop_4_TSCHACAP
-	{
-		[DataMember][Required][Pos(1)]
-		public RFF RFF { get; set; }
-	}
-	[DataContract][Serializable][Group(typeof(DOC))]
-	public class Loop_5_TSCHACAP
-	{
-		[DataMember][Required][Pos(1)]
-		public DOC DOC { get; set; }
-	}
 	[DataContract][Serializable][Group(typeof(CTA))]
 	public class Loop_6_TSCHACAP
 	{
@@ -133,16 +121,6 @@ namespace GarmeNia.Templates.Edigas40
 		[DataMember][Required][Pos(21)]
 		public UNT UNT { get; set; }
 	}
-	/// <summary>
-	/// RFF heads several groups in this message. Which class applies depends on the position where
-	/// the RFF is found, not on the segment itself.
-	/// </summary>
-	[DataContract][Serializable][Group(typeof(RFF))]
-	public class Loop_1_TSDELORD
-	{
-		[DataMember][Required][Pos(1)]
-		public RFF RFF { get; set; }
-	}
 	[DataContract][Serializable][Group(typeof(NAD))]
 	public class Loop_2_TSDELORD
 	{
@@ -160,12 +138,6 @@ namespace GarmeNia.Templates.Edigas40
 	{
 		[DataMember][Required][Pos(1)]
 		public TAX TAX { get; set; }
-	}
-	[DataContract][Serializable][Group(typeof(CUX))]
-	public class Loop_7_TSDELORD
-	{
-		[DataMember][Required][Pos(1)]
-		public CUX CUX { get; set; }
 	}
 	[DataContract][Serializable][Group(typeof(PYT))]
 	public class Loop_8_TSDELORD
@@ -284,12 +256,6 @@ namespace GarmeNia.Templates.Edigas40
 		[DataMember][ListCount(999)][Pos(10)]
 		public List<Loop_41_TSDELORD> P41Loop { get; set; }
 	}
-	[DataContract][Serializable][Group(typeof(CCI))]
-	public class Loop_30_TSDELORD
-	{
-		[DataMember][Required][Pos(1)]
-		public CCI CCI { get; set; }
-	}
 	[DataContract][Serializable][Group(typeof(PYT))]
 	public class Loop_31_TSDELORD
 	{
@@ -297,18 +263,6 @@ namespace GarmeNia.Templates.Edigas40
 		public PYT PYT { get; set; }
 		[DataMember][ListCount(9999)][Pos(2)]
 		public List<Loop_32_TSDELORD> P32Loop { get; set; }
-	}
-	[DataContract][Serializable][Group(typeof(PRI))]
-	public class Loop_33_TSDELORD
-	{
-		[DataMember][Required][Pos(1)]
-		public PRI PRI { get; set; }
-	}
-	[DataContract][Serializable][Group(typeof(RFF))]
-	public class Loop_34_TSDELORD
-	{
-		[DataMember][Required][Pos(1)]
-		public RFF RFF { get; set; }
 	}
 	[DataContract][Serializable][Group(typeof(PAC))]
 	public class Loop_35_TSDELORD

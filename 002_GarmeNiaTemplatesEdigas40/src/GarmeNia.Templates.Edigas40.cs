@@ -43,27 +43,6 @@ namespace GarmeNia.Templates.Edigas40
 	}
 
 	/// <summary>
-	/// Loop_4_TSACCPOS
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(CUX))]
-	public class Loop_4_TSACCPOS
-	{
-		/// <summary>
-		/// Currencies
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public CUX CUX { get; set; }
-	}
-
-	/// <summary>
 	/// Loop_5_TSACCPOS
 	/// Group
 	/// </summary>
@@ -129,48 +108,6 @@ namespace GarmeNia.Templates.Edigas40
 	}
 
 	/// <summary>
-	/// Loop_6_TSACCPOS
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(RFF))]
-	public class Loop_6_TSACCPOS
-	{
-		/// <summary>
-		/// Reference
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public RFF RFF { get; set; }
-	}
-
-	/// <summary>
-	/// Loop_7_TSACCPOS
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(CCI))]
-	public class Loop_7_TSACCPOS
-	{
-		/// <summary>
-		/// Characteristic/Class Id.
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public CCI CCI { get; set; }
-	}
-
-	/// <summary>
 	/// Loop_8_TSACCPOS
 	/// Group
 	/// </summary>
@@ -222,48 +159,6 @@ namespace GarmeNia.Templates.Edigas40
 		[ListCount(99999)]
 		[Pos(4)]
 		public List<Loop_11_TSACCPOS> P11Loop { get; set; }
-	}
-
-	/// <summary>
-	/// Loop_9_TSACCPOS
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(CCI))]
-	public class Loop_9_TSACCPOS
-	{
-		/// <summary>
-		/// Characteristic/Class Id.
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public CCI CCI { get; set; }
-	}
-
-	/// <summary>
-	/// Loop_10_TSACCPOS
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(PRI))]
-	public class Loop_10_TSACCPOS
-	{
-		/// <summary>
-		/// Price Details
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public PRI PRI { get; set; }
 	}
 
 	/// <summary>
@@ -553,27 +448,6 @@ namespace GarmeNia.Templates.Edigas40
 	}
 
 	/// <summary>
-	/// Loop_1_TSALOCAT
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(RFF))]
-	public class Loop_1_TSALOCAT
-	{
-		/// <summary>
-		/// Reference
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public RFF RFF { get; set; }
-	}
-
-	/// <summary>
 	/// Loop_AJT_TSALOCAT
 	/// Group
 	/// </summary>
@@ -667,27 +541,6 @@ namespace GarmeNia.Templates.Edigas40
 		[Required]
 		[Pos(1)]
 		public TAX TAX { get; set; }
-	}
-
-	/// <summary>
-	/// Loop_8_TSALOCAT
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(CUX))]
-	public class Loop_8_TSALOCAT
-	{
-		/// <summary>
-		/// Currencies
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public CUX CUX { get; set; }
 	}
 
 	/// <summary>
@@ -1118,27 +971,6 @@ namespace GarmeNia.Templates.Edigas40
 		[ListCount(999)]
 		[Pos(12)]
 		public List<Loop_39_TSALOCAT> P39Loop { get; set; }
-	}
-
-	/// <summary>
-	/// Loop_28_TSALOCAT
-	/// Group
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(CCI))]
-	public class Loop_28_TSALOCAT
-	{
-		/// <summary>
-		/// Characteristic/Class Id.
-		/// Segment
-		/// Position: 1
-		/// Usage: Mandatory
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public CCI CCI { get; set; }
 	}
 
 	/// <summary>

@@ -13,52 +13,6 @@ namespace GarmeNia.Templates.Edigas40
 {
     #region Segments
     /// <summary>
-    /// Maps the DNT segment; Pos gives each field's place in the segment, so reordering properties
-    /// has no effect but changing a Pos value moves the field.
-    /// </summary>
-    [Serializable]
-    [DataContract]
-    [Segment("DNT")]
-    public class DNT
-    {
-        [DataMember]
-        [DataElement("7402", typeof(EDIFACT_ID_7402))]
-        [Pos(1)]
-        public string ObjectIdentifier_01 { get; set; }
-
-        /// <summary>
-        /// ListCount caps the number of repetitions; a list longer than five fails validation
-        /// rather than being truncated.
-        /// </summary>
-        [DataMember]
-        [ListCount(5)]
-        [DataElement("7383", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(2)]
-        public List<string> SURFACEORLAYERCODE_02 { get; set; }
-
-        [DataMember]
-        [ListCount(5)]
-        [DataElement("9647", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(3)]
-        public List<string> CAVITYZONECODE_03 { get; set; }
-
-        /// <summary>
-        /// Up to six quantities may repeat here, one more than the five allowed for the
-        /// surface/layer and cavity lists.
-        /// </summary>
-        [DataMember]
-        [ListCount(6)]
-        [DataElement("6060", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(4)]
-        public List<string> QUANTITY_04 { get; set; }
-
-        [DataMember]
-        [DataElement("4405", typeof(EDIFACT_ID_4405))]
-        [Pos(5)]
-        public string StatusDescriptionCode_05 { get; set; }
-    }
-    
-    /// <summary>
     /// Maps the DSI segment; only the C782 composite is mandatory, so a DSI with everything else
     /// empty is still valid.
     /// </summary>
@@ -104,26 +58,6 @@ namespace GarmeNia.Templates.Edigas40
         [ListCount(99)]
         [Pos(1)]
         public List<E212> E212_01 { get; set; }
-    }
-
-    [Serializable]
-    [DataContract]
-    [Segment("LAN")]
-    public class LAN
-    {
-        /// <summary>
-        /// LAN and LNG both require the element 3455 qualifier at position 1 but differ in the
-        /// composite that follows it.
-        /// </summary>
-        [DataMember]
-        [Required]
-        [DataElement("3455", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(1)]
-        public string LANGUAGECODEQUALIFIER_01 { get; set; }
-
-        [DataMember]
-        [Pos(2)]
-        public C508 C508_02 { get; set; }
     }
     
     [Serializable]
@@ -181,22 +115,6 @@ namespace GarmeNia.Templates.Edigas40
         [Pos(1)]
         public E778 E778_01 { get; set; }
     }
-
-    [Serializable]
-    [DataContract]
-    [Segment("LNG")]
-    public class LNG
-    {
-        [DataMember]
-        [Required]
-        [DataElement("3455", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(1)]
-        public string LANGUAGECODEQUALIFIER_01 { get; set; }
-
-        [DataMember]
-        [Pos(2)]
-        public E033 E033_02 { get; set; }
-    }
     
     [Serializable]
     [DataContract]
@@ -229,25 +147,6 @@ namespace GarmeNia.Templates.Edigas40
         [DataElement("5479", typeof(EDIFACT_ID_5479))]
         [Pos(5)]
         public string RelationCode_05 { get; set; }
-    }
-    
-    [Serializable]
-    [DataContract]
-    [Segment("MAP")]
-    public class MAP
-    {
-        [DataMember]
-        [Pos(1)]
-        public E022 E022_01 { get; set; }
-
-        [DataMember]
-        [DataElement("3036", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(2)]
-        public string PartyName_02 { get; set; }
-
-        [DataMember]
-        [Pos(3)]
-        public E031 E031_03 { get; set; }
     }
     
     [Serializable]
@@ -325,50 +224,6 @@ namespace GarmeNia.Templates.Edigas40
         [Pos(1)]
         public List<E175> E175_01 { get; set; }
     }
-    
-    [Serializable]
-    [DataContract]
-    [Segment("MKS")]
-    public class MKS
-    {
-        [DataMember]
-        [Required]
-        [DataElement("7293", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(1)]
-        public string SECTORAREAIDENTIFICATIONCODEQUALIFIER_01 { get; set; }
-
-        /// <summary>
-        /// MKS needs both the sector area qualifier and the C332 composite; the action code is
-        /// optional.
-        /// </summary>
-        [DataMember]
-        [Required]
-        [Pos(2)]
-        public C332 C332_02 { get; set; }
-
-        /// <summary>
-        /// Uses the same 1229 code list as LIN's action code, so any change to that list affects
-        /// both segments.
-        /// </summary>
-        [DataMember]
-        [DataElement("1229", typeof(EDIFACT_ID_1229))]
-        [Pos(3)]
-        public string ACTIONCODE_03 { get; set; }
-    }
-    
-    [Serializable]
-    [DataContract]
-    [Segment("MOA")]
-    public class MOA
-    {
-        /// <summary>
-        /// MOA consists only of the mandatory C516 composite; a segment without it is invalid.
-        /// </summary>
-        [DataMember]
-        [Required]
-        [Pos(1)]
-        public C516 C516_01 { get; set; }
-    }
 
     [Serializable]
     [DataContract]
@@ -445,36 +300,6 @@ namespace GarmeNia.Templates.Edigas40
         [DataMember]
         [Pos(4)]
         public C941 C941_04 { get; set; }
-    }
-    
-    [Serializable]
-    [DataContract]
-    [Segment("MTD")]
-    public class MTD
-    {
-        /// <summary>
-        /// Object type qualifier is required and restricted to the EDIFACT_ID_7495 code list.
-        /// </summary>
-        [DataMember]
-        [Required]
-        [DataElement("7495", typeof(EDIFACT_ID_7495))]
-        [Pos(1)]
-        public string OBJECTTYPECODEQUALIFIER_01 { get; set; }
-
-        [DataMember]
-        [DataElement("4513", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(2)]
-        public string MAINTENANCEOPERATIONCODE_02 { get; set; }
-
-        [DataMember]
-        [DataElement("3005", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(3)]
-        public string MAINTENANCEOPERATIONOPERATORCODE_03 { get; set; }
-
-        [DataMember]
-        [DataElement("3009", typeof(GarmeNia.Core.Model.Edi.Edifact.EDIFACT_AN))]
-        [Pos(4)]
-        public string MAINTENANCEOPERATIONPAYERCODE_04 { get; set; }
     }
     
     [Serializable]

@@ -54,22 +54,6 @@ namespace GarmeNia.Templates.Edigas40
 		public List<STS> STS { get; set; }
 	}
 	/// <summary>
-	/// The group begins at RFF, which must be present for the group to exist.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(RFF))]
-	public class Loop_RFF_TSDELORD
-	{
-		///<summary>
-		///Type: RFF
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public RFF RFF { get; set; }
-	}
-	/// <summary>
 	/// The group begins at PCI, which is required inside it.
 	/// </summary>
 	[Serializable]
@@ -84,22 +68,6 @@ namespace GarmeNia.Templates.Edigas40
 		[Required]
 		[Pos(1)]
 		public PCI PCI { get; set; }
-	}
-	/// <summary>
-	/// The group begins at MOA, which is required inside it.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(MOA))]
-	public class Loop_32_TSDELORD
-	{
-		///<summary>
-		///Type: MOA
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public MOA MOA { get; set; }
 	}
 	/// <summary>
 	/// The group begins at CTA, which is required inside it.
@@ -132,38 +100,6 @@ namespace GarmeNia.Templates.Edigas40
 		[Required]
 		[Pos(1)]
 		public QTY QTY { get; set; }
-	}
-	/// <summary>
-	/// The group begins at PCD, which is required inside it.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(PCD))]
-	public class Loop_PCD_TSDELORD
-	{
-		///<summary>
-		///Type: PCD
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public PCD PCD { get; set; }
-	}
-	/// <summary>
-	/// The group begins at MOA, which is required inside it.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(MOA))]
-	public class Loop_22_TSDELORD
-	{
-		///<summary>
-		///Type: MOA
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public MOA MOA { get; set; }
 	}
 	/// <summary>
 	/// The group begins at RTE, which is required inside it.
@@ -244,54 +180,6 @@ namespace GarmeNia.Templates.Edigas40
 		[Required]
 		[Pos(1)]
 		public LOC LOC { get; set; }
-	}
-	/// <summary>
-	/// The group begins at MOA, which is required inside it.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(MOA))]
-	public class Loop_9_TSDELORD
-	{
-		///<summary>
-		///Type: MOA
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public MOA MOA { get; set; }
-	}
-	/// <summary>
-	/// The group begins at RFF, which is required inside it.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(RFF))]
-	public class Loop_3_TSDELORD
-	{
-		///<summary>
-		///Type: RFF
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public RFF RFF { get; set; }
-	}
-	/// <summary>
-	/// The group begins at DOC, which is required inside it.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(DOC))]
-	public class Loop_4_TSDELORD
-	{
-		///<summary>
-		///Type: DOC
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public DOC DOC { get; set; }
 	}
 	/// <summary>
 	/// The group begins at CTA, which is required inside it.
@@ -502,22 +390,6 @@ namespace GarmeNia.Templates.Edigas40
 		public Core.Model.Edi.Edifact.UNT UNT { get; set; }
 	}
 	/// <summary>
-	/// The header reference group begins at RFF, and the message allows up to 9999 of them.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(RFF))]
-	public class Loop_1_TSDELRES
-	{
-		///<summary>
-		///Type: RFF
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public RFF RFF { get; set; }
-	}
-	/// <summary>
 	/// The header AJT group is optional and single, and its AJT is required once the group is
 	/// present.
 	/// </summary>
@@ -593,22 +465,6 @@ namespace GarmeNia.Templates.Edigas40
 		[Required]
 		[Pos(1)]
 		public TAX TAX { get; set; }
-	}
-	/// <summary>
-	/// The currency group begins at CUX, and the message allows up to 5 of them.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Group(typeof(CUX))]
-	public class Loop_8_TSDELRES
-	{
-		///<summary>
-		///Type: CUX
-		///</summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public CUX CUX { get; set; }
 	}
 	/// <summary>
 	/// The payment group begins at PYT, and the message allows up to 10 of them.

@@ -10,32 +10,6 @@ namespace GarmeNia.Templates.Edigas40
     using GarmeNia.Core.Annotations.Validation;
 
     /// <summary>
-    /// Group 40 TSIMBNOT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(RFF))]
-    public class Loop_40_TSIMBNOT
-    {
-        /// <summary>
-        /// The segment named in the Group attribute is also the required first member at position
-        /// 1. If the two differ, the group cannot start where the attribute says it does.
-        /// </summary>
-        [DataMember, Required, Pos(1)]
-        public RFF RFF { get; set; }
-    }
-
-    /// <summary>
-    /// Group 41 TSIMBNOT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(DOC))]
-    public class Loop_41_TSIMBNOT
-    {
-        [DataMember, Required, Pos(1)]
-        public DOC DOC { get; set; }
-    }
-
-    /// <summary>
     /// Group 42 TSIMBNOT
     /// </summary>
     [Serializable, DataContract]
@@ -82,17 +56,6 @@ namespace GarmeNia.Templates.Edigas40
     }
 
     /// <summary>
-    /// Group RFF TSIMBNOT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(RFF))]
-    public class Loop_RFF_TSIMBNOT
-    {
-        [DataMember, Required, Pos(1)]
-        public RFF RFF { get; set; }
-    }
-
-    /// <summary>
     /// Group 35 TSIMBNOT
     /// </summary>
     [Serializable, DataContract]
@@ -112,28 +75,6 @@ namespace GarmeNia.Templates.Edigas40
     {
         [DataMember, Required, Pos(1)]
         public QTY QTY { get; set; }
-    }
-
-    /// <summary>
-    /// Group PCD TSIMBNOT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(PCD))]
-    public class Loop_PCD_TSIMBNOT
-    {
-        [DataMember, Required, Pos(1)]
-        public PCD PCD { get; set; }
-    }
-
-    /// <summary>
-    /// Group 22 TSIMBNOT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(MOA))]
-    public class Loop_22_TSIMBNOT
-    {
-        [DataMember, Required, Pos(1)]
-        public MOA MOA { get; set; }
     }
 
     /// <summary>
@@ -189,28 +130,6 @@ namespace GarmeNia.Templates.Edigas40
     {
         [DataMember, Required, Pos(1)]
         public LOC LOC { get; set; }
-    }
-
-    /// <summary>
-    /// Group 4 TSIMBNOT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(RFF))]
-    public class Loop_4_TSIMBNOT
-    {
-        [DataMember, Required, Pos(1)]
-        public RFF RFF { get; set; }
-    }
-
-    /// <summary>
-    /// Group 5 TSIMBNOT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(DOC))]
-    public class Loop_5_TSIMBNOT
-    {
-        [DataMember, Required, Pos(1)]
-        public DOC DOC { get; set; }
     }
 
     /// <summary>
@@ -304,17 +223,6 @@ namespace GarmeNia.Templates.Edigas40
     }
 
     /// <summary>
-    /// Group 1 TSNOMINT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(RFF))]
-    public class Loop_1_TSNOMINT
-    {
-        [DataMember, Required, Pos(1)]
-        public RFF RFF { get; set; }
-    }
-
-    /// <summary>
     /// Group 2 TSNOMINT
     /// </summary>
     [Serializable, DataContract]
@@ -344,17 +252,6 @@ namespace GarmeNia.Templates.Edigas40
     {
         [DataMember, Required, Pos(1)]
         public TAX TAX { get; set; }
-    }
-
-    /// <summary>
-    /// Group 7 TSNOMINT
-    /// </summary>
-    [Serializable, DataContract]
-    [Group(typeof(CUX))]
-    public class Loop_7_TSNOMINT
-    {
-        [DataMember, Required, Pos(1)]
-        public CUX CUX { get; set; }
     }
 
     /// <summary>

@@ -17,6 +17,7 @@ using GarmeNia.Framework.Interchanges;
 using GarmeNia.Framework.Messages;
 using GarmeNia.Framework.Writers.Interchange;
 using GarmeNia.Framework.Writers.Messages;
+using GarmeNia.Templates.Hipaa5010.PreErrata;
 
 namespace GarmeNia.Templates.Hipaa5010
 {

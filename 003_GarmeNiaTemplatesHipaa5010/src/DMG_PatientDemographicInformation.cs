@@ -5,6 +5,7 @@ using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.X12;
 using System.Runtime.Serialization;
+using GarmeNia.Templates.Hipaa5010.PreErrata;
 
 namespace GarmeNia.Templates.Hipaa5010
 {

@@ -5,6 +5,7 @@ using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.X12;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Templates.Hipaa5010.PreErrata;
 
 namespace GarmeNia.Templates.Hipaa5010
 {

@@ -18,6 +18,7 @@ using GarmeNia.Framework.Interchanges;
 using GarmeNia.Framework.Messages;
 using GarmeNia.Framework.Writers.Interchange;
 using GarmeNia.Framework.Writers.Messages;
+using GarmeNia.Templates.Hipaa5010.PreErrata;
 
 namespace GarmeNia.Templates.Hipaa5010
 {
@@ -157,7 +158,7 @@ namespace GarmeNia.Templates.Hipaa5010
 
             // The context is built up front but returned only when an element error has been added
             // to it. It names the CLM segment at SegmentIndex + 1.
-            var segmentErrorContext = new SegmentErrorContext("SNIP 3.10", validationContext.SegmentIndex + 1, "CLM", typeof(CLM_ClaimInformation).GetTypeInfo());
+            var segmentErrorContext = new SegmentErrorContext("SNIP 3.10", validationContext.SegmentIndex + 1, "CLM", typeof(CLM_ClaimInformation_3).GetTypeInfo());
 
             var decimalParse = 0m;
             // decimal.TryParse uses the current culture, so "100.50" can fail where the comma is

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using GarmeNia.Templates.Hipaa5010;

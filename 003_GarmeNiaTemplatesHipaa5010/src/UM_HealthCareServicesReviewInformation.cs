@@ -4,6 +4,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.ErrorContext;
+using GarmeNia.Templates.Hipaa5010.PreErrata;
 
 namespace GarmeNia.Templates.Hipaa5010
 {

@@ -10,7 +10,7 @@ namespace GarmeNia.Templates.Hl726
 	/// <summary>
 	/// Coded reason with nine components, written in Pos order; renumbering a Pos shifts every
 	/// later component in the message. Component 1 is checked against code table HL7_ID_565 rather
-	/// than by length. Both coding-system names use table HL7_ID_396. Each StringLength sets the
+	/// than by length. Both coding-system names use table CodingSystemCode. Each StringLength sets the
 	/// length limit for its component: 199 for the text fields, 20 for the alternate identifier and
 	/// 10 for the version IDs. Because the minimum is 0, every component may be empty. Id is
 	/// excluded from both XML and data-contract serialization, so it never reaches the message.
@@ -48,7 +48,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Comp 3: Name Of Coding System        
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(Hl7.CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		
@@ -74,7 +74,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Comp 6: Name Of Alternate Coding System        
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(Hl7.CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		

@@ -52,7 +52,7 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		[DataMember]
 		[Pos(3)]
-		[DataElement(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElement(@"CWE_3", typeof(CodingSystemCode))]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		[DataMember]
 		[Pos(6)]
-		[DataElement(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElement(@"CWE_6", typeof(CodingSystemCode))]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 
 		/// <summary>

@@ -38,10 +38,10 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		/// <summary>
-		/// Both coding-system names, here and at position 6, use the HL7_ID_396 list.
+		/// Both coding-system names, here and at position 6, use the CodingSystemCode list.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(Hl7.CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -62,7 +62,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(Hl7.CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

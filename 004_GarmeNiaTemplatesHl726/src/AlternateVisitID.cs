@@ -27,7 +27,7 @@ namespace GarmeNia.Templates.Hl726
 		/// This is the only part marked Required, so validation fails when the visit ID is missing.
 		/// </summary>
 		[DataMember]
-		[DataElement("CX_1", typeof(Hl7.HL7_ID_203))]
+		[DataElement("CX_1", typeof(Hl7.IdentifierType))]
 		[Required]
 		[Pos(1)]
 		public virtual string AlternateVisitID01 { get; set; }
@@ -42,7 +42,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string CheckDigit_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CX_3", typeof(Hl7.HL7_ID_61))]
+		[DataElement("CX_3", typeof(Hl7.CheckDigitScheme))]
 		[Pos(3)]
 		public virtual string CheckDigitScheme_03 { get; set; }
 
@@ -55,11 +55,11 @@ namespace GarmeNia.Templates.Hl726
 		public virtual ExtendedAssigningAuthority AssigningAuthority_04 { get; set; }
 
 		/// <summary>
-		/// The identifier type code at position 5 uses the same HL7_ID_203 list as the visit ID at
+		/// The identifier type code at position 5 uses the same IdentifierType list as the visit ID at
 		/// position 1.
 		/// </summary>
 		[DataMember]
-		[DataElement("CX_5", typeof(Hl7.HL7_ID_203))]
+		[DataElement("CX_5", typeof(Hl7.IdentifierType))]
 		[Pos(5)]
 		public virtual string IdentifierTypeCode_05 { get; set; }
 

@@ -52,7 +52,7 @@ namespace GarmeNia.Templates.Hl726
         /// <para>Id: CWE_3 - Name of Coding System.</para>
         /// </summary>
         [DataMember]
-        [DataElement("CWE_3", typeof(HL7_ID_396))]
+        [DataElement("CWE_3", typeof(CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -80,7 +80,7 @@ namespace GarmeNia.Templates.Hl726
         /// <para>Id: CWE_6 - Name of Alternate Coding System.</para>
         /// </summary>
         [DataMember]
-        [DataElement("CWE_6", typeof(HL7_ID_396))]
+        [DataElement("CWE_6", typeof(CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -10,7 +10,7 @@ namespace GarmeNia.Templates.Hl726
 {
     /// <summary>
     /// Nine-component coded element in which all nine parts are free text with length limits; only
-    /// the coding system names (positions 3 and 6) go through the HL7_ID_396 code type. The Pos
+    /// the coding system names (positions 3 and 6) go through the CodingSystemCode code type. The Pos
     /// values 1 to 9 set the component order on the wire. Renumbering or reordering them shifts
     /// every later component and breaks both parsing and generation of existing messages.
     /// </summary>
@@ -56,7 +56,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
         [DataMember]
 		public virtual string NameOfCodingSystem_03 { get; set; }
@@ -88,7 +88,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
         [DataMember]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
@@ -174,7 +174,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
         [DataMember]
 		public virtual string NameOfCodingSystem_03 { get; set; }
@@ -206,7 +206,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
         [DataMember]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
@@ -291,7 +291,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
         [DataMember]
 		public virtual string NameOfCodingSystem_03 { get; set; }
@@ -323,7 +323,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
         [DataMember]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
@@ -365,7 +365,7 @@ namespace GarmeNia.Templates.Hl726
     /// <summary>
     /// Position 1 is validated by the HL7_ID_508 code type, and its doc length is {5}. The
     /// alternate identifier in position 4 is free text of up to 20 characters and has no table
-    /// check. The two coding system name fields (3 and 6) both use HL7_ID_396, so they accept the
+    /// check. The two coding system name fields (3 and 6) both use CodingSystemCode, so they accept the
     /// same value set.
     /// </summary>
     [Serializable]
@@ -407,7 +407,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
         [DataMember]
 		public virtual string NameOfCodingSystem_03 { get; set; }
@@ -439,7 +439,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
         [DataMember]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
@@ -523,7 +523,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
         [DataMember]
 		public virtual string NameOfCodingSystem_03 { get; set; }
@@ -555,7 +555,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
         [DataMember]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
@@ -638,7 +638,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
         [DataMember]
 		public virtual string NameOfCodingSystem_03 { get; set; }
@@ -670,7 +670,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
         [DataMember]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
@@ -755,7 +755,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
         [DataMember]
 		public virtual string NameOfCodingSystem_03 { get; set; }
@@ -787,7 +787,7 @@ namespace GarmeNia.Templates.Hl726
 		/// User-defined
 		/// Length: {3}
 		/// </summary>
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
         [DataMember]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }

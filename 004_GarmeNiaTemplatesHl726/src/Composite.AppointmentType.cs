@@ -38,7 +38,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 		
 		[DataMember]
-		[DataElement("CWE_3", typeof (HL7_ID_396))]
+		[DataElement("CWE_3", typeof (CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		
@@ -58,10 +58,10 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 		
 		/// <summary>
-		/// Validated against table HL7_ID_396 like position 3.
+		/// Validated against table CodingSystemCode like position 3.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof (HL7_ID_396))]
+		[DataElement("CWE_6", typeof (CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		

@@ -40,10 +40,10 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 		
 		/// <summary>
-		/// Coding-system names are checked against table HL7_ID_396, shared by positions 3 and 6.
+		/// Coding-system names are checked against table CodingSystemCode, shared by positions 3 and 6.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof (HL7_ID_396))]
+		[DataElement("CWE_3", typeof (CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		
@@ -60,7 +60,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 		
 		[DataMember]
-		[DataElement("CWE_6", typeof (HL7_ID_396))]
+		[DataElement("CWE_6", typeof (CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		

@@ -12,7 +12,7 @@ namespace GarmeNia.Templates.Hl726
 	/// <summary>
 	/// Each class in this file maps one CWE composite with nine components at positions 1 to 9.
 	/// Only the first component's name and data type change between classes. The positions, lengths
-	/// and the HL7_ID_396 coding system lists of components 2 to 9 match in every class, so a
+	/// and the CodingSystemCode coding system lists of components 2 to 9 match in every class, so a
 	/// change to one component should be made in all seven.
 	/// </summary>
 	[CompositeAttribute(@"01429")]
@@ -61,12 +61,12 @@ namespace GarmeNia.Templates.Hl726
 		}
 
 		/// <summary>
-		/// There is no StringLength here because the value is checked against the HL7_ID_396 code
+		/// There is no StringLength here because the value is checked against the CodingSystemCode code
 		/// list instead. A value that is not in that list fails the check whatever its length.
 		/// </summary>
 		private string _NameOfCodingSystem_03;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_3", typeof(CodingSystemCode))]
 		[PosAttribute(3)]
 		public virtual string NameOfCodingSystem_03
 		{ 
@@ -106,11 +106,11 @@ namespace GarmeNia.Templates.Hl726
 
 		/// <summary>
 		/// Component 6 names the system for the alternate code in component 4. It draws on the same
-		/// HL7_ID_396 list as component 3.
+		/// CodingSystemCode list as component 3.
 		/// </summary>
 		private string _NameOfAlternateCodingSystem_06;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_6", typeof(CodingSystemCode))]
 		[PosAttribute(6)]
 		public virtual string NameOfAlternateCodingSystem_06
 		{ 
@@ -200,7 +200,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfCodingSystem_03;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_3", typeof(CodingSystemCode))]
 		[PosAttribute(3)]
 		public virtual string NameOfCodingSystem_03
 		{ 
@@ -232,7 +232,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfAlternateCodingSystem_06;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_6", typeof(CodingSystemCode))]
 		[PosAttribute(6)]
 		public virtual string NameOfAlternateCodingSystem_06
 		{ 
@@ -313,7 +313,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfCodingSystem_03;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_3", typeof(CodingSystemCode))]
 		[PosAttribute(3)]
 		public virtual string NameOfCodingSystem_03
 		{ 
@@ -345,7 +345,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfAlternateCodingSystem_06;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_6", typeof(CodingSystemCode))]
 		[PosAttribute(6)]
 		public virtual string NameOfAlternateCodingSystem_06
 		{ 
@@ -426,7 +426,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfCodingSystem_03;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_3", typeof(CodingSystemCode))]
 		[PosAttribute(3)]
 		public virtual string NameOfCodingSystem_03
 		{ 
@@ -458,7 +458,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfAlternateCodingSystem_06;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_6", typeof(CodingSystemCode))]
 		[PosAttribute(6)]
 		public virtual string NameOfAlternateCodingSystem_06
 		{ 
@@ -539,7 +539,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfCodingSystem_03;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_3", typeof(CodingSystemCode))]
 		[PosAttribute(3)]
 		public virtual string NameOfCodingSystem_03
 		{ 
@@ -571,7 +571,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfAlternateCodingSystem_06;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_6", typeof(CodingSystemCode))]
 		[PosAttribute(6)]
 		public virtual string NameOfAlternateCodingSystem_06
 		{ 
@@ -652,7 +652,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfCodingSystem_03;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_3", typeof(CodingSystemCode))]
 		[PosAttribute(3)]
 		public virtual string NameOfCodingSystem_03
 		{ 
@@ -684,7 +684,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfAlternateCodingSystem_06;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_6", typeof(CodingSystemCode))]
 		[PosAttribute(6)]
 		public virtual string NameOfAlternateCodingSystem_06
 		{ 
@@ -768,7 +768,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfCodingSystem_03;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_3", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_3", typeof(CodingSystemCode))]
 		[PosAttribute(3)]
 		public virtual string NameOfCodingSystem_03
 		{ 
@@ -800,7 +800,7 @@ namespace GarmeNia.Templates.Hl726
 
 		private string _NameOfAlternateCodingSystem_06;
 		[DataMemberAttribute]
-		[DataElementAttribute(@"CWE_6", typeof(HL7_ID_396))]
+		[DataElementAttribute(@"CWE_6", typeof(CodingSystemCode))]
 		[PosAttribute(6)]
 		public virtual string NameOfAlternateCodingSystem_06
 		{ 

@@ -25,7 +25,7 @@ namespace GarmeNia.Templates.Hl726
         /// IgnoreDataMember exclude it from XML and data contract serialization, while
         /// [Serializable] binary serialization still keeps its value. Components are matched by Pos
         /// 1 to 9. None of them is Required, so a bypass reason with no values passes. CWE_1 uses
-        /// the HL7_ID_499 table, and CWE_3 and CWE_6 use HL7_ID_396. Lengths run from zero: 199 for
+        /// the HL7_ID_499 table, and CWE_3 and CWE_6 use CodingSystemCode. Lengths run from zero: 199 for
         /// CWE_2, CWE_5 and CWE_9, 20 for CWE_4, and 10 for CWE_7 and CWE_8. All properties are
         /// virtual, so a subclass can override any of them.
         /// </summary>
@@ -54,7 +54,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_3
         /// </summary>
         [DataMember]
-        [DataElement("CWE_3", typeof(HL7_ID_396))]
+        [DataElement("CWE_3", typeof(CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -80,7 +80,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_6
         /// </summary>
         [DataMember]
-        [DataElement("CWE_6", typeof(HL7_ID_396))]
+        [DataElement("CWE_6", typeof(CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -25,7 +25,7 @@ namespace GarmeNia.Templates.Hl726
         /// dropped from XML and data contract output by XmlIgnore and IgnoreDataMember, though
         /// [Serializable] binary serialization keeps it. As a CNE composite, CNE_1 is Required and
         /// is checked against HL7_ID_497, so a mode without a code is rejected whatever else is
-        /// set. CNE_3 and CNE_6 use HL7_ID_396. The other fields are optional with zero-based
+        /// set. CNE_3 and CNE_6 use CodingSystemCode. The other fields are optional with zero-based
         /// length bounds: CNE_2, CNE_5 and CNE_9 up to 199 characters, CNE_4 up to 20, and CNE_7
         /// and CNE_8 up to 10.
         /// </summary>
@@ -55,7 +55,7 @@ namespace GarmeNia.Templates.Hl726
         /// CNE_3
         /// </summary>
         [DataMember]
-        [DataElement("CNE_3", typeof(HL7_ID_396))]
+        [DataElement("CNE_3", typeof(CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -81,7 +81,7 @@ namespace GarmeNia.Templates.Hl726
         /// CNE_6
         /// </summary>
         [DataMember]
-        [DataElement("CNE_6", typeof(HL7_ID_396))]
+        [DataElement("CNE_6", typeof(CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -25,7 +25,7 @@ namespace GarmeNia.Templates.Hl726
         /// IgnoreDataMember drops it from XML and data contract output. Binary serialization under
         /// [Serializable] still includes it. The nine components follow Pos order, and nothing is
         /// marked Required, so an empty composite is accepted. CWE_1 is checked against the
-        /// HL7_ID_501 table. CWE_3 and CWE_6 use HL7_ID_396 for coding system names. StringLength
+        /// HL7_ID_501 table. CWE_3 and CWE_6 use CodingSystemCode for coding system names. StringLength
         /// bounds start at zero: text fields CWE_2, CWE_5 and CWE_9 take at most 199 characters,
         /// CWE_4 takes 20, and the version fields CWE_7 and CWE_8 take 10 each.
         /// </summary>
@@ -54,7 +54,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_3
         /// </summary>
         [DataMember]
-        [DataElement("CWE_3", typeof(HL7_ID_396))]
+        [DataElement("CWE_3", typeof(CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -80,7 +80,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_6
         /// </summary>
         [DataMember]
-        [DataElement("CWE_6", typeof(HL7_ID_396))]
+        [DataElement("CWE_6", typeof(CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

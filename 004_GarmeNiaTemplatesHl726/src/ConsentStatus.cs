@@ -25,7 +25,7 @@ namespace GarmeNia.Templates.Hl726
         /// IgnoreDataMember keep it out of XML and data contract output, and [Serializable] binary
         /// serialization still includes it. This is a CNE composite, and CNE_1 is Required: a
         /// status with no code fails validation even when the text fields are filled. CNE_1 is
-        /// checked against HL7_ID_498, and CNE_3 and CNE_6 against HL7_ID_396. Length limits start
+        /// checked against HL7_ID_498, and CNE_3 and CNE_6 against CodingSystemCode. Length limits start
         /// at zero: 199 for CNE_2, CNE_5 and CNE_9, 20 for CNE_4, and 10 for the version fields
         /// CNE_7 and CNE_8.
         /// </summary>
@@ -55,7 +55,7 @@ namespace GarmeNia.Templates.Hl726
         /// CNE_3
         /// </summary>
         [DataMember]
-        [DataElement("CNE_3", typeof(HL7_ID_396))]
+        [DataElement("CNE_3", typeof(CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -81,7 +81,7 @@ namespace GarmeNia.Templates.Hl726
         /// CNE_6
         /// </summary>
         [DataMember]
-        [DataElement("CNE_6", typeof(HL7_ID_396))]
+        [DataElement("CNE_6", typeof(CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -25,7 +25,7 @@ namespace GarmeNia.Templates.Hl726
         /// and IgnoreDataMember hide it from XML and data contract output, but [Serializable]
         /// binary serialization still includes it. Unlike ConsentStatus and ConsentMode, this is
         /// CWE and CWE_1 is not Required, so an empty type is accepted. When CWE_1 is present it is
-        /// checked against HL7_ID_496, and CWE_3 and CWE_6 against HL7_ID_396. Lengths allow zero:
+        /// checked against HL7_ID_496, and CWE_3 and CWE_6 against CodingSystemCode. Lengths allow zero:
         /// CWE_2, CWE_5 and CWE_9 up to 199 characters, CWE_4 up to 20, and CWE_7 and CWE_8 up to
         /// 10.
         /// </summary>
@@ -54,7 +54,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_3
         /// </summary>
         [DataMember]
-        [DataElement("CWE_3", typeof(HL7_ID_396))]
+        [DataElement("CWE_3", typeof(CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -80,7 +80,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_6
         /// </summary>
         [DataMember]
-        [DataElement("CWE_6", typeof(HL7_ID_396))]
+        [DataElement("CWE_6", typeof(CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

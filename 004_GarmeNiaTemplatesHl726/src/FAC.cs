@@ -55,8 +55,8 @@ public class FAC  {
 	/// </summary>
 	public virtual string StringList1 {
 		// A null list gives null rather than an empty string. An empty list gives the empty
-		// string. The separator comes from StringTable, not from a literal.
-		get { return ContactTitleList != null ? string.Join(StringTable.Get(32642), ContactTitleList) : null; }
+		// string. The separator comes from ResourceStrings, not from a literal.
+		get { return ContactTitleList != null ? string.Join(ResourceStrings.GetString(32642), ContactTitleList) : null; }
 		// Null or empty input is ignored and leaves the current list as it is, so this setter
 		// cannot clear the titles. Split keeps empty entries: "a^^b" becomes three items, the
 		// middle one empty. Each item is still held to the 60-character limit.

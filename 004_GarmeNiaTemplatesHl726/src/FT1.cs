@@ -182,10 +182,10 @@ public class FT1  {
 	/// </summary>
 	public virtual string StringList1 {
 		// Returns null when no list is set and the empty string for an empty list. The join
-		// separator is looked up in StringTable, while the setter splits on a literal '^'. Reading
+		// separator is looked up in ResourceStrings, while the setter splits on a literal '^'. Reading
 		// a value and writing it back therefore gives the same items only when those two
 		// separators agree.
-		get { return TransactionReferenceKeyList != null ? string.Join(StringTable.Get(32658), TransactionReferenceKeyList) : null; }
+		get { return TransactionReferenceKeyList != null ? string.Join(ResourceStrings.GetString(32658), TransactionReferenceKeyList) : null; }
 		// Null or empty input is skipped, so the previous keys stay in place rather than being
 		// cleared. Input with no '^' becomes a one-item list: "K1" gives ["K1"]. Leading, trailing
 		// or doubled '^' produce empty items. Items longer than 4 characters are accepted here and

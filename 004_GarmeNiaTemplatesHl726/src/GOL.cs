@@ -110,10 +110,10 @@ public class GOL  {
 	/// </summary>
 	public virtual string StringList1 {
 		// No list gives null, and an empty list gives the empty string. The separator comes from
-		// StringTable entry, while parsing on set uses '^'. Round-trips only hold while these
+		// ResourceStrings entry, while parsing on set uses '^'. Round-trips only hold while these
 		// agree, and any comment text that itself contains '^' is split into separate items on the
 		// way back in.
-		get { return GoalEvaluationCommentList != null ? string.Join(StringTable.Get(32684), GoalEvaluationCommentList) : null; }
+		get { return GoalEvaluationCommentList != null ? string.Join(ResourceStrings.GetString(32684), GoalEvaluationCommentList) : null; }
 		// Null or empty input leaves the existing comments untouched, so assigning "" does not
 		// clear them. "x^y" yields two comments, "x^" yields "x" and an empty one. The
 		// 300-character per-item limit is checked by validation, not here.

@@ -34,7 +34,7 @@ public class GP1  {
 	/// keeps empty items.
 	/// </summary>
 	public virtual string StringList1 {
-		get { return RevenueCodeList != null ? string.Join(StringTable.Get(32640), RevenueCodeList) : null; }
+		get { return RevenueCodeList != null ? string.Join(ResourceStrings.GetString(32640), RevenueCodeList) : null; }
 		set { if (!string.IsNullOrEmpty(value)) RevenueCodeList = value.Split('^').ToList(); }
 	}
 
@@ -61,7 +61,7 @@ public class GP1  {
 	/// against the code table.
 	/// </summary>
 	public virtual string StringList2 {
-		get { return OCEEditsPerVisitCodeList != null ? string.Join(StringTable.Get(32674), OCEEditsPerVisitCodeList) : null; }
+		get { return OCEEditsPerVisitCodeList != null ? string.Join(ResourceStrings.GetString(32674), OCEEditsPerVisitCodeList) : null; }
 		set { if (!string.IsNullOrEmpty(value)) OCEEditsPerVisitCodeList = value.Split('^').ToList(); }
 	}
 

@@ -98,7 +98,7 @@ namespace GarmeNia.Templates.Hl726
 		}
 		/// <summary>
 		/// Flat text view of the reaction codes. The getter joins with a separator taken from
-		/// StringTable, while the setter always splits on '^'.
+		/// ResourceStrings, while the setter always splits on '^'.
 		/// </summary>
 		public virtual string StringList1
 		{
@@ -106,7 +106,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				// With no list assigned, the getter returns null rather than an empty string.
 				if (this.AllergyReactionCodeItems != null) {
-					return string.Join(StringTable.Get(32690), this.AllergyReactionCodeItems);
+					return string.Join(ResourceStrings.GetString(32690), this.AllergyReactionCodeItems);
 				}
 				return null;
 			}

@@ -34,7 +34,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
@@ -49,7 +49,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
@@ -92,7 +92,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
@@ -107,7 +107,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
@@ -150,7 +150,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
@@ -165,7 +165,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
@@ -208,7 +208,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
@@ -223,7 +223,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
@@ -266,7 +266,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
@@ -281,7 +281,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
@@ -324,7 +324,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
@@ -339,7 +339,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
@@ -382,7 +382,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
@@ -397,7 +397,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 	
 		[DataMember] 
-		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
 		[Pos( 6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	

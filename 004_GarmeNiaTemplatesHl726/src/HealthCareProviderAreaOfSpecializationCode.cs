@@ -52,7 +52,7 @@ namespace GarmeNia.Templates.Hl726
 		/// CWE.3 Name of Coding System
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -75,7 +75,7 @@ namespace GarmeNia.Templates.Hl726
 		/// CWE.6 Name of Alternate Coding System
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>

@@ -48,11 +48,11 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		/// <summary>
-		/// Coding system names in components 3 and 6 both use the HL7_ID_396 table type and carry
+		/// Coding system names in components 3 and 6 both use the CodingSystemCode table type and carry
 		/// no length limit of their own.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -73,7 +73,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 
@@ -132,7 +132,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -149,7 +149,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 
@@ -198,7 +198,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -215,7 +215,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 
@@ -264,7 +264,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -281,7 +281,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 
@@ -330,7 +330,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -347,7 +347,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 
@@ -396,7 +396,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -413,7 +413,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 
@@ -462,7 +462,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -479,7 +479,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -16,7 +16,7 @@ namespace GarmeNia.Templates.Hl726
     	/// Id is marked XmlIgnore and IgnoreDataMember, so it is excluded from both serializers and
     	/// holds no message position. Pos 1 to 9 sets the field order and must stay aligned with
     	/// the CWE_1 to CWE_9 names. The first field is checked against its own HL7_ID table type,
-    	/// and both coding system names use the HL7_ID_396 type. Text fields are limited by
+    	/// and both coding system names use the CodingSystemCode type. Text fields are limited by
     	/// StringLength to 199, 20 or 10 characters.
     	/// </summary>
     	[XmlIgnore, IgnoreDataMember]
@@ -29,7 +29,7 @@ namespace GarmeNia.Templates.Hl726
     	Pos(2)]
     	public virtual string Text_02 {get; set;}
     	/// <summary>LN - 722 ID 396 001</summary>
-    	[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+    	[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
     	public virtual string NameOfCodingSystem_03 {get; set;}
     	/// <summary>LN - 722 AN 20 001</summary>
     	[DataMember, StringLength(0, 20), DataElement("CWE_4", typeof(HL7_AN)), 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Hl726
     	Pos(5)]
     	public virtual string AlternateText_05 {get; set;}
     	/// <summary>LN - 722 ID 396 001</summary>
-    	[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+    	[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
     	public virtual string NameOfAlternateCodingSystem_06 {get; set;}
     	/// <summary>LN - 722 AN 10 001</summary>
     	[DataMember, StringLength(0, 10), DataElement("CWE_7", typeof(HL7_AN)), 

@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -57,10 +57,10 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		/// <summary>
-		/// The alternate coding system name uses the same HL7_ID_396 table as the primary one.
+		/// The alternate coding system name uses the same CodingSystemCode table as the primary one.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -40,11 +40,11 @@ namespace GarmeNia.Templates.Hl726
 		[DataElement("CWE_2", typeof(HL7_AN))]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		/// Checked against HL7_ID_396, like component six.
+		/// Checked against CodingSystemCode, like component six.
 		/// </summary>
 		[DataMember]
 		[Pos(3)]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		[DataMember]
 		[Pos(4)]
@@ -58,7 +58,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 		[DataMember]
 		[Pos(6)]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		[DataMember]
 		[Pos(7)]

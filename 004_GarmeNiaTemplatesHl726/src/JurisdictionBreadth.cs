@@ -41,11 +41,11 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		/// <summary>
-		/// The coding system name is checked against the HL7_ID_396 table, like the alternate at
+		/// The coding system name is checked against the CodingSystemCode table, like the alternate at
 		/// position six.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -62,7 +62,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -25,7 +25,7 @@ namespace GarmeNia.Templates.Hl726
         /// it out of XML and data contract output, but [Serializable] binary serialization still
         /// carries it. Unlike the other CWE composites here, CWE_1 is typed HL7_AN with a 0 to 20
         /// length limit rather than an ID table, so its value is checked by length only. CWE_3 and
-        /// CWE_6 still use HL7_ID_396. No component is Required, so an empty value is valid. Other
+        /// CWE_6 still use CodingSystemCode. No component is Required, so an empty value is valid. Other
         /// lengths: CWE_2, CWE_5 and CWE_9 allow up to 199 characters, CWE_4 allows 20, and CWE_7
         /// and CWE_8 allow 10.
         /// </summary>
@@ -55,7 +55,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_3
         /// </summary>
         [DataMember]
-        [DataElement("CWE_3", typeof(HL7_ID_396))]
+        [DataElement("CWE_3", typeof(CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -81,7 +81,7 @@ namespace GarmeNia.Templates.Hl726
         /// CWE_6
         /// </summary>
         [DataMember]
-        [DataElement("CWE_6", typeof(HL7_ID_396))]
+        [DataElement("CWE_6", typeof(CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -32,7 +32,7 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		[DataMember]
@@ -46,10 +46,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		/// Bound only by the HL7_ID_396 type, like the primary coding system at Pos 3.
+		/// Bound only by the CodingSystemCode type, like the primary coding system at Pos 3.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		[DataMember]

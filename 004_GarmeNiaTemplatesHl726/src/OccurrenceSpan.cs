@@ -33,10 +33,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		/// No StringLength here; values are checked only against the HL7_ID_396 element type.
+		/// No StringLength here; values are checked only against the CodingSystemCode element type.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		[DataMember]
@@ -50,7 +50,7 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		[DataMember]

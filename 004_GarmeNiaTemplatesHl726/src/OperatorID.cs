@@ -144,7 +144,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Optional
 		/// </summary>
         [DataMember()]
-		[DataElement("XCN_12", typeof(HL7_ID_61))]
+		[DataElement("XCN_12", typeof(CheckDigitScheme))]
         [Pos(12)]
 		public virtual string CheckDigitScheme_12 { get; set; }
 
@@ -153,7 +153,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Optional
 		/// </summary>
         [DataMember()]
-		[DataElement("XCN_13", typeof(HL7_ID_203))]
+		[DataElement("XCN_13", typeof(IdentifierType))]
         [Pos(13)]
 		public virtual string IdentifierTypeCode_13 { get; set; }
 
@@ -170,7 +170,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Optional
 		/// </summary>
         [DataMember()]
-		[DataElement("XCN_15", typeof(HL7_ID_465))]
+		[DataElement("XCN_15", typeof(NameRepresentation))]
         [Pos(15)]
 		public virtual string NameRepresentationCode_15 { get; set; }
 

@@ -59,7 +59,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Name of Coding System
 		/// </summary>	
 		[DataMember]		
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]		
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -92,7 +92,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Name of Alternate Coding System
 		/// </summary>	
 		[DataMember]		
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]		
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -32,10 +32,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		/// Coding system names carry only the HL7_ID_396 type, with no length bound of their own.
+		/// Coding system names carry only the CodingSystemCode type, with no length bound of their own.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		[DataMember]
@@ -49,7 +49,7 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		[DataMember]

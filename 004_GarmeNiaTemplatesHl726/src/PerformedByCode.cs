@@ -141,7 +141,7 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		[DataMember]
 		[Pos(12)]
-		[DataElement(@"XCN_12", typeof(HL7_ID_61))]
+		[DataElement(@"XCN_12", typeof(CheckDigitScheme))]
 		public virtual string CheckDigitScheme_12 { get; set; }
 
 		/// <summary>
@@ -150,7 +150,7 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		[DataMember]
 		[Pos(13)]
-		[DataElement(@"XCN_13", typeof(HL7_ID_203))]
+		[DataElement(@"XCN_13", typeof(IdentifierType))]
 		public virtual string IdentifierTypeCode_13 { get; set; }
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		[DataMember]
 		[Pos(15)]
-		[DataElement(@"XCN_15", typeof(HL7_ID_465))]
+		[DataElement(@"XCN_15", typeof(NameRepresentation))]
 		public virtual string NameRepresentationCode_15 { get; set; }
 
 		/// <summary>

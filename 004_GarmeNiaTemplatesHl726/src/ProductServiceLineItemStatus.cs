@@ -10,7 +10,7 @@ namespace GarmeNia.Templates.Hl726
 	/// <summary>
 	/// Coded line-item status with nine components. The Pos values fix the order in which they are
 	/// parsed and written, so changing one moves the components after it. Component 1 is checked
-	/// against code table HL7_ID_559, and both coding-system names against HL7_ID_396. The
+	/// against code table HL7_ID_559, and both coding-system names against CodingSystemCode. The
 	/// StringLength limits are 199 for the text fields, 20 for the alternate identifier and 10 for
 	/// each version ID. Their minimum of 0 means any component may be empty. Id carries XmlIgnore
 	/// and IgnoreDataMember, so it is never serialized.
@@ -48,7 +48,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Comp 3: Name Of Coding System        
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(Hl7.CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		
@@ -74,7 +74,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Comp 6: Name Of Alternate Coding System        
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(Hl7.CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		

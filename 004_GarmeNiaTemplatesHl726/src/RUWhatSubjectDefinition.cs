@@ -54,7 +54,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Optional
 		/// </summary>
         [DataMember()]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
         [Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -83,7 +83,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Optional
 		/// </summary>
         [DataMember()]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
         [Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -140,11 +140,11 @@ namespace GarmeNia.Templates.Hl726
         private List<string> lotNumbers { get; set; }
         /// <summary>
         /// Text view of the lot-number list. Reading returns null when the list is null and
-        /// otherwise joins the entries with the separator from StringTable.Get(32556). Writing
+        /// otherwise joins the entries with the separator from ResourceStrings.GetString(32556). Writing
         /// always splits on '^'.
         /// </summary>
         public virtual string StringList1 {
-            get { return lotNumbers == null ? null : String.Join(StringTable.Get(32556), lotNumbers); }
+            get { return lotNumbers == null ? null : String.Join(ResourceStrings.GetString(32556), lotNumbers); }
             // A null or empty value leaves the current list unchanged rather than clearing it. A
             // non-empty value replaces the list, and adjacent carets yield empty entries, so
             // "A^^B" becomes three items with an empty one in the middle.
@@ -165,11 +165,11 @@ namespace GarmeNia.Templates.Hl726
         private List<string> expirationDates { get; set; }
         /// <summary>
         /// Text view of the expiration-date list. Reading joins with the separator from
-        /// StringTable.Get(32552), a different key from StringList1, while writing always splits on
+        /// ResourceStrings.GetString(32552), a different key from StringList1, while writing always splits on
         /// '^'.
         /// </summary>
         public virtual string StringList2 {
-            get { return expirationDates == null ? null : String.Join(StringTable.Get(32552), expirationDates); }
+            get { return expirationDates == null ? null : String.Join(ResourceStrings.GetString(32552), expirationDates); }
             // Null or empty input is ignored, so the previous dates remain. Otherwise the whole
             // list is replaced by the split pieces, which are not trimmed or validated here.
             set { if (!string.IsNullOrEmpty(value)) { expirationDates = value.Split(new char[] {'^'}).ToList(); } }

@@ -29,7 +29,7 @@ namespace GarmeNia.Templates.Hl726
     	Pos(2)]
     	public virtual string Text_02 {get; set;}
     	/// <summary>LN - 722 ID 396 001</summary>
-    	[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+    	[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
     	public virtual string NameOfCodingSystem_03 {get; set;}
     	/// <summary>LN - 722 AN 20 001</summary>
     	[DataMember, StringLength(0, 20), DataElement("CWE_4", typeof(HL7_AN)), 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Hl726
     	Pos(5)]
     	public virtual string AlternateText_05 {get; set;}
     	/// <summary>LN - 722 ID 396 001</summary>
-    	[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+    	[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
     	public virtual string NameOfAlternateCodingSystem_06 {get; set;}
     	/// <summary>LN - 722 AN 10 001</summary>
     	[DataMember, StringLength(0, 10), DataElement("CWE_7", typeof(HL7_AN)), 

@@ -41,11 +41,11 @@ namespace GarmeNia.Templates.Hl726
 		[DataElement("CWE_2", typeof(HL7_AN))]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		/// Components three and six are checked against the HL7_ID_396 coding-system table.
+		/// Components three and six are checked against the CodingSystemCode coding-system table.
 		/// </summary>
 		[DataMember]
 		[Pos(3)]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		[DataMember]
 		[Pos(4)]
@@ -59,7 +59,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 		[DataMember]
 		[Pos(6)]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		[DataMember]
 		[Pos(7)]

@@ -43,7 +43,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Comp 3: Name Of Coding System        
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(Hl7.CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		
@@ -69,7 +69,7 @@ namespace GarmeNia.Templates.Hl726
 		/// Comp 6: Name Of Alternate Coding System        
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(Hl7.CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		

@@ -39,11 +39,11 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string Text_02 { get; set; }
 
 		/// <summary>
-		/// Positions 3 and 6 share the HL7_ID_396 code list, so both coding-system names must come
+		/// Positions 3 and 6 share the CodingSystemCode code list, so both coding-system names must come
 		/// from the same table.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(Hl7.CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -64,7 +64,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(Hl7.CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

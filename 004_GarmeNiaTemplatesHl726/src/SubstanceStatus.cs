@@ -43,10 +43,10 @@ namespace GarmeNia.Templates.Hl726
         [Pos(2)]
         public virtual string Text_02 { get; set; }
         /// <summary>
-        /// Checked against the HL7_ID_396 type; no length attribute applies here.
+        /// Checked against the CodingSystemCode type; no length attribute applies here.
         /// </summary>
         [DataMember]
-        [DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [DataElement("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [Pos(3)]
         public virtual string NameOfCodingSystem_03 { get; set; }
         [DataMember]
@@ -60,7 +60,7 @@ namespace GarmeNia.Templates.Hl726
         [Pos(5)]
         public virtual string AlternateText_05 { get; set; }
         [DataMember]
-        [DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [DataElement("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [Pos(6)]
         public virtual string NameOfAlternateCodingSystem_06 { get; set; }
         /// <summary>

@@ -44,10 +44,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		///  < RoleROL.03 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < HL7_ID_396 > 
+		///  < RoleROL.03 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -67,10 +67,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		///  < RoleROL.06 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < HL7_ID_396 > 
+		///  < RoleROL.06 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>
@@ -132,10 +132,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		///  < ProviderRole.03 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < HL7_ID_396 > 
+		///  < ProviderRole.03 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -155,10 +155,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		///  < ProviderRole.06 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < HL7_ID_396 > 
+		///  < ProviderRole.06 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>
@@ -220,10 +220,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		///  < AuthorizingPayorCompany.03 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < HL7_ID_396 > 
+		///  < AuthorizingPayorCompany.03 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -243,10 +243,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		///  < AuthorizingPayorCompany.06 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < HL7_ID_396 > 
+		///  < AuthorizingPayorCompany.06 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>
@@ -307,10 +307,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		///  < AuthorizingPayorPlan.03 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < HL7_ID_396 > 
+		///  < AuthorizingPayorPlan.03 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -330,10 +330,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		///  < AuthorizingPayorPlan.06 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < HL7_ID_396 > 
+		///  < AuthorizingPayorPlan.06 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>
@@ -363,7 +363,7 @@ namespace GarmeNia.Templates.Hl726
 	}
 
 	/// <summary>
-	/// Component 1 is checked against code set HL7_ID_284. Components 3 and 6 both use HL7_ID_396
+	/// Component 1 is checked against code set HL7_ID_284. Components 3 and 6 both use CodingSystemCode
 	/// and, like component 1, carry no StringLength attribute, so any length limit comes only from
 	/// the element type.
 	/// </summary>
@@ -394,10 +394,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		///  < ReferralCategory.03 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < HL7_ID_396 > 
+		///  < ReferralCategory.03 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -417,10 +417,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		///  < ReferralCategory.06 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < HL7_ID_396 > 
+		///  < ReferralCategory.06 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>
@@ -481,10 +481,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		///  < ReferralDisposition.03 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < HL7_ID_396 > 
+		///  < ReferralDisposition.03 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -504,10 +504,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		///  < ReferralDisposition.06 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < HL7_ID_396 > 
+		///  < ReferralDisposition.06 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>
@@ -569,10 +569,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(2)]
 		public virtual string Text_02 { get; set; }
 		/// <summary>
-		///  < ReferralType.03 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < HL7_ID_396 > 
+		///  < ReferralType.03 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_3.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(HL7_ID_396))]
+		[DataElement("CWE_3", typeof(CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 		/// <summary>
@@ -592,10 +592,10 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual string AlternateText_05 { get; set; }
 		/// <summary>
-		///  < ReferralType.06 >  < HL7_ID_396 >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < HL7_ID_396 > 
+		///  < ReferralType.06 >  < CodingSystemCode >  < Identifier >  < (0..1/0..*) >  < CWE_6.1 >  < CodingSystemCode > 
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_6", typeof(HL7_ID_396))]
+		[DataElement("CWE_6", typeof(CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 		/// <summary>

@@ -43,10 +43,10 @@ namespace GarmeNia.Templates.Hl726
 
 		/// <summary>
 		/// The primary and alternate coding-system names at positions 3 and 6 both draw on
-		/// HL7_ID_396.
+		/// CodingSystemCode.
 		/// </summary>
 		[DataMember]
-		[DataElement("CWE_3", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_3", typeof(Hl7.CodingSystemCode))]
 		[Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 
@@ -63,7 +63,7 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string AlternateText_05 { get; set; }
 
 		[DataMember]
-		[DataElement("CWE_6", typeof(Hl7.HL7_ID_396))]
+		[DataElement("CWE_6", typeof(Hl7.CodingSystemCode))]
 		[Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 

@@ -24,7 +24,7 @@ namespace GarmeNia.Templates.Hl726
         /// <summary>
         /// The first component is checked against the HL7_ID_417 code table and has no
         /// StringLength, unlike the first component of most composites in this file. The type name
-        /// has no namespace prefix, unlike HL7_AN and HL7_ID_396 here, so moving this class to
+        /// has no namespace prefix, unlike HL7_AN and CodingSystemCode here, so moving this class to
         /// another namespace can change which type it binds to.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -50,12 +50,12 @@ namespace GarmeNia.Templates.Hl726
         }
         
         /// <summary>
-        /// This component has no StringLength and is checked only through the HL7_ID_396 table
+        /// This component has no StringLength and is checked only through the CodingSystemCode table
         /// type. Position 6 uses the same table, so the primary and alternate coding-system names
         /// share one value list.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(3)]
         public virtual string NameOfCodingSystem_03
         {
@@ -65,7 +65,7 @@ namespace GarmeNia.Templates.Hl726
         
         /// <summary>
         /// Positions 4 to 6 mirror positions 1 to 3 for the alternate code: identifier up to 20
-        /// characters, text up to 199, system name from HL7_ID_396. Keep the two triplets' limits
+        /// characters, text up to 199, system name from CodingSystemCode. Keep the two triplets' limits
         /// in step when changing either.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -89,7 +89,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(6)]
         public virtual string NameOfAlternateCodingSystem_06
         {
@@ -180,10 +180,10 @@ namespace GarmeNia.Templates.Hl726
         }
         
         /// <summary>
-        /// Checked only through HL7_ID_396, with no length limit, matching position 6.
+        /// Checked only through CodingSystemCode, with no length limit, matching position 6.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(3)]
         public virtual string NameOfCodingSystem_03
         {
@@ -212,11 +212,11 @@ namespace GarmeNia.Templates.Hl726
         }
         
         /// <summary>
-        /// Shares the HL7_ID_396 table with position 3, so the alternate system name comes from the
+        /// Shares the CodingSystemCode table with position 3, so the alternate system name comes from the
         /// same list as the primary one.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(6)]
         public virtual string NameOfAlternateCodingSystem_06
         {
@@ -293,7 +293,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(3)]
         public virtual string NameOfCodingSystem_03
         {
@@ -322,7 +322,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(6)]
         public virtual string NameOfAlternateCodingSystem_06
         {
@@ -395,7 +395,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(3)]
         public virtual string NameOfCodingSystem_03
         {
@@ -424,7 +424,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(6)]
         public virtual string NameOfAlternateCodingSystem_06
         {
@@ -499,7 +499,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(3)]
         public virtual string NameOfCodingSystem_03
         {
@@ -528,7 +528,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(6)]
         public virtual string NameOfAlternateCodingSystem_06
         {
@@ -601,7 +601,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(3)]
         public virtual string NameOfCodingSystem_03
         {
@@ -630,7 +630,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(6)]
         public virtual string NameOfAlternateCodingSystem_06
         {
@@ -707,7 +707,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_3", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(3)]
         public virtual string NameOfCodingSystem_03
         {
@@ -736,7 +736,7 @@ namespace GarmeNia.Templates.Hl726
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.HL7_ID_396))]
+        [GarmeNia.Core.Annotations.Validation.DataElementAttribute("CWE_6", typeof(GarmeNia.Core.Model.Hl7.CodingSystemCode))]
         [GarmeNia.Core.Annotations.Edi.PosAttribute(6)]
         public virtual string NameOfAlternateCodingSystem_06
         {

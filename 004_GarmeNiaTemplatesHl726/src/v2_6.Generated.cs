@@ -63,7 +63,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_3
 		/// </remarks>
-		[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+		[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
 		/// <summary>
@@ -96,7 +96,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_6
 		/// </remarks>
-		[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+		[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
 		/// <summary>
@@ -139,7 +139,7 @@ namespace GarmeNia.Templates.Hl726
 	/// <summary>
 	/// The Identifier here (CWE_1) is typed HL7_ID_2 and has no StringLength, unlike the HL7_AN
 	/// identifiers capped at 20 in the other classes. The two coding system name fields (CWE_3,
-	/// CWE_6) follow the same pattern as everywhere else: HL7_ID_396 with no length attribute.
+	/// CWE_6) follow the same pattern as everywhere else: CodingSystemCode with no length attribute.
 	/// </summary>
 	[Serializable, DataContract, Composite("00781")]
 	public class GuarantorMaritalStatusCode
@@ -179,7 +179,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_3
 		/// </remarks>
-		[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+		[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
 		/// <summary>
@@ -212,7 +212,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_6
 		/// </remarks>
-		[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+		[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
 		/// <summary>
@@ -298,7 +298,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_3
 		/// </remarks>
-		[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+		[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
 		/// <summary>
@@ -331,7 +331,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_6
 		/// </remarks>
-		[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+		[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
 		/// <summary>
@@ -415,7 +415,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_3
 		/// </remarks>
-		[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+		[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
 		/// <summary>
@@ -448,7 +448,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_6
 		/// </remarks>
-		[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+		[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
 		/// <summary>
@@ -533,7 +533,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_3
 		/// </remarks>
-		[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+		[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
 		/// <summary>
@@ -566,7 +566,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_6
 		/// </remarks>
-		[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+		[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
 		/// <summary>
@@ -651,7 +651,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_3
 		/// </remarks>
-		[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+		[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
 		/// <summary>
@@ -684,7 +684,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_6
 		/// </remarks>
-		[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+		[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
 		/// <summary>
@@ -769,7 +769,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_3
 		/// </remarks>
-		[DataMember, DataElement("CWE_3", typeof(HL7_ID_396)), Pos(3)]
+		[DataMember, DataElement("CWE_3", typeof(CodingSystemCode)), Pos(3)]
 		public virtual string NameOfCodingSystem_03 { get; set; }
 	
 		/// <summary>
@@ -802,7 +802,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <remarks>
 		/// CWE_6
 		/// </remarks>
-		[DataMember, DataElement("CWE_6", typeof(HL7_ID_396)), Pos(6)]
+		[DataMember, DataElement("CWE_6", typeof(CodingSystemCode)), Pos(6)]
 		public virtual string NameOfAlternateCodingSystem_06 { get; set; }
 	
 		/// <summary>

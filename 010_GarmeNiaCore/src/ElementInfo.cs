@@ -52,7 +52,7 @@ internal sealed class ElementInfo
 
     public ElementInfo(InstanceContext instanceContext, int position, int occurrenceId)
     {
-        var compAttr = instanceContext.Property.GetCustomAttribute<CompositeAttribute>();
+        var compAttr = instanceContext.Property.GetElementTypeInfo().GetCustomAttribute<CompositeAttribute>();
         if (compAttr != null)
             SetName(compAttr.Id);
         else
@@ -68,9 +68,9 @@ internal sealed class ElementInfo
 
     public ElementInfo(InstanceContext instanceContext, PropertyInfo property, int position, int occurrenceId, int subPosition)
     {
-        var hasSegment = instanceContext.Parent.IsPropertyOfType<SegmentAttribute>();
+        var hasSegment = instanceContext.Parent.IsPropertyOrTypeOfType<SegmentAttribute>();
 
-        var compAttr = ReflectionHelper.GetItemType(property).GetCustomAttribute<CompositeAttribute>();
+        var compAttr = property.GetElementTypeInfo().GetCustomAttribute<CompositeAttribute>();
         if (compAttr != null)
             SetName(compAttr.Id);
         else

@@ -445,8 +445,9 @@ internal static class AckErrorFormatter
     /// </summary>
     public static IEnumerable<OperationDetail> ControlDetails(this TSCONTRL error, int index, Dictionary<string, int> referenceIndexLookup, string status)
     {
-        // Only action code "7" is reported here. Other action codes on UCI produce no line.
-        if (error.UCI.Actioncoded_04 == "7")
+        // Only action code "4" (rejected) is reported here. Other action codes on UCI, such as
+        // "7" (acknowledged), produce no line.
+        if (error.UCI.Actioncoded_04 == "4")
         {
             yield return new OperationDetail
             {
@@ -466,7 +467,7 @@ internal static class AckErrorFormatter
             if (!referenceIndexLookup.TryGetValue(ucfLoop.UCF.Groupreferencenumber_01, out var originatingIndex))
                 originatingIndex = index;
 
-            if (ucfLoop.UCF.Actioncoded_04 == "7")
+            if (ucfLoop.UCF.Actioncoded_04 == "4")
             {
                 yield return new OperationDetail
                 {

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Text.Json;
+using System.Threading.Tasks;
 
 internal class AckBatchProcessor : AckService
 {
@@ -15,12 +17,12 @@ internal class AckBatchProcessor : AckService
     /// result holds at most one interchange; otherwise one per acknowledgment. An interchange with
     /// nothing published that triggers an ack yields an empty sequence.
     /// </summary>
-    public async Task<IEnumerable<MinoTra.Models.Edi.X12Interchange>> GenerateAcksAsync(MinoTra.Models.Edi.X12Interchange interchange, GarmeNia.Plugins.Acknowledgments.X12.Model.AckSettings ackSettings, string interchangeReference, bool isMulti, int interchangeStartIndex)
+    public override async Task<IEnumerable<MinoTra.Models.Edi.X12Interchange>> GenerateAcksAsync(MinoTra.Models.Edi.X12Interchange interchange, GarmeNia.Plugins.Acknowledgments.X12.Model.AckSettings ackSettings, string interchangeReference, bool isMulti, int interchangeStartIndex)
     {
         {
             if (interchange == null)
             {
-                throw new System.IO.InvalidDataException(ResourceStrings.Get(6157));
+                throw new System.IO.InvalidDataException(ResourceStrings.GetString(6157));
             }
 
             var enclosed = new List<MinoTra.Models.Edi.X12Interchange>();
@@ -114,7 +116,7 @@ internal class AckBatchProcessor : AckService
                                     // This assumes the group has a GS; a null transaction in a
                                     // group without GS fails with a null reference instead of this
                                     // message.
-                                    throw new System.IO.InvalidDataException(ResourceStrings.Get(6176) + group.GS!.GroupControlNumber_6 + ResourceStrings.Get(6321));
+                                    throw new System.IO.InvalidDataException(ResourceStrings.GetString(6176) + group.GS!.GroupControlNumber_6 + ResourceStrings.GetString(6321));
                                 }
 
                                 JsonElement jsonTransaction;
@@ -126,7 +128,7 @@ internal class AckBatchProcessor : AckService
                                 }
                                 else
                                 {
-                                    throw new System.IO.InvalidDataException(ResourceStrings.Get(5649) + item.GetType().FullName + ResourceStrings.Get(5637));
+                                    throw new System.IO.InvalidDataException(ResourceStrings.GetString(5649) + item.GetType().FullName + ResourceStrings.GetString(5637));
                                 }
 
                                 var fileName = FileNameBuilder.FromX12Json(jsonTransaction, group.GS);
@@ -173,12 +175,12 @@ internal class AckBatchProcessor : AckService
     /// EDIFACT counterpart of the X12 overload with the same ordering and isMulti rules; there is
     /// no TA1 branch, and outputInvalidAck only affects how the type lookup name is built.
     /// </summary>
-    public async Task<IEnumerable<MinoTra.Models.Edi.EdifactInterchange>> GenerateAcksAsync(MinoTra.Models.Edi.EdifactInterchange interchange, GarmeNia.Plugins.Acknowledgments.Edifact.Model.AckSettings ackSettings, string interchangeReference, bool isMulti, int interchangeStartIndex, bool outputInvalidAck)
+    public override async Task<IEnumerable<MinoTra.Models.Edi.EdifactInterchange>> GenerateAcksAsync(MinoTra.Models.Edi.EdifactInterchange interchange, GarmeNia.Plugins.Acknowledgments.Edifact.Model.AckSettings ackSettings, string interchangeReference, bool isMulti, int interchangeStartIndex, bool outputInvalidAck)
     {
         {
             if (interchange == null)
             {
-                throw new System.IO.InvalidDataException(ResourceStrings.Get(6214));
+                throw new System.IO.InvalidDataException(ResourceStrings.GetString(6214));
             }
 
             var enclosed = new List<MinoTra.Models.Edi.EdifactInterchange>();
@@ -240,9 +242,9 @@ internal class AckBatchProcessor : AckService
                                     // UNB was present.
                                     if (group.UNG != null)
                                     {
-                                        throw new System.IO.InvalidDataException(ResourceStrings.Get(6307) + group.UNG.GroupReferenceNumber_5 + ResourceStrings.Get(6337));
+                                        throw new System.IO.InvalidDataException(ResourceStrings.GetString(6307) + group.UNG.GroupReferenceNumber_5 + ResourceStrings.GetString(6337));
                                     }
-                                    throw new System.IO.InvalidDataException(ResourceStrings.Get(6339) + interchange.UNB!.InterchangeControlReference_5 + ResourceStrings.Get(6337));
+                                    throw new System.IO.InvalidDataException(ResourceStrings.GetString(6339) + interchange.UNB!.InterchangeControlReference_5 + ResourceStrings.GetString(6337));
                                 }
 
                                 JsonElement jsonTransaction;
@@ -252,7 +254,7 @@ internal class AckBatchProcessor : AckService
                                 }
                                 else
                                 {
-                                    throw new System.IO.InvalidDataException(ResourceStrings.Get(6383) + item.GetType().FullName + ResourceStrings.Get(5094));
+                                    throw new System.IO.InvalidDataException(ResourceStrings.GetString(6383) + item.GetType().FullName + ResourceStrings.GetString(5094));
                                 }
 
                                 // UNG may be null here since groups in EDIFACT are optional.

@@ -6,7 +6,7 @@ using System.Linq;
 /// <summary>
 /// Writes EDI messages from an object model to an output stream.
 /// </summary>
-internal class EdiInterchangeWriter : IEdiWriter {
+internal class EdiInterchangeWriter : global::GarmeNia.Api.IEdiWriter {
     
     private ITypeResolver typeResolver;
     
@@ -24,7 +24,7 @@ internal class EdiInterchangeWriter : IEdiWriter {
     /// <returns>Written EDI message</returns>
     public async global::System.Threading.Tasks.Task<global::System.IO.MemoryStream> WriteAsync3(global::MinoTra.Models.Edi.Hl7Interchange interchange, global::GarmeNia.Framework.Writers.Hl7WriterSettings settings, string interchangeName, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken)) {
         if ((interchange == null)) {
-            throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2874));
+            throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2874));
         }
         global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
         global::GarmeNia.Framework.Writers.Hl7Writer writer = new global::GarmeNia.Framework.Writers.Hl7Writer(stream, settings);
@@ -35,28 +35,28 @@ internal class EdiInterchangeWriter : IEdiWriter {
                 await writer.WriteAsync(interchange.FHS, InterchangeExtensions.GetFhsSeparators(interchange.FHS)).ConfigureAwait(false);
             }
             if ((interchange.Groups == null)) {
-                throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2909));
+                throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2909));
             }
             foreach (global::MinoTra.Models.Edi.Hl7Group group in interchange.Groups) {
                 if ((group == null)) {
                     // The message text is reused from the null-interchange check.
-                    throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2874));
+                    throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2874));
                 }
                 if ((group.BHS != null)) {
                     await writer.WriteAsync(group.BHS, InterchangeExtensions.GetBhsSeparators(group.BHS)).ConfigureAwait(false);
                 }
                 if ((group.Transactions == null)) {
-                    throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2933));
+                    throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2933));
                 }
                 foreach (object item in group.Transactions) {
                     if ((item == null)) {
-                        throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2927));
+                        throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2927));
                     }
                     // Transactions arrive as raw JSON, so each one is checked to be a JsonElement
                     // before its type is resolved. Any other object type is reported by its full
                     // type name.
                     if (!(item is global::System.Text.Json.JsonElement)) {
-                        throw new global::System.IO.InvalidDataException((ResourceStrings.anc(2953) + (item.GetType().FullName + ResourceStrings.anc(2993))));
+                        throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(2953) + (item.GetType().FullName + ResourceStrings.GetString(2993))));
                     }
                     global::System.Text.Json.JsonElement transaction = ((global::System.Text.Json.JsonElement)(item));
                     global::GarmeNia.Framework.Separators separators;
@@ -98,10 +98,10 @@ internal class EdiInterchangeWriter : IEdiWriter {
         // ISA is validated before the writer is created because it is the first segment written;
         // without it there would be no envelope to open.
         if ((interchange == null)) {
-            throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2423));
+            throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2423));
         }
         if ((interchange.ISA == null)) {
-            throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2514));
+            throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2514));
         }
         global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
         global::GarmeNia.Framework.Writers.X12Writer writer = new global::GarmeNia.Framework.Writers.X12Writer(stream, settings);
@@ -113,25 +113,25 @@ internal class EdiInterchangeWriter : IEdiWriter {
                 // The message includes the ISA control number so the failing interchange can be
                 // identified. The check runs after the ISA has been written, so the partial stream
                 // is discarded when the exception propagates.
-                throw new global::System.IO.InvalidDataException((ResourceStrings.anc(2497) + (interchange.ISA.InterchangeControlNumber_13 + ResourceStrings.anc(2555))));
+                throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(2497) + (interchange.ISA.InterchangeControlNumber_13 + ResourceStrings.GetString(2555))));
             }
             foreach (global::MinoTra.Models.Edi.X12Group group in interchange.Groups) {
                 // Unlike HL7 and EDIFACT, an X12 group without a GS header is rejected, because
                 // every transaction needs the GS to resolve its message type.
                 if (((group == null) 
                             || (group.GS == null))) {
-                    throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2533));
+                    throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2533));
                 }
                 await writer.WriteAsync(group.GS, null).ConfigureAwait(false);
                 if ((group.Transactions == null)) {
-                    throw new global::System.IO.InvalidDataException((ResourceStrings.anc(2537) + (group.GS.GroupControlNumber_6 + ResourceStrings.anc(2555))));
+                    throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(2537) + (group.GS.GroupControlNumber_6 + ResourceStrings.GetString(2555))));
                 }
                 foreach (object item in group.Transactions) {
                     if ((item == null)) {
-                        throw new global::System.IO.InvalidDataException((ResourceStrings.anc(2051) + (group.GS.GroupControlNumber_6 + ResourceStrings.anc(2555))));
+                        throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(2051) + (group.GS.GroupControlNumber_6 + ResourceStrings.GetString(2555))));
                     }
                     if (!(item is global::System.Text.Json.JsonElement)) {
-                        throw new global::System.IO.InvalidDataException((ResourceStrings.anc(2095) + (item.GetType().FullName + ResourceStrings.anc(2161))));
+                        throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(2095) + (item.GetType().FullName + ResourceStrings.GetString(2161))));
                     }
                     global::System.Text.Json.JsonElement transaction = ((global::System.Text.Json.JsonElement)(item));
                     // The GS is passed along because the lookup name for an X12 transaction is
@@ -162,21 +162,21 @@ internal class EdiInterchangeWriter : IEdiWriter {
     /// <returns>Written EDI message</returns>
     public async global::System.Threading.Tasks.Task<global::System.IO.MemoryStream> WriteAsync4(global::MinoTra.Models.Edi.EdifactInterchange interchange, global::GarmeNia.Framework.Writers.EdifactWriterSettings settings, string interchangeName, bool validate, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken)) {
         if ((interchange == null)) {
-            throw new global::System.IO.InvalidDataException(ResourceStrings.anc(1760));
+            throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(1760));
         }
         if ((interchange.UNB == null)) {
-            throw new global::System.IO.InvalidDataException(ResourceStrings.anc(1365));
+            throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(1365));
         }
         global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
         global::GarmeNia.Framework.Writers.EdifactWriter writer = new global::GarmeNia.Framework.Writers.EdifactWriter(stream, settings);
         try {
             await writer.WriteAsync(interchange.UNB, null).ConfigureAwait(false);
             if ((interchange.Groups == null)) {
-                throw new global::System.IO.InvalidDataException((ResourceStrings.anc(1439) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.anc(1462))));
+                throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(1439) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.GetString(1462))));
             }
             foreach (global::MinoTra.Models.Edi.EdifactGroup group in interchange.Groups) {
                 if ((group == null)) {
-                    throw new global::System.IO.InvalidDataException((ResourceStrings.anc(1495) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.anc(1462))));
+                    throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(1495) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.GetString(1462))));
                 }
                 // UNG is optional in EDIFACT. The errors below name the group reference when a UNG
                 // exists and fall back to the UNB control reference otherwise, so the message
@@ -186,19 +186,19 @@ internal class EdiInterchangeWriter : IEdiWriter {
                 }
                 if ((group.Transactions == null)) {
                     if ((group.UNG != null)) {
-                        throw new global::System.IO.InvalidDataException((ResourceStrings.anc(1527) + (group.UNG.GroupReferenceNumber_5 + ResourceStrings.anc(1462))));
+                        throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(1527) + (group.UNG.GroupReferenceNumber_5 + ResourceStrings.GetString(1462))));
                     }
-                    throw new global::System.IO.InvalidDataException((ResourceStrings.anc(1513) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.anc(1462))));
+                    throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(1513) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.GetString(1462))));
                 }
                 foreach (object item in group.Transactions) {
                     if ((item == null)) {
                         if ((group.UNG != null)) {
-                            throw new global::System.IO.InvalidDataException((ResourceStrings.anc(1033) + (group.UNG.GroupReferenceNumber_5 + ResourceStrings.anc(1462))));
+                            throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(1033) + (group.UNG.GroupReferenceNumber_5 + ResourceStrings.GetString(1462))));
                         }
-                        throw new global::System.IO.InvalidDataException((ResourceStrings.anc(1071) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.anc(1462))));
+                        throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(1071) + (interchange.UNB.InterchangeControlReference_5 + ResourceStrings.GetString(1462))));
                     }
                     if (!(item is global::System.Text.Json.JsonElement)) {
-                        throw new global::System.IO.InvalidDataException((ResourceStrings.anc(1126) + (item.GetType().FullName + ResourceStrings.anc(1128))));
+                        throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(1126) + (item.GetType().FullName + ResourceStrings.GetString(1128))));
                     }
                     global::System.Text.Json.JsonElement transaction = ((global::System.Text.Json.JsonElement)(item));
                     // The UNG may be null here. The validate flag affects only how the message
@@ -255,7 +255,7 @@ internal class EdiInterchangeWriter : IEdiWriter {
     /// <returns>Asynchronously written EDI message</returns>
     public async global::System.Threading.Tasks.Task<global::System.IO.MemoryStream> WriteNcpdpAsync(global::MinoTra.Models.Edi.NcpdpTransmission transmission, string interchangeName, global::System.Text.Encoding encoding, bool preserveFormatting, string headerText, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken)) {
         if ((transmission == null)) {
-            throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2135));
+            throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2135));
         }
         global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
         // The last three constructor arguments are passed straight to the NCPDP writer, whose
@@ -268,14 +268,14 @@ internal class EdiInterchangeWriter : IEdiWriter {
                 await writer.WriteAsync(transmission.TransmissionHeader, headerText).ConfigureAwait(false);
             }
             if ((transmission.Transactions == null)) {
-                throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2185));
+                throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2185));
             }
             foreach (object item in transmission.Transactions) {
                 if ((item == null)) {
-                    throw new global::System.IO.InvalidDataException(ResourceStrings.anc(2257));
+                    throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(2257));
                 }
                 if (!(item is global::System.Text.Json.JsonElement)) {
-                    throw new global::System.IO.InvalidDataException((ResourceStrings.anc(2301) + (item.GetType().FullName + ResourceStrings.anc(2277))));
+                    throw new global::System.IO.InvalidDataException((ResourceStrings.GetString(2301) + (item.GetType().FullName + ResourceStrings.GetString(2277))));
                 }
                 global::System.Text.Json.JsonElement transaction = ((global::System.Text.Json.JsonElement)(item));
                 string transactionName;
@@ -307,7 +307,7 @@ internal class EdiInterchangeWriter : IEdiWriter {
         // and a null value are rejected together, before the writer is created.
         if (((message == null) 
                     || (message.Value == null))) {
-            throw new global::System.IO.InvalidDataException(ResourceStrings.anc(1887));
+            throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(1887));
         }
         global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
         global::GarmeNia.Framework.Writers.VdaWriter writer = new global::GarmeNia.Framework.Writers.VdaWriter(stream, formatName, encoding, false);
@@ -315,13 +315,13 @@ internal class EdiInterchangeWriter : IEdiWriter {
             // This check runs inside try, so the writer is still disposed when a value that is not
             // a JsonElement is rejected.
             if (!(message.Value is global::System.Text.Json.JsonElement)) {
-                throw new global::System.IO.InvalidDataException(ResourceStrings.anc(1910) + message.Value.GetType().FullName + ResourceStrings.anc(1953));
+                throw new global::System.IO.InvalidDataException(ResourceStrings.GetString(1910) + message.Value.GetType().FullName + ResourceStrings.GetString(1953));
             }
             global::System.Text.Json.JsonElement transaction = ((global::System.Text.Json.JsonElement)(message.Value));
             FileNameBuilder name = FileNameBuilder.FromJsonObject(transaction);
             // This overload passes an extra fixed argument to the resolver, unlike the
             // interchange-based paths.
-            global::System.Type msgType = await this.typeResolver.ResolveTypeAsync(interchangeName, name.Path, name.Name, null, ResourceStrings.anc(2011)).ConfigureAwait(false);
+            global::System.Type msgType = await this.typeResolver.ResolveTypeAsync(interchangeName, name.Path, name.Name, null, ResourceStrings.GetString(2011)).ConfigureAwait(false);
             await writer.WriteAsync(MessageJsonExtensions.DeserializeMessage(transaction, msgType), cancellationToken, true, null).ConfigureAwait(false);
         }
         finally {

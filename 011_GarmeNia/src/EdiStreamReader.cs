@@ -4,6 +4,7 @@ using System.IO;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using GarmeNia.Api;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
 using GarmeNia.Framework;
@@ -53,7 +54,7 @@ internal class EdiStreamReader : IEdiReader
             // The file name comes from the agency, version and message name the reader found in
             // the data. The EancomS3IsDefault setting also goes into the name, so it can change
             // which definition set is picked.
-            var file = FileNameBuilder.CreateNameChecked(Assembly.Agencies.GS1, context.Agency, context.Version, context.Name, edifactReaderSettings.EancomS3IsDefault).Path;
+            var file = FileNameBuilder.CreateNameChecked(Agencies.GS1, context.Agency, context.Version, context.Name, edifactReaderSettings.EancomS3IsDefault).Path;
             detectedAssembly = _typeResolver.LoadAssemblyAsync(loaderKey, file, InterchangeExtensions.GetEdifactVersionName).Result;
             return detectedAssembly.Assembly;
         }, edifactReaderSettings);
@@ -197,7 +198,7 @@ internal class EdiStreamReader : IEdiReader
                 return detectedAssembly.Assembly;
             }
 
-            var file = FileNameBuilder.CreateName(Assembly.Agencies.ANSI, context.Agency, context.Version, context.Name).Path;
+            var file = FileNameBuilder.CreateName(Agencies.ANSI, context.Agency, context.Version, context.Name).Path;
             // Definition files for X12 and GS1 X12 are both stored under the ANSI X12 name. The
             // prefix is rewritten before the load so both variants resolve to the same set.
             if (file.StartsWith(BusinessId.X12, StringComparison.Ordinal))
@@ -347,7 +348,7 @@ internal class EdiStreamReader : IEdiReader
 
             // HL7 definition names are built without the version part, and the legacy version
             // naming is used for the lookup.
-            var file = FileNameBuilder.CreateNoVersion(Assembly.Agencies.HL7, context.Agency, context.Version, context.Name).Path;
+            var file = FileNameBuilder.CreateNoVersion(Agencies.HL7, context.Agency, context.Version, context.Name).Path;
             detectedAssembly = _typeResolver.LoadAssemblyAsync(loaderKey, file, InterchangeExtensions.GetLegacyVersionName).Result;
             return detectedAssembly.Assembly;
         }, hl7ReaderSettings);
@@ -525,7 +526,7 @@ internal class EdiStreamReader : IEdiReader
 
             // Every known prefix resolves to the same preloaded assembly whatever the context, so
             // no further loads happen while reading.
-            return new MessageContext(prefix, Assembly.Agencies.ODETTE, (_) =>
+            return new MessageContext(prefix, Agencies.ODETTE, (_) =>
             {
                 return tableAssembly;
             });
@@ -574,7 +575,7 @@ internal class EdiStreamReader : IEdiReader
                 return detectedAssembly.Assembly;
             }
 
-            var file = FileNameBuilder.CreateNoVersionAlt(Assembly.Agencies.NCPDP, context.Agency, context.Version, context.Name).Path;
+            var file = FileNameBuilder.CreateNoVersionAlt(Agencies.NCPDP, context.Agency, context.Version, context.Name).Path;
             detectedAssembly = _typeResolver.LoadAssemblyAsync(loaderKey, file, InterchangeExtensions.GetDefaultVersionName).Result;
             return detectedAssembly.Assembly;
         }, encoding);

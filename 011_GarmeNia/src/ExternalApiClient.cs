@@ -16,7 +16,7 @@ internal sealed class ExternalApiClient : IResourceReader
 
     public ExternalApiClient(IHttpClientFactory clientFactory)
     {
-        // The EDIFACT_API environment variable overrides the endpoint; it is read once, so changes
+        // The GARMENIA_API environment variable overrides the endpoint; it is read once, so changes
         // after startup have no effect.
         _apiUrl = Environment.GetEnvironmentVariable("GARMENIA_API");
         if (string.IsNullOrEmpty(_apiUrl))
@@ -43,6 +43,9 @@ internal sealed class ExternalApiClient : IResourceReader
         httpClient.DefaultRequestHeaders.Add("ApiKey", apiKey);
 
         var response = await httpClient.GetAsync(apiPath);
+        // A missing resource gives null, so the caller can try its fallback name.
+        if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
+            return null;
         // On failure the body is read into the exception message, so the server's error text
         // reaches the caller.
         if (!response.IsSuccessStatusCode)

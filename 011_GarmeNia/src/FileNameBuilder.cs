@@ -15,15 +15,15 @@ internal class FileNameBuilder
     /// </summary>
     private static List<string> PrimaryGuides = new List<string>
     {
-        ResourceStrings.anc(16241),
-        ResourceStrings.anc(16254),
-        ResourceStrings.anc(16231),
-        ResourceStrings.anc(16236),
-        ResourceStrings.anc(16277),
-        ResourceStrings.anc(16274),
-        ResourceStrings.anc(15231),
-        ResourceStrings.anc(15206),
-        ResourceStrings.anc(15210)
+        ResourceStrings.GetString(16241),
+        ResourceStrings.GetString(16254),
+        ResourceStrings.GetString(16231),
+        ResourceStrings.GetString(16236),
+        ResourceStrings.GetString(16277),
+        ResourceStrings.GetString(16274),
+        ResourceStrings.GetString(15231),
+        ResourceStrings.GetString(15206),
+        ResourceStrings.GetString(15210)
     };
 
     /// <summary>
@@ -32,29 +32,29 @@ internal class FileNameBuilder
     /// </summary>
     private static List<string> SecondaryGuides = new List<string>
     {
-        ResourceStrings.anc(15265),
-        ResourceStrings.anc(15278),
-        ResourceStrings.anc(15319),
-        ResourceStrings.anc(15314),
-        ResourceStrings.anc(15323),
-        ResourceStrings.anc(15296),
-        ResourceStrings.anc(15311),
-        ResourceStrings.anc(15306),
-        ResourceStrings.anc(15347),
-        ResourceStrings.anc(15358),
-        ResourceStrings.anc(15335),
-        ResourceStrings.anc(15296),
-        ResourceStrings.anc(15319)
+        ResourceStrings.GetString(15265),
+        ResourceStrings.GetString(15278),
+        ResourceStrings.GetString(15319),
+        ResourceStrings.GetString(15314),
+        ResourceStrings.GetString(15323),
+        ResourceStrings.GetString(15296),
+        ResourceStrings.GetString(15311),
+        ResourceStrings.GetString(15306),
+        ResourceStrings.GetString(15347),
+        ResourceStrings.GetString(15358),
+        ResourceStrings.GetString(15335),
+        ResourceStrings.GetString(15296),
+        ResourceStrings.GetString(15319)
     };
 
     private static List<string> ExtendedGuides = new List<string>
     {
-        ResourceStrings.anc(15251),
-        ResourceStrings.anc(15256),
-        ResourceStrings.anc(15241),
-        ResourceStrings.anc(15284),
-        ResourceStrings.anc(15283),
-        ResourceStrings.anc(15288)
+        ResourceStrings.GetString(15251),
+        ResourceStrings.GetString(15256),
+        ResourceStrings.GetString(15241),
+        ResourceStrings.GetString(15284),
+        ResourceStrings.GetString(15283),
+        ResourceStrings.GetString(15288)
     };
 
     /// <summary>
@@ -126,33 +126,33 @@ internal class FileNameBuilder
         {
             // Only the first property name that is present is read. A null JSON value leaves
             // loadVersion null, so the path is built instead.
-            if (p.TryGetProperty(ResourceStrings.anc(8154), out JsonElement jp) || p.TryGetProperty(ResourceStrings.anc(8128), out jp))
+            if (p.TryGetProperty(ResourceStrings.GetString(8154), out JsonElement jp) || p.TryGetProperty(ResourceStrings.GetString(8128), out jp))
                 loadVersion = jp.GetString();
 
             // The GS checks come after the load version is read. They still run, so a missing GS
             // fails even when a load version is supplied.
             if (gs == null)
-                throw new InvalidDataException(ResourceStrings.anc(8188));
+                throw new InvalidDataException(ResourceStrings.GetString(8188));
 
             if (string.IsNullOrEmpty(gs.VersionAndRelease_8))
-                throw new InvalidDataException(ResourceStrings.anc(7729));
+                throw new InvalidDataException(ResourceStrings.GetString(7729));
 
-            var namespaceName = ResourceStrings.anc(7773);
+            var namespaceName = ResourceStrings.GetString(7773);
             var serverVersion = gs.VersionAndRelease_8;
 
-            if (!p.TryGetProperty(ResourceStrings.anc(7770), out JsonElement jsrcInf)
-                && !p.TryGetProperty(ResourceStrings.anc(7756), out jsrcInf))
-                throw new InvalidDataException(ResourceStrings.anc(7796));
+            if (!p.TryGetProperty(ResourceStrings.GetString(7770), out JsonElement jsrcInf)
+                && !p.TryGetProperty(ResourceStrings.GetString(7756), out jsrcInf))
+                throw new InvalidDataException(ResourceStrings.GetString(7796));
 
-            if (!jsrcInf.TryGetProperty(ResourceStrings.anc(7784), out JsonElement jname)
-                && !jsrcInf.TryGetProperty(ResourceStrings.anc(7816), out jname))
-                throw new InvalidDataException(ResourceStrings.anc(7850));
+            if (!jsrcInf.TryGetProperty(ResourceStrings.GetString(7784), out JsonElement jname)
+                && !jsrcInf.TryGetProperty(ResourceStrings.GetString(7816), out jname))
+                throw new InvalidDataException(ResourceStrings.GetString(7850));
 
             var sourceName = jname.GetString();
             if (string.IsNullOrEmpty(sourceName))
-                throw new InvalidDataException(ResourceStrings.anc(7908));
+                throw new InvalidDataException(ResourceStrings.GetString(7908));
 
-            if (jsrcInf.TryGetProperty(ResourceStrings.anc(7434), out JsonElement jver))
+            if (jsrcInf.TryGetProperty(ResourceStrings.GetString(7434), out JsonElement jver))
             {
                 // ToString is used here instead of GetString, so a numeric version value is
                 // accepted as well.
@@ -177,11 +177,11 @@ internal class FileNameBuilder
         }
         catch (KeyNotFoundException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(7513));
+            throw new InvalidDataException(ResourceStrings.GetString(7513));
         }
         catch (JsonException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(7539));
+            throw new InvalidDataException(ResourceStrings.GetString(7539));
         }
     }
 
@@ -195,30 +195,30 @@ internal class FileNameBuilder
         {
             var loadVersion = null as string;
 
-            if (p.TryGetProperty(ResourceStrings.anc(7598), out JsonElement jp) || p.TryGetProperty(ResourceStrings.anc(7645), out jp))
+            if (p.TryGetProperty(ResourceStrings.GetString(7598), out JsonElement jp) || p.TryGetProperty(ResourceStrings.GetString(7645), out jp))
                 loadVersion = jp.GetString();
 
-            var namespaceName = ResourceStrings.anc(7643);
+            var namespaceName = ResourceStrings.GetString(7643);
 
             string version = null;
             if (ung != null && ung.MESSAGEVERSION_7 != null)
                 version = ung.MESSAGEVERSION_7.MessageVersionNumber_1 + ung.MESSAGEVERSION_7.MessageReleaseNumber_2;
 
-            if (!p.TryGetProperty(ResourceStrings.anc(7619), out JsonElement srcInf)
-                && !p.TryGetProperty(ResourceStrings.anc(7668), out srcInf))
-                throw new InvalidDataException(ResourceStrings.anc(7679));
+            if (!p.TryGetProperty(ResourceStrings.GetString(7619), out JsonElement srcInf)
+                && !p.TryGetProperty(ResourceStrings.GetString(7668), out srcInf))
+                throw new InvalidDataException(ResourceStrings.GetString(7679));
 
-            if (!srcInf.TryGetProperty(ResourceStrings.anc(7184), out JsonElement srcBltInf)
-                && !srcInf.TryGetProperty(ResourceStrings.anc(7183), out srcBltInf))
-                throw new InvalidDataException(ResourceStrings.anc(7226));
+            if (!srcInf.TryGetProperty(ResourceStrings.GetString(7184), out JsonElement srcBltInf)
+                && !srcInf.TryGetProperty(ResourceStrings.GetString(7183), out srcBltInf))
+                throw new InvalidDataException(ResourceStrings.GetString(7226));
 
-            if (!srcBltInf.TryGetProperty(ResourceStrings.anc(7243), out JsonElement verInf)
-                && !srcBltInf.TryGetProperty(ResourceStrings.anc(7265), out verInf))
-                throw new InvalidDataException(ResourceStrings.anc(7325));
+            if (!srcBltInf.TryGetProperty(ResourceStrings.GetString(7243), out JsonElement verInf)
+                && !srcBltInf.TryGetProperty(ResourceStrings.GetString(7265), out verInf))
+                throw new InvalidDataException(ResourceStrings.GetString(7325));
 
             var sourceName = verInf.GetString();
             if (string.IsNullOrEmpty(sourceName))
-                throw new InvalidDataException(ResourceStrings.anc(7338));
+                throw new InvalidDataException(ResourceStrings.GetString(7338));
 
             // An explicit load version returns before the version and folder checks, so those
             // properties are not required in that case.
@@ -227,35 +227,35 @@ internal class FileNameBuilder
 
             if (string.IsNullOrEmpty(version))
             {
-                if (!srcBltInf.TryGetProperty(ResourceStrings.anc(7423), out JsonElement verFirst)
-                    && !srcBltInf.TryGetProperty(ResourceStrings.anc(6935), out verFirst))
-                    throw new InvalidDataException(ResourceStrings.anc(6961));
-                if (!srcBltInf.TryGetProperty(ResourceStrings.anc(7025), out JsonElement verSecond)
-                    && !srcBltInf.TryGetProperty(ResourceStrings.anc(7017), out verSecond))
-                    throw new InvalidDataException(ResourceStrings.anc(7041));
+                if (!srcBltInf.TryGetProperty(ResourceStrings.GetString(7423), out JsonElement verFirst)
+                    && !srcBltInf.TryGetProperty(ResourceStrings.GetString(6935), out verFirst))
+                    throw new InvalidDataException(ResourceStrings.GetString(6961));
+                if (!srcBltInf.TryGetProperty(ResourceStrings.GetString(7025), out JsonElement verSecond)
+                    && !srcBltInf.TryGetProperty(ResourceStrings.GetString(7017), out verSecond))
+                    throw new InvalidDataException(ResourceStrings.GetString(7041));
                 // The two parts are joined with nothing between them. For example "D" + "96A"
                 // gives "D96A".
                 version = verFirst.GetString() + verSecond.GetString();
             }
             if (string.IsNullOrEmpty(version))
-                throw new InvalidDataException(ResourceStrings.anc(7105));
+                throw new InvalidDataException(ResourceStrings.GetString(7105));
 
-            if (!srcBltInf.TryGetProperty(ResourceStrings.anc(6678), out JsonElement jfolder)
-                && !srcBltInf.TryGetProperty(ResourceStrings.anc(6664), out jfolder))
-                throw new InvalidDataException(ResourceStrings.anc(6690));
+            if (!srcBltInf.TryGetProperty(ResourceStrings.GetString(6678), out JsonElement jfolder)
+                && !srcBltInf.TryGetProperty(ResourceStrings.GetString(6664), out jfolder))
+                throw new InvalidDataException(ResourceStrings.GetString(6690));
 
             var folder = jfolder.GetString();
 
             // When the location starts with the marker string, the folder is forced to that marker
             // and the folder property is overridden. A present property with a null value would
             // throw here through StartsWith.
-            if ((srcBltInf.TryGetProperty(ResourceStrings.anc(6764), out JsonElement jloc)
-                || srcBltInf.TryGetProperty(ResourceStrings.anc(6785), out jloc))
-                && jloc.GetString().StartsWith(ResourceStrings.anc(6842), StringComparison.Ordinal))
-                folder = ResourceStrings.anc(6842);
+            if ((srcBltInf.TryGetProperty(ResourceStrings.GetString(6764), out JsonElement jloc)
+                || srcBltInf.TryGetProperty(ResourceStrings.GetString(6785), out jloc))
+                && jloc.GetString().StartsWith(ResourceStrings.GetString(6842), StringComparison.Ordinal))
+                folder = ResourceStrings.GetString(6842);
 
             if (string.IsNullOrEmpty(folder))
-                throw new InvalidDataException(ResourceStrings.anc(6822));
+                throw new InvalidDataException(ResourceStrings.GetString(6822));
 
             // GetVariant adds a suffix only for one folder and version pair, chosen by the
             // alternate flag.
@@ -264,11 +264,11 @@ internal class FileNameBuilder
         }
         catch (KeyNotFoundException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(6850));
+            throw new InvalidDataException(ResourceStrings.GetString(6850));
         }
         catch (JsonException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(6887));
+            throw new InvalidDataException(ResourceStrings.GetString(6887));
         }
     }
 
@@ -281,69 +281,69 @@ internal class FileNameBuilder
         try
         {
             string loadVersion = null;
-            if (p.TryGetProperty(ResourceStrings.anc(4832), out JsonElement jp)
-                || p.TryGetProperty(ResourceStrings.anc(4846), out jp))
+            if (p.TryGetProperty(ResourceStrings.GetString(4832), out JsonElement jp)
+                || p.TryGetProperty(ResourceStrings.GetString(4846), out jp))
                 loadVersion = jp.GetString();
 
-            if (!p.TryGetProperty(ResourceStrings.anc(4380), out JsonElement jsrcinf)
-                && !p.TryGetProperty(ResourceStrings.anc(4221), out jsrcinf))
-                throw new InvalidDataException(ResourceStrings.anc(4217));
+            if (!p.TryGetProperty(ResourceStrings.GetString(4380), out JsonElement jsrcinf)
+                && !p.TryGetProperty(ResourceStrings.GetString(4221), out jsrcinf))
+                throw new InvalidDataException(ResourceStrings.GetString(4217));
 
-            if (!jsrcinf.TryGetProperty(ResourceStrings.anc(4242), out JsonElement jsrc)
-                && !jsrcinf.TryGetProperty(ResourceStrings.anc(4344), out jsrc))
-                throw new InvalidDataException(ResourceStrings.anc(3856));
+            if (!jsrcinf.TryGetProperty(ResourceStrings.GetString(4242), out JsonElement jsrc)
+                && !jsrcinf.TryGetProperty(ResourceStrings.GetString(4344), out jsrc))
+                throw new InvalidDataException(ResourceStrings.GetString(3856));
 
-            if (!jsrcinf.TryGetProperty(ResourceStrings.anc(3872), out JsonElement jlocUrl)
-                && !jsrcinf.TryGetProperty(ResourceStrings.anc(3934), out jlocUrl))
-                throw new InvalidDataException(ResourceStrings.anc(3954));
+            if (!jsrcinf.TryGetProperty(ResourceStrings.GetString(3872), out JsonElement jlocUrl)
+                && !jsrcinf.TryGetProperty(ResourceStrings.GetString(3934), out jlocUrl))
+                throw new InvalidDataException(ResourceStrings.GetString(3954));
 
             separators = InterchangeExtensions.ParseHl7Separators(jsrc.GetString(), jlocUrl.GetString());
 
-            if (!jsrcinf.TryGetProperty(ResourceStrings.anc(3982), out JsonElement jmsg)
-                && !jsrcinf.TryGetProperty(ResourceStrings.anc(4060), out jmsg))
-                throw new InvalidDataException(ResourceStrings.anc(4040));
+            if (!jsrcinf.TryGetProperty(ResourceStrings.GetString(3982), out JsonElement jmsg)
+                && !jsrcinf.TryGetProperty(ResourceStrings.GetString(4060), out jmsg))
+                throw new InvalidDataException(ResourceStrings.GetString(4040));
 
-            if (!jmsg.TryGetProperty(ResourceStrings.anc(3584), out JsonElement jtype)
-                && !jmsg.TryGetProperty(ResourceStrings.anc(3633), out jtype))
-                throw new InvalidDataException(ResourceStrings.anc(3681));
+            if (!jmsg.TryGetProperty(ResourceStrings.GetString(3584), out JsonElement jtype)
+                && !jmsg.TryGetProperty(ResourceStrings.GetString(3633), out jtype))
+                throw new InvalidDataException(ResourceStrings.GetString(3681));
 
-            if (!jmsg.TryGetProperty(ResourceStrings.anc(3353), out JsonElement jevent)
-                && !jmsg.TryGetProperty(ResourceStrings.anc(3467), out jevent))
-                throw new InvalidDataException(ResourceStrings.anc(3515));
+            if (!jmsg.TryGetProperty(ResourceStrings.GetString(3353), out JsonElement jevent)
+                && !jmsg.TryGetProperty(ResourceStrings.GetString(3467), out jevent))
+                throw new InvalidDataException(ResourceStrings.GetString(3515));
 
             // The name is the message type followed by the event, concatenated. Null parts count
             // as empty.
             var sourceName = jtype.GetString() + jevent.GetString();
             if (string.IsNullOrEmpty(sourceName))
-                throw new InvalidDataException(ResourceStrings.anc(3529));
+                throw new InvalidDataException(ResourceStrings.GetString(3529));
 
             if (!string.IsNullOrEmpty(loadVersion))
                 return new FileNameBuilder(sourceName, loadVersion);
 
-            if (!jsrcinf.TryGetProperty(ResourceStrings.anc(3105), out JsonElement jhdr)
-                && !jsrcinf.TryGetProperty(ResourceStrings.anc(3156), out jhdr))
-                throw new InvalidDataException(ResourceStrings.anc(3163));
+            if (!jsrcinf.TryGetProperty(ResourceStrings.GetString(3105), out JsonElement jhdr)
+                && !jsrcinf.TryGetProperty(ResourceStrings.GetString(3156), out jhdr))
+                throw new InvalidDataException(ResourceStrings.GetString(3163));
 
-            if (!jhdr.TryGetProperty(ResourceStrings.anc(3195), out JsonElement jver)
-                && !jhdr.TryGetProperty(ResourceStrings.anc(3182), out jver))
-                throw new InvalidDataException(ResourceStrings.anc(3229));
+            if (!jhdr.TryGetProperty(ResourceStrings.GetString(3195), out JsonElement jver)
+                && !jhdr.TryGetProperty(ResourceStrings.GetString(3182), out jver))
+                throw new InvalidDataException(ResourceStrings.GetString(3229));
 
-            var namespaceName = ResourceStrings.anc(3236);
-            var folder = ResourceStrings.anc(3232);
+            var namespaceName = ResourceStrings.GetString(3236);
+            var folder = ResourceStrings.GetString(3232);
             // The marker string is removed from the header version before it becomes a path
             // segment.
-            var version = jver.GetString().Replace(ResourceStrings.anc(3245), "");
+            var version = jver.GetString().Replace(ResourceStrings.GetString(3245), "");
 
             loadVersion = BuildPath(namespaceName, folder, version, null, sourceName);
             return new FileNameBuilder(sourceName, loadVersion);
         }
         catch (KeyNotFoundException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(3247));
+            throw new InvalidDataException(ResourceStrings.GetString(3247));
         }
         catch (JsonException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(3264));
+            throw new InvalidDataException(ResourceStrings.GetString(3264));
         }
     }
 
@@ -356,61 +356,61 @@ internal class FileNameBuilder
         try
         {
             string loadVersion = null;
-            if (p.TryGetProperty(ResourceStrings.anc(2978), out JsonElement jp)
-                || p.TryGetProperty(ResourceStrings.anc(2984), out jp))
+            if (p.TryGetProperty(ResourceStrings.GetString(2978), out JsonElement jp)
+                || p.TryGetProperty(ResourceStrings.GetString(2984), out jp))
                 loadVersion = jp.GetString();
 
-            if (!p.TryGetProperty(ResourceStrings.anc(3030), out JsonElement jsrcInf)
-                && !p.TryGetProperty(ResourceStrings.anc(3027), out jsrcInf))
-                throw new InvalidDataException(ResourceStrings.anc(3036));
+            if (!p.TryGetProperty(ResourceStrings.GetString(3030), out JsonElement jsrcInf)
+                && !p.TryGetProperty(ResourceStrings.GetString(3027), out jsrcInf))
+                throw new InvalidDataException(ResourceStrings.GetString(3036));
 
-            var versionProperty = ResourceStrings.anc(3062);
-            var versionPropertyAlt = ResourceStrings.anc(3055);
+            var versionProperty = ResourceStrings.GetString(3062);
+            var versionPropertyAlt = ResourceStrings.GetString(3055);
             string sourceName = null;
 
             // If either marker property is present, the name is fixed and the version is read from
             // a different pair of property names.
-            if (jsrcInf.TryGetProperty(ResourceStrings.anc(2596), out JsonElement _)
-                || jsrcInf.TryGetProperty(ResourceStrings.anc(2653), out _))
+            if (jsrcInf.TryGetProperty(ResourceStrings.GetString(2596), out JsonElement _)
+                || jsrcInf.TryGetProperty(ResourceStrings.GetString(2653), out _))
             {
-                versionProperty = ResourceStrings.anc(2634);
-                versionPropertyAlt = ResourceStrings.anc(2575);
-                sourceName = ResourceStrings.anc(2564);
+                versionProperty = ResourceStrings.GetString(2634);
+                versionPropertyAlt = ResourceStrings.GetString(2575);
+                sourceName = ResourceStrings.GetString(2564);
             }
             else
             {
-                if (!jsrcInf.TryGetProperty(ResourceStrings.anc(2659), out JsonElement jname)
-                    && !jsrcInf.TryGetProperty(ResourceStrings.anc(2717), out jname))
-                    throw new InvalidDataException(ResourceStrings.anc(2703));
+                if (!jsrcInf.TryGetProperty(ResourceStrings.GetString(2659), out JsonElement jname)
+                    && !jsrcInf.TryGetProperty(ResourceStrings.GetString(2717), out jname))
+                    throw new InvalidDataException(ResourceStrings.GetString(2703));
                 sourceName = jname.GetString();
             }
 
             if (string.IsNullOrEmpty(sourceName))
-                throw new InvalidDataException(ResourceStrings.anc(2731));
+                throw new InvalidDataException(ResourceStrings.GetString(2731));
 
             if (!jsrcInf.TryGetProperty(versionProperty, out JsonElement jver)
                 && !jsrcInf.TryGetProperty(versionPropertyAlt, out jver))
-                throw new InvalidDataException(ResourceStrings.anc(2812) + versionProperty + ResourceStrings.anc(2808));
+                throw new InvalidDataException(ResourceStrings.GetString(2812) + versionProperty + ResourceStrings.GetString(2808));
 
             loadVer = jver.GetString();
             if (string.IsNullOrEmpty(loadVer))
-                throw new InvalidDataException(ResourceStrings.anc(2337));
+                throw new InvalidDataException(ResourceStrings.GetString(2337));
 
             if (!string.IsNullOrEmpty(loadVersion))
                 return new FileNameBuilder(sourceName, loadVersion);
 
-            var namespaceName = ResourceStrings.anc(2377);
-            var folder = ResourceStrings.anc(2414);
+            var namespaceName = ResourceStrings.GetString(2377);
+            var folder = ResourceStrings.GetString(2414);
             loadVersion = BuildPath(namespaceName, folder, loadVer, null, sourceName);
             return new FileNameBuilder(sourceName, loadVersion);
         }
         catch (KeyNotFoundException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(2452));
+            throw new InvalidDataException(ResourceStrings.GetString(2452));
         }
         catch (JsonException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(2446));
+            throw new InvalidDataException(ResourceStrings.GetString(2446));
         }
     }
 
@@ -423,8 +423,8 @@ internal class FileNameBuilder
         try
         {
             string loadVersion = null;
-            if (p.TryGetProperty(ResourceStrings.anc(2081), out JsonElement jp)
-                || p.TryGetProperty(ResourceStrings.anc(2123), out jp))
+            if (p.TryGetProperty(ResourceStrings.GetString(2081), out JsonElement jp)
+                || p.TryGetProperty(ResourceStrings.GetString(2123), out jp))
                 loadVersion = jp.GetString();
 
             var jrootEnum = p.EnumerateObject();
@@ -436,21 +436,21 @@ internal class FileNameBuilder
             var sourceName = jfirstEnum.Current.Value.GetString();
 
             if (string.IsNullOrEmpty(sourceName))
-                throw new InvalidDataException(ResourceStrings.anc(2146));
+                throw new InvalidDataException(ResourceStrings.GetString(2146));
 
             if (!string.IsNullOrEmpty(loadVersion))
                 return new FileNameBuilder(sourceName, loadVersion);
 
             // Without an explicit load version, the path is a fixed constant and not built.
-            return new FileNameBuilder(sourceName, ResourceStrings.anc(2211));
+            return new FileNameBuilder(sourceName, ResourceStrings.GetString(2211));
         }
         catch (KeyNotFoundException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(1814));
+            throw new InvalidDataException(ResourceStrings.GetString(1814));
         }
         catch (JsonException)
         {
-            throw new InvalidDataException(ResourceStrings.anc(1845));
+            throw new InvalidDataException(ResourceStrings.GetString(1845));
         }
     }
 
@@ -460,36 +460,36 @@ internal class FileNameBuilder
     /// </summary>
     private static string BuildPath(string root, string folder, string version, string suffix, string name)
     {
-        if (root == ResourceStrings.anc(1866)
-            && (name == ResourceStrings.anc(1918) || name == ResourceStrings.anc(1914)))
-            return ResourceStrings.anc(1894);
+        if (root == ResourceStrings.GetString(1866)
+            && (name == ResourceStrings.GetString(1918) || name == ResourceStrings.GetString(1914)))
+            return ResourceStrings.GetString(1894);
 
-        if (root == ResourceStrings.anc(1896) && name == ResourceStrings.anc(2002))
-            return ResourceStrings.anc(1894);
+        if (root == ResourceStrings.GetString(1896) && name == ResourceStrings.GetString(2002))
+            return ResourceStrings.GetString(1894);
 
         // With no folder, both version and suffix are ignored.
         if (string.IsNullOrEmpty(folder))
-            return ResourceStrings.anc(1149) + root;
+            return ResourceStrings.GetString(1149) + root;
 
-        var path = ResourceStrings.anc(1149) + root + ResourceStrings.anc(1134) + folder;
+        var path = ResourceStrings.GetString(1149) + root + ResourceStrings.GetString(1134) + folder;
 
         // These folder and name pairs never get a version segment.
-        var versionless = (folder == ResourceStrings.anc(1207) && name == ResourceStrings.anc(1166))
-            || (folder == ResourceStrings.anc(1157)
-                && (name == ResourceStrings.anc(1153) || name == ResourceStrings.anc(1202)));
+        var versionless = (folder == ResourceStrings.GetString(1207) && name == ResourceStrings.GetString(1166))
+            || (folder == ResourceStrings.GetString(1157)
+                && (name == ResourceStrings.GetString(1153) || name == ResourceStrings.GetString(1202)));
 
         if (string.IsNullOrEmpty(version) || versionless)
             return path;
 
         // For this root, the version is cut back to its first six characters through ParseVersion.
         // That also means the version must have at least 6 characters.
-        if (root == ResourceStrings.anc(1866))
+        if (root == ResourceStrings.GetString(1866))
             version = ParseVersion(version).Version;
 
-        path = path + ResourceStrings.anc(1134) + version;
+        path = path + ResourceStrings.GetString(1134) + version;
 
         if (!string.IsNullOrEmpty(suffix))
-            path = path + ResourceStrings.anc(1134) + suffix;
+            path = path + ResourceStrings.GetString(1134) + suffix;
 
         return path;
     }
@@ -502,9 +502,9 @@ internal class FileNameBuilder
     private static (string Version, string Folder, string NameSuffix, string PathSuffix) ParseVersion(string serverVersion)
     {
         if (string.IsNullOrEmpty(serverVersion) || serverVersion.Length < 6)
-            throw new InvalidDataException(string.Concat(ResourceStrings.anc(1255), serverVersion, ResourceStrings.anc(786)));
+            throw new InvalidDataException(string.Concat(ResourceStrings.GetString(1255), serverVersion, ResourceStrings.GetString(786)));
 
-        var folder = ResourceStrings.anc(893);
+        var folder = ResourceStrings.GetString(893);
         string pathSuffix = null;
         var version = serverVersion.Substring(0, 6);
         var guide = serverVersion.Substring(6);
@@ -512,16 +512,16 @@ internal class FileNameBuilder
 
         if (SecondaryGuides.Contains(guide) || PrimaryGuides.Contains(guide) || ExtendedGuides.Contains(guide))
         {
-            folder = ResourceStrings.anc(889);
+            folder = ResourceStrings.GetString(889);
 
             // Only 4- and 6-character guides can set suffixes. Other listed guides change only the
             // folder.
             if (guide.Length == 4)
             {
-                if (guide == ResourceStrings.anc(16140))
+                if (guide == ResourceStrings.GetString(16140))
                 {
-                    nameSuffix = ResourceStrings.anc(16139);
-                    pathSuffix = ResourceStrings.anc(16181);
+                    nameSuffix = ResourceStrings.GetString(16139);
+                    pathSuffix = ResourceStrings.GetString(16181);
                 }
             }
             else if (guide.Length == 6)
@@ -531,53 +531,53 @@ internal class FileNameBuilder
                 switch (guide[3])
                 {
                     case '2':
-                        if (guide == ResourceStrings.anc(871) || guide == ResourceStrings.anc(874))
-                            nameSuffix = ResourceStrings.anc(16139);
+                        if (guide == ResourceStrings.GetString(871) || guide == ResourceStrings.GetString(874))
+                            nameSuffix = ResourceStrings.GetString(16139);
                         break;
                     case '3':
-                        if (guide == ResourceStrings.anc(949))
-                            nameSuffix = ResourceStrings.anc(16176);
-                        else if (guide == ResourceStrings.anc(929))
+                        if (guide == ResourceStrings.GetString(949))
+                            nameSuffix = ResourceStrings.GetString(16176);
+                        else if (guide == ResourceStrings.GetString(929))
                         {
-                            nameSuffix = ResourceStrings.anc(16176);
-                            pathSuffix = ResourceStrings.anc(16181);
+                            nameSuffix = ResourceStrings.GetString(16176);
+                            pathSuffix = ResourceStrings.GetString(16181);
                         }
                         break;
                     case '4':
-                        if (guide == ResourceStrings.anc(1017))
-                            nameSuffix = ResourceStrings.anc(16178);
-                        else if (guide == ResourceStrings.anc(541))
+                        if (guide == ResourceStrings.GetString(1017))
+                            nameSuffix = ResourceStrings.GetString(16178);
+                        else if (guide == ResourceStrings.GetString(541))
                         {
-                            nameSuffix = ResourceStrings.anc(16178);
-                            pathSuffix = ResourceStrings.anc(16181);
+                            nameSuffix = ResourceStrings.GetString(16178);
+                            pathSuffix = ResourceStrings.GetString(16181);
                         }
                         break;
                     case '6':
-                        if (guide == ResourceStrings.anc(1008))
-                            nameSuffix = ResourceStrings.anc(16176);
+                        if (guide == ResourceStrings.GetString(1008))
+                            nameSuffix = ResourceStrings.GetString(16176);
                         break;
                     case '7':
-                        if (guide == ResourceStrings.anc(538))
-                            nameSuffix = ResourceStrings.anc(16178);
+                        if (guide == ResourceStrings.GetString(538))
+                            nameSuffix = ResourceStrings.GetString(16178);
                         break;
                     case '8':
-                        if (guide == ResourceStrings.anc(900))
-                            nameSuffix = ResourceStrings.anc(16139);
+                        if (guide == ResourceStrings.GetString(900))
+                            nameSuffix = ResourceStrings.GetString(16139);
                         break;
                 }
             }
         }
         else
         {
-            if (guide.Equals(ResourceStrings.anc(16188), StringComparison.Ordinal)
-                || guide.Equals(ResourceStrings.anc(16187), StringComparison.Ordinal))
+            if (guide.Equals(ResourceStrings.GetString(16188), StringComparison.Ordinal)
+                || guide.Equals(ResourceStrings.GetString(16187), StringComparison.Ordinal))
                 folder = guide;
 
             // For this guide, both the folder and the six-character version are replaced.
-            if (guide.Equals(ResourceStrings.anc(16167), StringComparison.Ordinal))
+            if (guide.Equals(ResourceStrings.GetString(16167), StringComparison.Ordinal))
             {
-                folder = ResourceStrings.anc(16163);
-                version = ResourceStrings.anc(16168);
+                folder = ResourceStrings.GetString(16163);
+                version = ResourceStrings.GetString(16168);
             }
         }
 
@@ -586,8 +586,8 @@ internal class FileNameBuilder
 
     private static string GetVariant(string folder, string version, bool alternate)
     {
-        if (folder == ResourceStrings.anc(16217) && version == ResourceStrings.anc(16193))
-            return alternate ? ResourceStrings.anc(16201) : ResourceStrings.anc(16204);
+        if (folder == ResourceStrings.GetString(16217) && version == ResourceStrings.GetString(16193))
+            return alternate ? ResourceStrings.GetString(16201) : ResourceStrings.GetString(16204);
 
         return null;
     }
@@ -597,7 +597,7 @@ internal class FileNameBuilder
         // Requires at least 10 characters, so the guide after the six-character prefix has 4 or
         // more characters.
         if (version.Length >= 10 && ExtendedGuides.Contains(version.Substring(6)))
-            return ResourceStrings.anc(16202);
+            return ResourceStrings.GetString(16202);
 
         return null;
     }

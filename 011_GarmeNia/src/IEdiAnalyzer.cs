@@ -7,6 +7,8 @@ using GarmeNia.Framework.Readers;
 using GarmeNia.Plugins.Acknowledgments.X12.Model;
 using MinoTra.Models;
 
+namespace GarmeNia.Api;
+
 /// <summary>
 /// Analyzes raw EDI input per format; each overload takes that format's reader settings plus
 /// validation settings, document type and options.

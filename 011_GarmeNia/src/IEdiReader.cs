@@ -7,8 +7,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using MinoTra.Models.Edi;
 
+namespace GarmeNia.Api;
+
 /// <summary>
-/// Reads raw EDI input into typed objects, one overload per format; results are sequences because
+/// Reads raw EDI input into typed objects, one method per format; results are sequences because
 /// one input may hold several interchanges.
 /// </summary>
 public interface IEdiReader
@@ -17,24 +19,24 @@ public interface IEdiReader
     /// NCPDP takes an encoding instead of reader settings and yields transmissions rather than
     /// interchanges.
     /// </summary>
-    Task<IEnumerable<NcpdpTransmission>> ReadAsync(Stream input,
+    Task<IEnumerable<NcpdpTransmission>> ReadNcpdpAsync(Stream input,
         string documentType, string options, Encoding encoding, CancellationToken cancelToken = default);
     
-    Task<IEnumerable<FlatMessage>> ReadAsync(Stream input, VdaReaderSettings rSettings,
+    Task<IEnumerable<FlatMessage>> ReadOdetAsync(Stream input, VdaReaderSettings rSettings,
         string documentType, string options, CancellationToken cancelToken = default);
     
-    Task<IEnumerable<Hl7Interchange>> ReadAsync(Stream input, Hl7ReaderSettings rSettings,
+    Task<IEnumerable<Hl7Interchange>> ReadHl7Async(Stream input, Hl7ReaderSettings rSettings,
         string documentType, string options, CancellationToken cancelToken = default);
     
-    Task<IEnumerable<X12Interchange>> ReadAsync(Stream input, X12ReaderSettings rSettings,
+    Task<IEnumerable<X12Interchange>> ReadX12Async(Stream input, X12ReaderSettings rSettings,
         string documentType, string options, CancellationToken cancelToken = default);
     
-    Task<IEnumerable<EdifactInterchange>> ReadAsync(Stream input, EdifactReaderSettings rSettings,
+    Task<IEnumerable<EdifactInterchange>> ReadEdifactAsync(Stream input, EdifactReaderSettings rSettings,
         string documentType, string options, CancellationToken cancelToken = default);
     
     /// <summary>
-    /// Returns a single message and takes no cancellation token, unlike the other overloads.
+    /// Returns a single message and takes no cancellation token, unlike the other methods.
     /// </summary>
-    Task<EdiMessage> ReadAsync(Stream input, string interchange, string operation,
+    Task<EdiMessage> ReadFlatAsync(Stream input, string interchange, string operation,
         string serviceSchema, string standard, Encoding encoding);
 }

@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using MinoTra.Models;
 using MinoTra.Models.Edi;
 
+namespace GarmeNia.Api;
+
 /// <summary>
 /// Validates already read EDI objects per format, returning an operation result.
 /// </summary>

@@ -6,6 +6,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using MinoTra.Models.Edi;
 
+namespace GarmeNia.Api;
+
 /// <summary>
 /// Writes typed EDI objects back to EDI, each returning the output in a memory stream.
 /// </summary>
@@ -35,6 +37,6 @@ public interface IEdiWriter
     /// <summary>
     /// Takes no cancellation token, like the single message reader.
     /// </summary>
-    Task<MemoryStream> WriteAsync5(EdiMessage ediObject, string interchange,
-        string operation, string serviceSchema, string standard, Encoding encoding);
+    Task<MemoryStream> WriteAsync5(EdiMessage ediObject, string formatName,
+        string transactionName, Encoding encoding);
 }

@@ -12,7 +12,7 @@ using GarmeNia.Core.Model.Edi.Edifact;
 using MinoTra.Models.Edi;
 using MinoTra.Models;
 
-internal class InterchangeValidator : IEdiValidator
+internal class InterchangeValidator : GarmeNia.Api.IEdiValidator
 {
     private ITypeResolver typeResolver;
 

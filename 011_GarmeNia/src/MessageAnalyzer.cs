@@ -1,3 +1,4 @@
+using GarmeNia.Api;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
@@ -31,7 +32,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
     {
         var result = new AnalysisResult();
 
-        if (stream == null) throw new InvalidDataException(ResourceStrings.Get(5701));
+        if (stream == null) throw new InvalidDataException(ResourceStrings.GetString(5701));
 
         var segmentIndex = 0;
         var specContexts = new List<string>();
@@ -43,7 +44,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
             // No schema name was given, so the default assembly name from resources is used. The
             // reader callback needs the assembly and its prefixes in advance, so it is loaded here
             // and blocked on, not loaded per message as in the other formats.
-            assembly = _typeResolver.LoadAssemblyAsync(schemaKey, ResourceStrings.Get(5745), null).Result.Item1;
+            assembly = _typeResolver.LoadAssemblyAsync(schemaKey, ResourceStrings.GetString(5745), null).Result.Item1;
             prefixes = InterchangeExtensions.GetMessageIds(assembly);
         }
         else
@@ -60,7 +61,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 return null;
             }
 
-            return new MessageContext(prefix, ResourceStrings.Get(6323), (_) => assembly);
+            return new MessageContext(prefix, ResourceStrings.GetString(6323), (_) => assembly);
         },
         readerSettings);
 
@@ -102,13 +103,13 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     result.SpecContext.Add(edi.SpecContext);
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.Get(5735), false));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.GetString(5735), false));
                 continue;
             }
 
             if (reader.Item is ReaderErrorContext rec)
             {
-                result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.Get(5735)));
+                result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.GetString(5735)));
                 continue;
             }
         }
@@ -125,8 +126,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 SpecRef = "",
                 TransactionRef = "",
                 SegmentId = "",
-                Status = ResourceStrings.Get(5735),
-                Message = ResourceStrings.Get(5741) + assembly.GetName().Name + ResourceStrings.Get(5809)
+                Status = ResourceStrings.GetString(5735),
+                Message = ResourceStrings.GetString(5741) + assembly.GetName().Name + ResourceStrings.GetString(5809)
             });
         }
 
@@ -138,7 +139,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
     {
         var result = new AnalysisResult();
 
-        if (stream == null) throw new InvalidDataException(ResourceStrings.Get(5879));
+        if (stream == null) throw new InvalidDataException(ResourceStrings.GetString(5879));
 
         (Assembly Assembly, bool IsContributed) schemaLoadResult = (null, false);
         var specContexts = new List<string>();
@@ -154,7 +155,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 return schemaLoadResult.Assembly;
             }
 
-            var name = FileNameBuilder.CreateNoVersion(ResourceStrings.Get(1287), messageContext.Agency,
+            var name = FileNameBuilder.CreateNoVersion(ResourceStrings.GetString(1287), messageContext.Agency,
                 messageContext.Version, messageContext.Name).Path;
             schemaLoadResult = _typeResolver.LoadAssemblyAsync(schemaKey, name, InterchangeExtensions.GetLegacyVersionName).Result;
             return schemaLoadResult.Assembly;
@@ -169,36 +170,36 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 // Messages only fill in separators when none have been set yet.
                 validationSettings.FileContextSeparators = reader.Separators;
 
-                var fhsContext = new SpecContext($"{ResourceStrings.Get(5870)}{reader.CurrentSegmentIndex}",
-                    fhs.ToEdi(reader.Separators), nameof(FHS), ResourceStrings.Get(5869))
+                var fhsContext = new SpecContext($"{ResourceStrings.GetString(5870)}{reader.CurrentSegmentIndex}",
+                    fhs.ToEdi(reader.Separators), nameof(FHS), ResourceStrings.GetString(5869))
                 {
                     Composites = new Dictionary<int, SpecComposites>
                     {
-                        { 1, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 2, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 3, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 4, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 11, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 12, new SpecComposites { Type = ResourceStrings.Get(5859) } }
+                        { 1, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 2, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 3, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 4, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 11, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 12, new SpecComposites { Type = ResourceStrings.GetString(5859) } }
                     }
                 };
                 result.FileContext.Add(fhsContext);
 
                 // The control-segment spec is added only if no entry with this id exists yet.
                 // SingleOrDefault throws if two entries share the id.
-                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6180)) == null)
+                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6180)) == null)
                 {
                     if (reader.Item is ControlSegment fhsControlSegment)
                     {
-                        result.SpecContext.Add(fhsControlSegment.ToSpecContext(ResourceStrings.Get(5431), ""));
+                        result.SpecContext.Add(fhsControlSegment.ToSpecContext(ResourceStrings.GetString(5431), ""));
                     }
                 }
 
                 var fas = fhs.Validate(validationSettings);
                 foreach (var container in fas)
                 {
-                    container.SpecRef = $"{ResourceStrings.Get(5870)}{reader.CurrentSegmentIndex}";
-                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.Get(5439), false));
+                    container.SpecRef = $"{ResourceStrings.GetString(5870)}{reader.CurrentSegmentIndex}";
+                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
                 }
                 continue;
             }
@@ -243,13 +244,13 @@ internal class MessageAnalyzer : IEdiAnalyzer
                         TransactionIndex = edi.ErrorContext.Index,
                         SpecRef = edi.FileContext.Id,
                         TransactionRef = edi.ErrorContext.ControlNumber,
-                        SegmentId = ResourceStrings.Get(5589),
-                        Status = ResourceStrings.Get(5593),
-                        Message = ResourceStrings.Get(5142) + schemaLoadResult.Assembly.GetName().Name
+                        SegmentId = ResourceStrings.GetString(5589),
+                        Status = ResourceStrings.GetString(5593),
+                        Message = ResourceStrings.GetString(5142) + schemaLoadResult.Assembly.GetName().Name
                     });
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.Get(5154), false));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.GetString(5154), false));
                 continue;
             }
 
@@ -257,85 +258,85 @@ internal class MessageAnalyzer : IEdiAnalyzer
             // validates its header, and errors are tagged with the current segment index.
             if (reader.Item is BHS hsBhs)
             {
-                var bhsContext = new SpecContext($"{ResourceStrings.Get(5207)}{reader.CurrentSegmentIndex}",
-                    hsBhs.ToEdi(reader.Separators), nameof(BHS), ResourceStrings.Get(5869))
+                var bhsContext = new SpecContext($"{ResourceStrings.GetString(5207)}{reader.CurrentSegmentIndex}",
+                    hsBhs.ToEdi(reader.Separators), nameof(BHS), ResourceStrings.GetString(5869))
                 {
                     Composites = new Dictionary<int, SpecComposites>
                     {
-                        { 1, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 2, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 3, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 4, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 11, new SpecComposites { Type = ResourceStrings.Get(5859) } },
-                        { 12, new SpecComposites { Type = ResourceStrings.Get(5859) } }
+                        { 1, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 2, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 3, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 4, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 11, new SpecComposites { Type = ResourceStrings.GetString(5859) } },
+                        { 12, new SpecComposites { Type = ResourceStrings.GetString(5859) } }
                     }
                 };
                 result.FileContext.Add(bhsContext);
 
-                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6276)) == null)
+                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6276)) == null)
                 {
                     if (reader.Item is ControlSegment bhsControlSegment)
                     {
-                        result.SpecContext.Add(bhsControlSegment.ToSpecContext(ResourceStrings.Get(5431), ""));
+                        result.SpecContext.Add(bhsControlSegment.ToSpecContext(ResourceStrings.GetString(5431), ""));
                     }
                 }
 
                 var bas = hsBhs.Validate(validationSettings);
                 foreach (var container in bas)
                 {
-                    container.SpecRef = $"{ResourceStrings.Get(5207)}{reader.CurrentSegmentIndex}";
-                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.Get(5439), false));
+                    container.SpecRef = $"{ResourceStrings.GetString(5207)}{reader.CurrentSegmentIndex}";
+                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
                 }
                 continue;
             }
 
             if (reader.Item is BTS bhsBts)
             {
-                result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5269)}{reader.CurrentSegmentIndex}",
-                    bhsBts.ToEdi(reader.Separators), nameof(BTS), ResourceStrings.Get(5869)));
+                result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5269)}{reader.CurrentSegmentIndex}",
+                    bhsBts.ToEdi(reader.Separators), nameof(BTS), ResourceStrings.GetString(5869)));
 
-                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6335)) == null)
+                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6335)) == null)
                 {
                     if (reader.Item is ControlSegment btsControlSegment)
                     {
-                        result.SpecContext.Add(btsControlSegment.ToSpecContext(ResourceStrings.Get(5431), ""));
+                        result.SpecContext.Add(btsControlSegment.ToSpecContext(ResourceStrings.GetString(5431), ""));
                     }
                 }
 
                 var bas = bhsBts.Validate(validationSettings);
                 foreach (var container in bas)
                 {
-                    container.SpecRef = $"{ResourceStrings.Get(5269)}{reader.CurrentSegmentIndex}";
-                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.Get(5439), false));
+                    container.SpecRef = $"{ResourceStrings.GetString(5269)}{reader.CurrentSegmentIndex}";
+                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
                 }
                 continue;
             }
 
             if (reader.Item is FTS hsFts)
             {
-                result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5258)}{reader.CurrentSegmentIndex}",
-                    hsFts.ToEdi(reader.Separators), nameof(FTS), ResourceStrings.Get(5869)));
+                result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5258)}{reader.CurrentSegmentIndex}",
+                    hsFts.ToEdi(reader.Separators), nameof(FTS), ResourceStrings.GetString(5869)));
 
-                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6331)) == null)
+                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6331)) == null)
                 {
                     if (reader.Item is ControlSegment ftsControlSegment)
                     {
-                        result.SpecContext.Add(ftsControlSegment.ToSpecContext(ResourceStrings.Get(5431), ""));
+                        result.SpecContext.Add(ftsControlSegment.ToSpecContext(ResourceStrings.GetString(5431), ""));
                     }
                 }
 
                 var bas = hsFts.Validate(validationSettings);
                 foreach (var container in bas)
                 {
-                    container.SpecRef = $"{ResourceStrings.Get(5258)}{reader.CurrentSegmentIndex}";
-                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.Get(5439), false));
+                    container.SpecRef = $"{ResourceStrings.GetString(5258)}{reader.CurrentSegmentIndex}";
+                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
                 }
                 continue;
             }
 
             if (reader.Item is ReaderErrorContext rec)
             {
-                result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.Get(5154)));
+                result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.GetString(5154)));
                 continue;
             }
         }
@@ -348,7 +349,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
     {
         var result = new AnalysisResult();
 
-        if (stream == null) throw new InvalidDataException(ResourceStrings.Get(5403));
+        if (stream == null) throw new InvalidDataException(ResourceStrings.GetString(5403));
 
         (Assembly Assembly, bool IsContributed) schemaLoadResult = (null, false);
 
@@ -367,18 +368,18 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 {
                     // Header indexes from the ack manager start at 1, while details use indexes
                     // that start at 0, hence the minus one. The SpecRef keeps the 1-based number.
-                    var tstaMapped = AckErrorFormatter.Ta1Detail(tsta, message.InterchangeHeaderIndex - 1, ResourceStrings.Get(1393));
+                    var tstaMapped = AckErrorFormatter.Ta1Detail(tsta, message.InterchangeHeaderIndex - 1, ResourceStrings.GetString(1393));
                     if (tstaMapped != null)
                     {
-                        tstaMapped.SpecRef = $"{ResourceStrings.Get(1425)}{message.InterchangeHeaderIndex}";
+                        tstaMapped.SpecRef = $"{ResourceStrings.GetString(1425)}{message.InterchangeHeaderIndex}";
                         result.Result.Details.Add(tstaMapped);
                     }
 
                     var fas = message.InterchangeHeader.Validate(null);
                     foreach (var container in fas)
                     {
-                        container.SpecRef = $"{ResourceStrings.Get(1425)}{message.InterchangeHeaderIndex}";
-                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.InterchangeHeaderIndex - 1, ResourceStrings.Get(1099), false));
+                        container.SpecRef = $"{ResourceStrings.GetString(1425)}{message.InterchangeHeaderIndex}";
+                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.InterchangeHeaderIndex - 1, ResourceStrings.GetString(1099), false));
                     }
 
                     var resultTa1 = AckFactory.Create(
@@ -392,18 +393,18 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (message.Message is TS997 groupTs997)
                 {
-                    var groupTs997Mapped = AckErrorFormatter.Ack997Detail(groupTs997, message.GroupHeaderIndex - 1, ResourceStrings.Get(1393));
+                    var groupTs997Mapped = AckErrorFormatter.Ack997Detail(groupTs997, message.GroupHeaderIndex - 1, ResourceStrings.GetString(1393));
                     if (groupTs997Mapped != null)
                     {
-                        groupTs997Mapped.SpecRef = $"{ResourceStrings.Get(1142)}{message.GroupHeaderIndex}";
+                        groupTs997Mapped.SpecRef = $"{ResourceStrings.GetString(1142)}{message.GroupHeaderIndex}";
                         result.Result.Details.Add(groupTs997Mapped);
                     }
 
                     var fas = message.GroupHeader.Validate(null);
                     foreach (var container in fas)
                     {
-                        container.SpecRef = $"{ResourceStrings.Get(1142)}{message.GroupHeaderIndex}";
-                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.Get(1099), false));
+                        container.SpecRef = $"{ResourceStrings.GetString(1142)}{message.GroupHeaderIndex}";
+                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.GetString(1099), false));
                     }
 
                     var ts997 = AckFactory.Create(
@@ -418,18 +419,18 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (message.Message is TS999 groupTs999)
                 {
-                    var groupTs999Mapped = AckErrorFormatter.Ack999Detail(groupTs999, message.GroupHeaderIndex - 1, ResourceStrings.Get(1393));
+                    var groupTs999Mapped = AckErrorFormatter.Ack999Detail(groupTs999, message.GroupHeaderIndex - 1, ResourceStrings.GetString(1393));
                     if (groupTs999Mapped != null)
                     {
-                        groupTs999Mapped.SpecRef = $"{ResourceStrings.Get(1142)}{message.GroupHeaderIndex}";
+                        groupTs999Mapped.SpecRef = $"{ResourceStrings.GetString(1142)}{message.GroupHeaderIndex}";
                         result.Result.Details.Add(groupTs999Mapped);
                     }
 
                     var fas = message.GroupHeader.Validate(null);
                     foreach (var container in fas)
                     {
-                        container.SpecRef = $"{ResourceStrings.Get(1142)}{message.GroupHeaderIndex}";
-                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.Get(1099), false));
+                        container.SpecRef = $"{ResourceStrings.GetString(1142)}{message.GroupHeaderIndex}";
+                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.GetString(1099), false));
                     }
 
                     var ts999 = AckFactory.Create(
@@ -452,7 +453,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     result.SpecContext.Add(message.Message.SpecContext);
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(message.ErrorContext, ResourceStrings.Get(1211), false));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(message.ErrorContext, ResourceStrings.GetString(1211), false));
             },
             AckVersion = ackVersion,
             TechnicalAck = default,
@@ -473,20 +474,20 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     return schemaLoadResult.Assembly;
                 }
 
-                var name = FileNameBuilder.CreateName(ResourceStrings.Get(1245), messageContext.Agency,
+                var name = FileNameBuilder.CreateName(ResourceStrings.GetString(1245), messageContext.Agency,
                     messageContext.Version, messageContext.Name).Path;
 
                 // Some generated schema names start with prefixes that have to be swapped for a
                 // common one before loading. Ordinal comparison keeps the match
                 // culture-independent.
-                if (name.StartsWith(ResourceStrings.Get(1185), StringComparison.Ordinal))
+                if (name.StartsWith(ResourceStrings.GetString(1185), StringComparison.Ordinal))
                 {
-                    name = name.Replace(ResourceStrings.Get(1185), ResourceStrings.Get(1241), StringComparison.Ordinal);
+                    name = name.Replace(ResourceStrings.GetString(1185), ResourceStrings.GetString(1241), StringComparison.Ordinal);
                 }
 
-                if (name.StartsWith(ResourceStrings.Get(1226), StringComparison.Ordinal))
+                if (name.StartsWith(ResourceStrings.GetString(1226), StringComparison.Ordinal))
                 {
-                    name = name.Replace(ResourceStrings.Get(1226), ResourceStrings.Get(1241), StringComparison.Ordinal);
+                    name = name.Replace(ResourceStrings.GetString(1226), ResourceStrings.GetString(1241), StringComparison.Ordinal);
                 }
 
                 schemaLoadResult = _typeResolver.LoadAssemblyAsync(schemaKey, name, InterchangeExtensions.GetX12VersionName).Result;
@@ -504,14 +505,14 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                     result.Delimiters = new EdiDelimiters(reader.Separators);
 
-                    result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5517)}{reader.CurrentSegmentIndex}",
-                        isa.ToEdi(reader.Separators), nameof(ISA), ResourceStrings.Get(5515)));
+                    result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5517)}{reader.CurrentSegmentIndex}",
+                        isa.ToEdi(reader.Separators), nameof(ISA), ResourceStrings.GetString(5515)));
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6311)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6311)) == null)
                     {
                         if (reader.Item is ControlSegment isaControlSegment)
                         {
-                            result.SpecContext.Add(isaControlSegment.ToSpecContext(ResourceStrings.Get(5548), isa.InterchangeControlVersionNumber_12 ?? ""));
+                            result.SpecContext.Add(isaControlSegment.ToSpecContext(ResourceStrings.GetString(5548), isa.InterchangeControlVersionNumber_12 ?? ""));
                         }
                     }
 
@@ -532,9 +533,9 @@ internal class MessageAnalyzer : IEdiAnalyzer
                             TransactionIndex = 0,
                             SpecRef = "",
                             TransactionRef = edi.ErrorContext.ControlNumber,
-                            SegmentId = ResourceStrings.Get(5544),
-                            Status = ResourceStrings.Get(5585),
-                            Message = ResourceStrings.Get(5569) + schemaLoadResult.Assembly.GetName().Name
+                            SegmentId = ResourceStrings.GetString(5544),
+                            Status = ResourceStrings.GetString(5585),
+                            Message = ResourceStrings.GetString(5569) + schemaLoadResult.Assembly.GetName().Name
                         });
                     }
 
@@ -561,14 +562,14 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is GS gs)
                 {
-                    result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5159)}{reader.CurrentSegmentIndex}",
-                        gs.ToEdi(reader.Separators), nameof(GS), ResourceStrings.Get(5515)));
+                    result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5159)}{reader.CurrentSegmentIndex}",
+                        gs.ToEdi(reader.Separators), nameof(GS), ResourceStrings.GetString(5515)));
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(5924)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(5924)) == null)
                     {
                         if (reader.Item is ControlSegment gsControlSegment)
                         {
-                            result.SpecContext.Add(gsControlSegment.ToSpecContext(ResourceStrings.Get(5548), gs.VersionAndRelease_8 ?? ""));
+                            result.SpecContext.Add(gsControlSegment.ToSpecContext(ResourceStrings.GetString(5548), gs.VersionAndRelease_8 ?? ""));
                         }
                     }
 
@@ -579,14 +580,14 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is GE ge)
                 {
-                    result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5160)}{reader.CurrentSegmentIndex}",
-                        ge.ToEdi(reader.Separators), nameof(GE), ResourceStrings.Get(5515)));
+                    result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5160)}{reader.CurrentSegmentIndex}",
+                        ge.ToEdi(reader.Separators), nameof(GE), ResourceStrings.GetString(5515)));
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6095)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6095)) == null)
                     {
                         if (reader.Item is ControlSegment geControlSegment)
                         {
-                            result.SpecContext.Add(geControlSegment.ToSpecContext(ResourceStrings.Get(5548), ""));
+                            result.SpecContext.Add(geControlSegment.ToSpecContext(ResourceStrings.GetString(5548), ""));
                         }
                     }
 
@@ -597,14 +598,14 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is IEA iea)
                 {
-                    result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5213)}{reader.CurrentSegmentIndex}",
-                        iea.ToEdi(reader.Separators), nameof(IEA), ResourceStrings.Get(5515)));
+                    result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5213)}{reader.CurrentSegmentIndex}",
+                        iea.ToEdi(reader.Separators), nameof(IEA), ResourceStrings.GetString(5515)));
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6117)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6117)) == null)
                     {
                         if (reader.Item is ControlSegment ieaControlSegment)
                         {
-                            result.SpecContext.Add(ieaControlSegment.ToSpecContext(ResourceStrings.Get(5548), ""));
+                            result.SpecContext.Add(ieaControlSegment.ToSpecContext(ResourceStrings.GetString(5548), ""));
                         }
                     }
 
@@ -615,7 +616,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is ReaderErrorContext rec)
                 {
-                    result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.Get(5296)));
+                    result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.GetString(5296)));
                     ackman.Publish(reader.Item);
 
                     continue;
@@ -629,7 +630,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
         {
             // One exception, recognized by its exact message text, is swallowed so that everything
             // gathered so far is still returned. Any other exception propagates.
-            if (ex.Message != ResourceStrings.Get(5307))
+            if (ex.Message != ResourceStrings.GetString(5307))
             {
                 throw;
             }
@@ -643,7 +644,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
     {
         var result = new AnalysisResult();
 
-        if (stream == null) throw new InvalidDataException(ResourceStrings.Get(5556));
+        if (stream == null) throw new InvalidDataException(ResourceStrings.GetString(5556));
 
         // Maps each group reference number to its 0-based header index. A group header is
         // validated only the first time its reference appears. The CONTRL formatter also receives
@@ -663,9 +664,9 @@ internal class MessageAnalyzer : IEdiAnalyzer
             {
                 if (message.Message is TSCONTRL contrl)
                 {
-                    foreach (var od in AckErrorFormatter.ControlDetails(contrl, message.InterchangeHeaderIndex - 1, dupe, ResourceStrings.Get(823)))
+                    foreach (var od in AckErrorFormatter.ControlDetails(contrl, message.InterchangeHeaderIndex - 1, dupe, ResourceStrings.GetString(823)))
                     {
-                        od.SpecRef = $"{ResourceStrings.Get(863)}{message.InterchangeHeaderIndex}";
+                        od.SpecRef = $"{ResourceStrings.GetString(863)}{message.InterchangeHeaderIndex}";
                         // CONTRL details and interchange header errors are inserted at the front.
                         // The ack fires after the messages, and this keeps interchange-level
                         // findings ahead of message errors.
@@ -674,8 +675,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                     foreach (var container in message.InterchangeHeader.Validate(null))
                     {
-                        container.SpecRef = $"{ResourceStrings.Get(863)}{message.InterchangeHeaderIndex}";
-                        result.Result.Details.InsertRange(0, AckErrorFormatter.SegmentErrors(container, message.InterchangeHeaderIndex - 1, ResourceStrings.Get(837), false));
+                        container.SpecRef = $"{ResourceStrings.GetString(863)}{message.InterchangeHeaderIndex}";
+                        result.Result.Details.InsertRange(0, AckErrorFormatter.SegmentErrors(container, message.InterchangeHeaderIndex - 1, ResourceStrings.GetString(837), false));
                     }
 
                     var res = AckFactory.Create(
@@ -695,7 +696,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     result.SpecContext.Add(message.Message.SpecContext);
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(message.ErrorContext, ResourceStrings.Get(876), false));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(message.ErrorContext, ResourceStrings.GetString(876), false));
 
                 // Group headers are validated here, once per distinct non-empty reference number.
                 // Messages without a group, or with an empty reference, skip this step.
@@ -706,8 +707,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     dupe.Add(message.GroupHeader.GroupReferenceNumber_5, message.GroupHeaderIndex - 1);
                     foreach (var container in message.GroupHeader.Validate(null))
                     {
-                        container.SpecRef = $"{ResourceStrings.Get(915)}{message.GroupHeaderIndex}";
-                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.Get(921), false));
+                        container.SpecRef = $"{ResourceStrings.GetString(915)}{message.GroupHeaderIndex}";
+                        result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.GetString(921), false));
                     }
                 }
             },
@@ -729,7 +730,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     return schemaLoadResult.Assembly;
                 }
 
-                var name = FileNameBuilder.CreateNameChecked(ResourceStrings.Get(909), messageContext.Agency,
+                var name = FileNameBuilder.CreateNameChecked(ResourceStrings.GetString(909), messageContext.Agency,
                     messageContext.Version, messageContext.Name, readerSettings.EancomS3IsDefault).Path;
 
                 schemaLoadResult = _typeResolver.LoadAssemblyAsync(schemaKey, name, InterchangeExtensions.GetEdifactVersionName).Result;
@@ -754,37 +755,37 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     // EDIFACT defaults. Its index is the UNB's segment index.
                     if (reader.Separators.IsDifferent(GarmeNia.Framework.Separators.Edifact))
                     {
-                        result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5054)}{reader.CurrentSegmentIndex}",
-                            reader.Separators.ToUna().GenerateSegment(), nameof(UNA), ResourceStrings.Get(4627)));
+                        result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5054)}{reader.CurrentSegmentIndex}",
+                            reader.Separators.ToUna().GenerateSegment(), nameof(UNA), ResourceStrings.GetString(4627)));
 
-                        if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6113)) == null)
+                        if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6113)) == null)
                         {
                             if (reader.Item is ControlSegment unaControlSegment)
                             {
-                                result.SpecContext.Add(unaControlSegment.ToSpecContext(ResourceStrings.Get(4636), ""));
+                                result.SpecContext.Add(unaControlSegment.ToSpecContext(ResourceStrings.GetString(4636), ""));
                             }
                         }
                     }
 
-                    var unbContext = new SpecContext($"{ResourceStrings.Get(4614)}{reader.CurrentSegmentIndex}",
-                        unb.ToEdi(reader.Separators), nameof(UNB), ResourceStrings.Get(4627))
+                    var unbContext = new SpecContext($"{ResourceStrings.GetString(4614)}{reader.CurrentSegmentIndex}",
+                        unb.ToEdi(reader.Separators), nameof(UNB), ResourceStrings.GetString(4627))
                     {
                         Composites = new Dictionary<int, SpecComposites>
                         {
-                            { 0, new SpecComposites { Type = ResourceStrings.Get(4612) } },
-                            { 1, new SpecComposites { Type = ResourceStrings.Get(4612) } },
-                            { 2, new SpecComposites { Type = ResourceStrings.Get(4612) } },
-                            { 3, new SpecComposites { Type = ResourceStrings.Get(4612) } },
-                            { 5, new SpecComposites { Type = ResourceStrings.Get(4612) } }
+                            { 0, new SpecComposites { Type = ResourceStrings.GetString(4612) } },
+                            { 1, new SpecComposites { Type = ResourceStrings.GetString(4612) } },
+                            { 2, new SpecComposites { Type = ResourceStrings.GetString(4612) } },
+                            { 3, new SpecComposites { Type = ResourceStrings.GetString(4612) } },
+                            { 5, new SpecComposites { Type = ResourceStrings.GetString(4612) } }
                         }
                     };
                     result.FileContext.Add(unbContext);
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6125)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6125)) == null)
                     {
                         if (reader.Item is ControlSegment unbControlSegment)
                         {
-                            result.SpecContext.Add(unbControlSegment.ToSpecContext(ResourceStrings.Get(4636), ""));
+                            result.SpecContext.Add(unbControlSegment.ToSpecContext(ResourceStrings.GetString(4636), ""));
                         }
                     }
 
@@ -802,9 +803,9 @@ internal class MessageAnalyzer : IEdiAnalyzer
                             Index = edi.ErrorContext.Index,
                             TransactionIndex = 0,
                             TransactionRef = edi.ErrorContext.ControlNumber,
-                            SegmentId = ResourceStrings.Get(4657),
-                            Status = ResourceStrings.Get(4670),
-                            Message = ResourceStrings.Get(4646) + schemaLoadResult.Assembly.GetName().Name
+                            SegmentId = ResourceStrings.GetString(4657),
+                            Status = ResourceStrings.GetString(4670),
+                            Message = ResourceStrings.GetString(4646) + schemaLoadResult.Assembly.GetName().Name
                         });
                     }
 
@@ -829,24 +830,24 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is UNG ung)
                 {
-                    var ungContext = new SpecContext($"{ResourceStrings.Get(4722)}{reader.CurrentSegmentIndex}",
-                        ung.ToEdi(reader.Separators), nameof(UNG), ResourceStrings.Get(4627))
+                    var ungContext = new SpecContext($"{ResourceStrings.GetString(4722)}{reader.CurrentSegmentIndex}",
+                        ung.ToEdi(reader.Separators), nameof(UNG), ResourceStrings.GetString(4627))
                     {
                         Composites = new Dictionary<int, SpecComposites>
                         {
-                            { 1, new SpecComposites { Type = ResourceStrings.Get(4612) } },
-                            { 2, new SpecComposites { Type = ResourceStrings.Get(4612) } },
-                            { 3, new SpecComposites { Type = ResourceStrings.Get(4612) } },
-                            { 6, new SpecComposites { Type = ResourceStrings.Get(4612) } }
+                            { 1, new SpecComposites { Type = ResourceStrings.GetString(4612) } },
+                            { 2, new SpecComposites { Type = ResourceStrings.GetString(4612) } },
+                            { 3, new SpecComposites { Type = ResourceStrings.GetString(4612) } },
+                            { 6, new SpecComposites { Type = ResourceStrings.GetString(4612) } }
                         }
                     };
                     result.FileContext.Add(ungContext);
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(6121)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(6121)) == null)
                     {
                         if (reader.Item is ControlSegment ungControlSegment)
                         {
-                            result.SpecContext.Add(ungControlSegment.ToSpecContext(ResourceStrings.Get(4636), ""));
+                            result.SpecContext.Add(ungControlSegment.ToSpecContext(ResourceStrings.GetString(4636), ""));
                         }
                     }
 
@@ -857,14 +858,14 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is UNE une)
                 {
-                    result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(4728)}{reader.CurrentSegmentIndex}",
-                        une.ToEdi(reader.Separators), nameof(UNE), ResourceStrings.Get(4627)));
+                    result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(4728)}{reader.CurrentSegmentIndex}",
+                        une.ToEdi(reader.Separators), nameof(UNE), ResourceStrings.GetString(4627)));
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(5653)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(5653)) == null)
                     {
                         if (reader.Item is ControlSegment uneControlSegment)
                         {
-                            result.SpecContext.Add(uneControlSegment.ToSpecContext(ResourceStrings.Get(4636), ""));
+                            result.SpecContext.Add(uneControlSegment.ToSpecContext(ResourceStrings.GetString(4636), ""));
                         }
                     }
 
@@ -875,14 +876,14 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is UNZ unz)
                 {
-                    result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(4719)}{reader.CurrentSegmentIndex}",
-                        unz.ToEdi(reader.Separators), nameof(UNZ), ResourceStrings.Get(4627)));
+                    result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(4719)}{reader.CurrentSegmentIndex}",
+                        unz.ToEdi(reader.Separators), nameof(UNZ), ResourceStrings.GetString(4627)));
 
-                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(5657)) == null)
+                    if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(5657)) == null)
                     {
                         if (reader.Item is ControlSegment unzControlSegment)
                         {
-                            result.SpecContext.Add(unzControlSegment.ToSpecContext(ResourceStrings.Get(4636), ""));
+                            result.SpecContext.Add(unzControlSegment.ToSpecContext(ResourceStrings.GetString(4636), ""));
                         }
                     }
 
@@ -893,7 +894,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
 
                 if (reader.Item is ReaderErrorContext rec)
                 {
-                    result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.Get(4738)));
+                    result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.GetString(4738)));
                     ackman.Publish(reader.Item);
 
                     continue;
@@ -903,7 +904,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
         }
         catch (Exception ex)
         {
-            if (ex.Message != ResourceStrings.Get(4108))
+            if (ex.Message != ResourceStrings.GetString(4108))
             {
                 throw;
             }
@@ -917,7 +918,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
     {
         var result = new AnalysisResult();
 
-        if (stream == null) throw new InvalidDataException(ResourceStrings.Get(4970));
+        if (stream == null) throw new InvalidDataException(ResourceStrings.GetString(4970));
 
         (Assembly Assembly, bool IsContributed) schemaLoadResult = (null, false);
         var specContexts = new List<string>();
@@ -930,7 +931,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 return schemaLoadResult.Assembly;
             }
 
-            var name = FileNameBuilder.CreateNoVersionAlt(ResourceStrings.Get(5727), messageContext.Agency,
+            var name = FileNameBuilder.CreateNoVersionAlt(ResourceStrings.GetString(5727), messageContext.Agency,
                 messageContext.Version, messageContext.Name).Path;
             schemaLoadResult = _typeResolver.LoadAssemblyAsync(schemaKey, name, InterchangeExtensions.GetDefaultVersionName).Result;
             return schemaLoadResult.Assembly;
@@ -943,24 +944,24 @@ internal class MessageAnalyzer : IEdiAnalyzer
             {
                 validationSettings.FileContextSeparators = reader.Separators;
 
-                result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(4992)}{reader.CurrentSegmentIndex}",
-                    th.ToEdi(reader.Separators), nameof(TransmissionHeader), ResourceStrings.Get(5007)));
+                result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(4992)}{reader.CurrentSegmentIndex}",
+                    th.ToEdi(reader.Separators), nameof(TransmissionHeader), ResourceStrings.GetString(5007)));
 
-                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(5686)) == null)
+                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(5686)) == null)
                 {
                     if (reader.Item is ControlSegment thControlSegment)
                     {
-                        result.SpecContext.Add(thControlSegment.ToSpecContext(ResourceStrings.Get(5000), ""));
+                        result.SpecContext.Add(thControlSegment.ToSpecContext(ResourceStrings.GetString(5000), ""));
                     }
                 }
 
                 var ths = th.Validate(validationSettings);
                 foreach (var container in ths)
                 {
-                    container.SpecRef = $"{ResourceStrings.Get(4992)}{reader.CurrentSegmentIndex}";
+                    container.SpecRef = $"{ResourceStrings.GetString(4992)}{reader.CurrentSegmentIndex}";
                     // NCPDP passes true for this formatting flag, where the other formats pass
                     // false.
-                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.Get(5046), true));
+                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5046), true));
                 }
                 continue;
             }
@@ -1001,41 +1002,41 @@ internal class MessageAnalyzer : IEdiAnalyzer
                         TransactionIndex = edi.ErrorContext.Index,
                         SpecRef = edi.FileContext.Id,
                         TransactionRef = edi.ErrorContext.ControlNumber,
-                        SegmentId = ResourceStrings.Get(5053),
-                        Status = ResourceStrings.Get(5028),
-                        Message = ResourceStrings.Get(5036) + schemaLoadResult.Assembly.GetName().Name
+                        SegmentId = ResourceStrings.GetString(5053),
+                        Status = ResourceStrings.GetString(5028),
+                        Message = ResourceStrings.GetString(5036) + schemaLoadResult.Assembly.GetName().Name
                     });
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.Get(5117), true));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.GetString(5117), true));
                 continue;
             }
 
             if (reader.Item is TransmissionTrailer tt)
             {
-                result.FileContext.Add(new SpecContext($"{ResourceStrings.Get(5115)}{reader.CurrentSegmentIndex}",
-                    tt.ToEdi(reader.Separators), nameof(TransmissionTrailer), ResourceStrings.Get(5007)));
+                result.FileContext.Add(new SpecContext($"{ResourceStrings.GetString(5115)}{reader.CurrentSegmentIndex}",
+                    tt.ToEdi(reader.Separators), nameof(TransmissionTrailer), ResourceStrings.GetString(5007)));
 
-                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.Get(5667)) == null)
+                if (result.SpecContext.SingleOrDefault(context => context.Id == ResourceStrings.GetString(5667)) == null)
                 {
                     if (reader.Item is ControlSegment ttControlSegment)
                     {
-                        result.SpecContext.Add(ttControlSegment.ToSpecContext(ResourceStrings.Get(5000), ""));
+                        result.SpecContext.Add(ttControlSegment.ToSpecContext(ResourceStrings.GetString(5000), ""));
                     }
                 }
 
                 var tts = tt.Validate(validationSettings);
                 foreach (var container in tts)
                 {
-                    container.SpecRef = $"{ResourceStrings.Get(5115)}{reader.CurrentSegmentIndex}";
-                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.Get(5046), true));
+                    container.SpecRef = $"{ResourceStrings.GetString(5115)}{reader.CurrentSegmentIndex}";
+                    result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5046), true));
                 }
                 continue;
             }
 
             if (reader.Item is ReaderErrorContext rec)
             {
-                result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.Get(5117)));
+                result.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(rec, ResourceStrings.GetString(5117)));
                 continue;
             }
         }

@@ -1,6 +1,6 @@
 using System;
 using GarmeNia.Core.Model.Edi;
-using GarmeNia.Core.Model.Edi.ErrorContext;
+using GarmeNia.Core.Model.Edi.ErrorContexts;
 #region
 
 using GarmeNia.Core.Annotations.Edi;

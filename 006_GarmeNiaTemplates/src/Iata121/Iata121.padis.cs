@@ -10,65 +10,6 @@ using GarmeNia.Templates.Iata121;
 
 namespace GarmeNia.Templates.Iata121
 {
-	/// <summary>
-	/// TPD segment: each property maps to one data element or composite by its Pos value, so the
-	/// order on the wire comes from Pos, not from declaration order. Moving or renumbering a Pos
-	/// shifts every later element in parsed and written messages.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Segment("TPD")]
-	public class TPD
-	{
-		/// <summary>
-		/// Id is kept out of both data-contract and XML serialization, so it never appears in a
-		/// message and is never read from one.
-		/// </summary>
-		[IgnoreDataMember]
-		[XmlIgnore]
-		public int Id { get; set; }
-		/// <summary>
-		/// StringLength(1, 35) rejects an empty value during validation; leave the property null to
-		/// omit the element instead of setting it to "".
-		/// </summary>
-		[DataMember]
-		[StringLength(1, 35)]
-		[DataElement("9906",typeof(EDIFACT_ID_9906))]
-		[Pos(1)]
-		public virtual string CompanyIdentification_01 { get; set; }
-		[DataMember]
-		[StringLength(1, 9)]
-		[DataElement("5243",typeof(EDIFACT_AN))]
-		[Pos(2)]
-		public virtual string RatetariffClassIdentification_02 { get; set; }
-		[DataMember]
-		[StringLength(1, 35)]
-		[DataElement("9916",typeof(EDIFACT_AN))]
-		[Pos(3)]
-		public virtual string FirstDate_03 { get; set; }
-		[DataMember]
-		[StringLength(1, 10)]
-		[DataElement("9944",typeof(EDIFACT_AN))]
-		[Pos(4)]
-		public virtual string TravelerReferenceNumber_04 { get; set; }
-		[DataMember]
-		[Pos(5)]
-		public virtual C689 C689_05 { get; set; }
-		[DataMember]
-		[StringLength(1, 17)]
-		[DataElement("7037",typeof(EDIFACT_ID_7037))]
-		[Pos(6)]
-		public virtual string CharacteristicIdentification_06 { get; set; }
-		[DataMember]
-		[StringLength(1, 70)]
-		[DataElement("4440",typeof(EDIFACT_AN))]
-		[Pos(7)]
-		public virtual string FreeText_07 { get; set; }
-
-		public TPD()
-		{
-		}
-	}
 	[Serializable]
 	[DataContract]
 	[Segment("TRA")]
@@ -116,47 +57,6 @@ namespace GarmeNia.Templates.Iata121
 		public virtual List<C338> C338_01 { get; set; }
 
 		public TRF()
-		{
-		}
-	}
-	[Serializable]
-	[DataContract]
-	[Segment("TRI")]
-	public class TRI
-	{
-		[IgnoreDataMember]
-		[XmlIgnore]
-		public int Id { get; set; }
-		[DataMember]
-		[Pos(1)]
-		public virtual C670 C670_01 { get; set; }
-		/// <summary>
-		/// Repeat limit is 999 here, higher than the 99 used by most repeating composites in this
-		/// file.
-		/// </summary>
-		[DataMember]
-		[ListCount(999)]
-		[Pos(2)]
-		public virtual List<C671> C671_02 { get; set; }
-
-		public TRI()
-		{
-		}
-	}
-	[Serializable]
-	[DataContract]
-	[Segment("TRT")]
-	public class TRT
-	{
-		[IgnoreDataMember]
-		[XmlIgnore]
-		public int Id { get; set; }
-		[DataMember]
-		[ListCount(99)]
-		[Pos(1)]
-		public virtual List<C323> C323_01 { get; set; }
-
-		public TRT()
 		{
 		}
 	}
@@ -210,28 +110,6 @@ namespace GarmeNia.Templates.Iata121
 		public virtual List<C311> C311_09 { get; set; }
 
 		public TVL()
-		{
-		}
-	}
-	[Serializable]
-	[DataContract]
-	[Segment("TXD")]
-	public class TXD
-	{
-		[IgnoreDataMember]
-		[XmlIgnore]
-		public int Id { get; set; }
-		[DataMember]
-		[StringLength(1, 3)]
-		[DataElement("5305",typeof(EDIFACT_ID_5305))]
-		[Pos(1)]
-		public virtual string DutytaxfeeCategory_01 { get; set; }
-		[DataMember]
-		[ListCount(99)]
-		[Pos(2)]
-		public virtual List<C668> C668_02 { get; set; }
-
-		public TXD()
 		{
 		}
 	}
@@ -343,28 +221,6 @@ namespace GarmeNia.Templates.Iata121
 		public virtual string InboundTypeOfServiceIndicator_08 { get; set; }
 
 		public UIF()
-		{
-		}
-	}
-	/// <summary>
-	/// UNS holds one required single alphabetic character, the section identification.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Segment("UNS")]
-	public class UNS
-	{
-		[IgnoreDataMember]
-		[XmlIgnore]
-		public int Id { get; set; }
-		[DataMember]
-		[Required]
-		[StringLength(1, 1)]
-		[DataElement("0081",typeof(EDIFACT_A))]
-		[Pos(1)]
-		public virtual string SectionIdentification_01 { get; set; }
-
-		public UNS()
 		{
 		}
 	}
@@ -540,107 +396,8 @@ namespace GarmeNia.Templates.Iata121
 		{
 		}
 	}
-	[Serializable]
-	[DataContract]
-	[Segment("VEH")]
-	public class VEH
-	{
-		[IgnoreDataMember]
-		[XmlIgnore]
-		public int Id { get; set; }
-		[DataMember]
-		[StringLength(1, 3)]
-		[DataElement("8053",typeof(EDIFACT_ID_8053))]
-		[Pos(1)]
-		public virtual string EquipmentQualifier_01 { get; set; }
-		[DataMember]
-		[Pos(2)]
-		public virtual C991 C991_02 { get; set; }
-		[DataMember]
-		[Pos(3)]
-		public virtual C211 C211_03 { get; set; }
-		/// <summary>
-		/// Numeric text of up to 18 characters, kept as a string so no precision is lost on the way
-		/// through.
-		/// </summary>
-		[DataMember]
-		[StringLength(1, 18)]
-		[DataElement("6314",typeof(EDIFACT_N))]
-		[Pos(4)]
-		public virtual string MeasurementValue_04 { get; set; }
-		[DataMember]
-		[Pos(5)]
-		public virtual C992 C992_05 { get; set; }
-		[DataMember]
-		[StringLength(1, 10)]
-		[DataElement("9944",typeof(EDIFACT_AN))]
-		[Pos(6)]
-		public virtual string TravelerReferenceNumber_06 { get; set; }
-
-		public VEH()
-		{
-		}
-	}
-	[Serializable]
-	[DataContract]
-	[Segment("WAD")]
-	public class WAD
-	{
-		[IgnoreDataMember]
-		[XmlIgnore]
-		public int Id { get; set; }
-		/// <summary>
-		/// The same composite type appears once as required and then as a list of up to 99 more, so
-		/// there is at least one and at most 100 in all.
-		/// </summary>
-		[DataMember]
-		[Required]
-		[Pos(1)]
-		public virtual C055 C055_01 { get; set; }
-		[DataMember]
-		[ListCount(99)]
-		[Pos(2)]
-		public virtual List<C055> C055_02 { get; set; }
-
-		public WAD()
-		{
-		}
-	}
 }
 
 namespace GarmeNia.Templates.Iata121
 {
-    /// <summary>
-    /// AJT declares no data elements, so only its segment tag is mapped; any content it arrives
-    /// with has no property to land in.
-    /// </summary>
-    [Serializable]
-    [DataContract]
-	[Segment("AJT")]
-	public class AJT
-	{
-	    [IgnoreDataMember]
-	    [XmlIgnore]
-	    public int Id { get; set; }
-
-	    public AJT()
-	    {
-	    }
-    }
-	/// <summary>
-	/// PAC, like AJT, maps only the segment tag and carries no data elements.
-	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Segment("PAC")]
-	public class PAC
-	{
-	    [IgnoreDataMember]
-	    [XmlIgnore]
-	    public int Id { get; set; }
-
-	    public PAC()
-	    {
-	    }
-    }
 }

@@ -196,46 +196,6 @@ namespace GarmeNia.Templates.Iata121
 
 	}
 
-	/// <summary>
-	/// Tax group opened by TXD; MON is capped at 5 here, unlike the 99 allowed directly under FAR.
-	/// </summary>
-	[Group(typeof(TXD))]
-	[DataContract, Serializable]
-	public class Loop_20_ITPRES
-	{
-		[XmlIgnore, IgnoreDataMember]
-		public Int32 Id { get; set; }
-
-		[DataMember, Required, Pos(1)]
-		public virtual TXD TXD {get;set;}
-
-		[DataMember, Pos(2)]
-		public virtual DPI DPI {get;set;}
-
-		[DataMember, ListCount(5), Pos(3)]
-		public virtual List<MON> MON {get;set;}
-
-	}
-
-	/// <summary>
-	/// Same shape as Loop_23_ITPRES; kept as a separate type so each parent has its own limits and
-	/// position.
-	/// </summary>
-	[Group(typeof(FCC))]
-	[DataContract, Serializable]
-	public class Loop_21_ITPRES
-	{
-		[XmlIgnore, IgnoreDataMember]
-		public Int32 Id { get; set; }
-
-		[DataMember, Required, Pos(1)]
-		public virtual FCC FCC {get;set;}
-
-		[DataMember, Pos(2)]
-		public virtual MON MON {get;set;}
-
-	}
-
 	[Group(typeof(TII))]
 	[DataContract, Serializable]
 	public class Loop_22_ITPRES
@@ -289,21 +249,6 @@ namespace GarmeNia.Templates.Iata121
 
 		[DataMember, ListCount(99), Pos(13)]
 		public virtual List<Loop_25_ITPRES> Loop25 {get;set;}
-
-	}
-
-	[Group(typeof(FCC))]
-	[DataContract, Serializable]
-	public class Loop_23_ITPRES
-	{
-		[XmlIgnore, IgnoreDataMember]
-		public Int32 Id { get; set; }
-
-		[DataMember, Required, Pos(1)]
-		public virtual FCC FCC {get;set;}
-
-		[DataMember, Pos(2)]
-		public virtual MON MON {get;set;}
 
 	}
 

@@ -79,10 +79,10 @@ namespace GarmeNia.Core.Annotations.Validation
         {
             var errors = new List<SegmentErrorContext>();
 
-            if (!ReflectionHelper.IsDataElement(validationContext.InstanceContext.Property))
+            if (!validationContext.InstanceContext.Property.IsDataElement())
                 return errors;
 
-            if (ReflectionHelper.IsDataElement(validationContext.InstanceContext.Parent.Property))
+            if (validationContext.InstanceContext.Parent.Property.IsDataElement())
                 return errors;
 
             var exclusionTuples = validationContext.InstanceContext.BuildChildContexts(

@@ -105,7 +105,7 @@ namespace GarmeNia.Core.Annotations.Validation
                 return errors;
             }
 
-            if (ReflectionHelper.IsDataElement(validationContext.InstanceContext.Property))
+            if (validationContext.InstanceContext.Property.IsDataElement())
             {
                 errors.Add(GetCompositeError(list, validationContext.InstanceContext, validationContext.SegmentIndex,
                     validationContext.InSegmentIndex, validationContext.InCompositeIndex));
@@ -115,7 +115,7 @@ namespace GarmeNia.Core.Annotations.Validation
             throw new Exception(string.Format(
                 "To apply ValidationAttribute '{0}' to a collection property the repeating type must be a composite.",
                 validationContext.InstanceContext.Property.Name,
-                ReflectionHelper.GetItemType(validationContext.InstanceContext.Property).Name));
+                validationContext.InstanceContext.Property.GetElementTypeInfo().Name));
         }
 
         private SegmentErrorContext GetGroupError(IList list, InstanceContext instanceContext, int position)
@@ -129,7 +129,7 @@ namespace GarmeNia.Core.Annotations.Validation
                 : position + MinCount;
 
             return new SegmentErrorContext(instanceContext.GetPropertyId(), trigger,
-                ReflectionHelper.GetTypeInfo(instanceContext), id, null);
+                instanceContext.GetTypeInfo(), id, null);
         }
 
         private SegmentErrorContext GetSegmentError(IList list, InstanceContext instanceContext, int position)
@@ -143,7 +143,7 @@ namespace GarmeNia.Core.Annotations.Validation
                 : position + MinCount;
 
             return new SegmentErrorContext(instanceContext.GetPropertyId(), trigger,
-                ReflectionHelper.GetTypeInfo(instanceContext), id, null);
+                instanceContext.GetTypeInfo(), id, null);
         }
 
         private SegmentErrorContext GetCompositeError(IList list, InstanceContext instanceContext, int position, int id)
@@ -158,7 +158,7 @@ namespace GarmeNia.Core.Annotations.Validation
 
             if (string.IsNullOrEmpty(segmentId) && instanceContext.Parent.Instance != null)
             {
-                var ediAttr = ReflectionHelper.GetTypeInfo(instanceContext.Parent.Instance).GetCustomAttribute<EdiAttribute>();
+                var ediAttr = instanceContext.Parent.Instance.GetObjectTypeInfo().GetCustomAttribute<EdiAttribute>();
                 if (ediAttr == null)
                     throw new Exception(string.Format("'{0}' could not resolve the segment id.",
                         GetType().Name));
@@ -175,7 +175,7 @@ namespace GarmeNia.Core.Annotations.Validation
             var errorContext = new SegmentErrorContext(
                 segmentId,
                 position,
-                ReflectionHelper.GetTypeInfo(instanceContext.Parent));
+                instanceContext.Parent.GetTypeInfo());
 
             var exceedError = new DataElementErrorContext(
                 instanceContext.GetPropertyId(),

@@ -6,12 +6,33 @@ namespace GarmeNia.Core.Model.Edi
     using System.Reflection;
     using Annotations.Edi;
     using Edifact;
+    using Framework;
 
     /// <summary>
     /// Abstract <see cref="T:EdiItem"/> represents a piece per a supported X12 or EDIFACT message.
     /// </summary>
-    public abstract class EdiItem
+    public abstract class EdiItem : IEdiItem
     {
+        /// <summary>
+        /// Validates this instance with the syntax set and decimal point of the settings.
+        /// </summary>
+        /// <param name="settings">Validation settings; null validates with no syntax set and '.' as decimal point.</param>
+        /// <returns>The errors found, empty when valid.</returns>
+        public List<SegmentErrorContext> Validate(ValidationSettings settings)
+        {
+            return settings == null ? Validate(null, '.') : Validate(settings.SyntaxSet, settings.DecimalPoint);
+        }
+
+        /// <summary>
+        /// Writes this segment as EDI text with the separators.
+        /// </summary>
+        /// <param name="separators">The separators to write with.</param>
+        /// <returns>The segment text.</returns>
+        public string ToEdi(Separators separators)
+        {
+            return this.WriteSegment(separators, false);
+        }
+
         /// <summary>
         /// Base validation method that uses class annotation to validate an EDI instance.
         /// </summary>
@@ -70,7 +91,7 @@ namespace GarmeNia.Core.Model.Edi
             {
                 var currentContainer = containers.Pop();
 
-                if (currentContainer.IsOfType<SegmentAttribute>())
+                if (currentContainer.IsPropertyOrTypeOfType<SegmentAttribute>())
                 {
                     segmentsCount += 1;
                 }

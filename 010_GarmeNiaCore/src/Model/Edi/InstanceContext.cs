@@ -35,9 +35,9 @@ namespace GarmeNia.Core.Model.Edi
             if (Property == null)
                 return null;
 
-            var att = ReflectionHelper.iv(Property).GetCustomAttribute<EdiAttribute>();
+            var att = Property.GetElementTypeInfo().GetCustomAttribute<EdiAttribute>();
             if (att == null)
-                throw new Exception(string.Format(ErrorMessages.im("", 57977), Property.Name, typeof(EdiAttribute).Name));
+                throw new Exception(string.Format(ResourceStrings.GetString(57977), Property.Name, typeof(EdiAttribute).Name));
 
             return att.Id;
         }
@@ -47,15 +47,15 @@ namespace GarmeNia.Core.Model.Edi
             if (Property == null || Property.DeclaringType == null)
                 return null;
 
-            var typeInfo = ReflectionHelper.ab(Property);
+            var typeInfo = Property.DeclaringType.GetTypeInfo();
             var att = typeInfo.GetCustomAttribute<EdiAttribute>();
             if (att == null)
-                throw new Exception(string.Format(ErrorMessages.im("", 58813), typeInfo.Name, Property.Name, typeof(EdiAttribute).Name));
+                throw new Exception(string.Format(ResourceStrings.GetString(58813), typeInfo.Name, Property.Name, typeof(EdiAttribute).Name));
 
             return att.Id;
         }
 
-        internal IEnumerable<InstanceContext> EnumerateChildren()
+        internal IEnumerable<InstanceContext> GetChildren()
         {
             if (Instance != null && !(Instance is string))
             {
@@ -68,7 +68,7 @@ namespace GarmeNia.Core.Model.Edi
                 }
                 else
                 {
-                    foreach (var property in ReflectionHelper.z(ReflectionHelper.z(Instance)))
+                    foreach (var property in Instance.GetObjectTypeInfo().GetSortedPosProperties().Select(p => p.Property))
                         yield return new InstanceContext(property.GetValue(Instance), property, this, 0);
                 }
             }
@@ -77,25 +77,25 @@ namespace GarmeNia.Core.Model.Edi
                 yield return Parent;
         }
 
-        internal void AdvanceCounters(ref int segmentPos, ref int loopPos, ref int elementPos)
+        internal void UpdatePositions(ref int segmentPos, ref int loopPos, ref int elementPos)
         {
-            if (HasAttribute<SegmentAttribute>()) //inside segment
+            if (IsPropertyOrTypeOfType<SegmentAttribute>()) //inside segment
             {
                 segmentPos++;
                 loopPos = 0;
                 elementPos = 0;
             }
             if (Parent != null)
-                if (Parent.HasAttribute<SegmentAttribute>())
+                if (Parent.IsPropertyOrTypeOfType<SegmentAttribute>())
                 {
                     loopPos++;
                     elementPos = 0;
                 }
 
-            if (HasAttribute<CompositeAttribute>())
+            if (IsPropertyOrTypeOfType<CompositeAttribute>())
                 elementPos = 0; // always reset element for a composite
             if (Parent != null)
-                if (Parent.HasAttribute<CompositeAttribute>())
+                if (Parent.IsPropertyOrTypeOfType<CompositeAttribute>())
                     elementPos++;
         }
 
@@ -103,19 +103,19 @@ namespace GarmeNia.Core.Model.Edi
         {
             string id;
             TypeInfo t = null;
-            if (Parent.HasAttributeUseProperty<SegmentAttribute>())
+            if (Parent.IsPropertyOfType<SegmentAttribute>())
                 id = Parent.GetPropertyId();
             else
                 id = Parent.GetPropertyOrTypeId();
 
             if (!string.IsNullOrEmpty(id))
-                t = Parent.HasAttributeUseProperty<SegmentAttribute>()
-                    ? ReflectionHelper.ix(Parent.Property)
-                    : ReflectionHelper.ab(Parent.Property);
+                t = Parent.IsPropertyOfType<SegmentAttribute>()
+                    ? Parent.Property.GetElementTypeInfo()
+                    : Parent.Property.DeclaringType.GetTypeInfo();
             
             if (string.IsNullOrEmpty(id) && Parent.Instance != null)
             {                
-                var it = ReflectionHelper.z(Parent.Instance);
+                var it = Parent.Instance.GetObjectTypeInfo();
                 var att = it.GetCustomAttribute<EdiAttribute>();
                 if (att == null)
                     throw new Exception(string.Format(Strings.Exception_PositionalAttributeNotFound, GetType().Name));
@@ -132,21 +132,21 @@ namespace GarmeNia.Core.Model.Edi
             return new Tuple<string, TypeInfo>(id, t);
         }
 
-        internal List<InstanceEntry> BuildChildContexts(int[] indices, int segmentPos, int loopPos, bool addDefault)
+        internal List<ElementInfo> BuildChildContexts(int[] indices, int segmentPos, int loopPos, bool addDefault)
         {
-            var result = new List<InstanceEntry>();
+            var result = new List<ElementInfo>();
             if (addDefault)
-                result.Add(new InstanceEntry(this, segmentPos, loopPos));
+                result.Add(new ElementInfo(this, segmentPos, loopPos));
             var currentIndex = 0;
             while (currentIndex < indices.Length)
             {
                 var key = indices[currentIndex];
 
-                var prop = ReflectionHelper.z(Parent.Instance, key);
+                var prop = Parent.Instance.GetPropertyAt(key);
                 if (prop == null)
                     throw new Exception(string.Format(Strings.Exception_PropertyIndexNotFound, Property.Name, key));
 
-                result.Add(new InstanceEntry(this, prop, key, segmentPos, loopPos));
+                result.Add(new ElementInfo(this, prop, key, segmentPos, loopPos));
 
                 currentIndex++;
             }
@@ -154,24 +154,62 @@ namespace GarmeNia.Core.Model.Edi
             return result;
         }
 
-        internal bool HasAttribute<T>() where T : EdiAttribute
+        internal bool IsPropertyOrTypeOfType<T>() where T : EdiAttribute
         {
             if (Instance == null || Instance is IList)
                 return false;
 
             if (Property != null)
-                return HasAttributeUseProperty<T>();
+                return IsPropertyOfType<T>();
 
-            return ReflectionHelper.z(Instance).GetCustomAttribute<T>() != null;
+            return Instance.GetObjectTypeInfo().GetCustomAttribute<T>() != null;
         }
 
-        internal bool HasAttributeUseProperty<T>() where T : EdiAttribute
+        internal bool IsPropertyOfType<T>() where T : EdiAttribute
         {
             return Property != null
-                && ReflectionHelper.iv(Property).GetCustomAttribute<T>() != null;
+                && Property.GetElementTypeInfo().GetCustomAttribute<T>() != null;
         }
 
-        internal List<SegmentErrorContext> Validate(int segmentPos, int loopPos, int elementPos, SyntaxSet syntaxSet, char schemaDecimalSeparator)
+        internal bool IsSegment()
+        {
+            return IsPropertyOrTypeOfType<SegmentAttribute>();
+        }
+
+        internal bool IsComposite()
+        {
+            return IsPropertyOrTypeOfType<CompositeAttribute>();
+        }
+
+        internal bool IsLoop()
+        {
+            return IsPropertyOrTypeOfType<GroupAttribute>();
+        }
+
+        internal bool IsGroup()
+        {
+            return IsPropertyOrTypeOfType<AllAttribute>();
+        }
+
+        /// <summary>
+        /// Whether the instance stands directly in a segment rather than in a composite.
+        /// </summary>
+        internal bool SegmentFirst
+        {
+            get { return Parent != null && Parent.IsSegment(); }
+        }
+
+        internal TypeInfo GetTypeInfo()
+        {
+            return Property != null ? Property.GetElementTypeInfo() : Instance.GetObjectTypeInfo();
+        }
+
+        internal IEnumerable<PosProperty> GetProperties(Type type)
+        {
+            return type.GetTypeInfo().GetSortedPosProperties();
+        }
+
+        internal List<SegmentErrorContext> ValidateInstance(int segmentPos, int loopPos, int elementPos, SyntaxSet syntaxSet, char schemaDecimalSeparator)
         {
             var result = new List<SegmentErrorContext>();
 

@@ -32,7 +32,7 @@ namespace GarmeNia.Api
             // Input here is raw EDIFACT, not JSON; the reader settings and model come from the
             // caller's read parameters.
             return
-                await this._readService.Execute(
+                await this._readService.ReadEdifactAsync(
                     input,
                     readParams.ToEdifactReaderSettings(),
                     apiKey,
@@ -65,7 +65,7 @@ namespace GarmeNia.Api
             var data = await utf8JsonIn.DeserializeJsonAsync<EdifactInterchange>();
 
             return
-                await this._validateService.Execute(
+                await this._validateService.ValidateAsync(
                     data,
                     validateParams.ToEdifactValidationSettings(data),
                     apiKey,
@@ -81,7 +81,7 @@ namespace GarmeNia.Api
             var data = await utf8JsonIn.DeserializeJsonAsync<EdifactInterchange>();
 
             return
-                await this._ackService.Execute(
+                await this._ackService.GenerateAcksAsync(
                     data,
                     ackParams.ToEdifactAckSettings(data),
                     apiKey,

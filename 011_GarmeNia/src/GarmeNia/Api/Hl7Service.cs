@@ -32,7 +32,7 @@ namespace GarmeNia.Api
         {
             // Raw HL7 is read straight from the stream; the API key and model name let the reader
             // use the model loaded for this customer.
-            return await _readService.ReadAsync(
+            return await _readService.ReadHl7Async(
                 input,
                 readParams.ToHl7ReaderSettings(),
                 apiKey,
@@ -68,6 +68,14 @@ namespace GarmeNia.Api
                 validateParams.ToBasicValidationSettings(),
                 apiKey,
                 validateParams.CancellationToken);
+        }
+
+        /// <inheritdoc />
+        protected override Task<object> GenerateAckData(Stream utf8JsonIn, string apiKey, AckParams ackParams)
+        {
+            // Acknowledgment generation has no HL7 path: the base constructor receives null for the
+            // acknowledgment service, so this override fails fast instead of calling it.
+            throw new NotSupportedException();
         }
 
         /// <inheritdoc />

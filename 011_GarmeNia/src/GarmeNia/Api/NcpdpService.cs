@@ -17,7 +17,7 @@ public sealed class NcpdpService : EdiService, INcpdpService
     /// <inheritdoc />
     protected override async Task<object> ReadData(Stream input, string apiKey,
         ReadParams readParams) =>
-        await _readService.GetEdiObjectsNcpdp(input, apiKey, readParams.Model,
+        await _readService.ReadNcpdpAsync(input, apiKey, readParams.Model,
             CharSetMapper.GetIso(readParams.CharSet), readParams.CancellationToken);
 
     /// <inheritdoc />

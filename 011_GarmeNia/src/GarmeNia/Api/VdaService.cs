@@ -22,7 +22,7 @@ public sealed class VdaService : EdiService, IVdaService
     protected override async Task<object> ReadData(Stream input, string apiKey,
         ReadParams readParams)
     {
-        return await _readService.ReadVda(input, readParams.ToVdaReaderSettings(), apiKey, readParams.Model,
+        return await _readService.ReadOdetAsync(input, readParams.ToVdaReaderSettings(), apiKey, readParams.Model,
             readParams.CancellationToken);
     }
 
@@ -44,6 +44,14 @@ public sealed class VdaService : EdiService, IVdaService
 
         return await _validateService.ValidateAsync(flatMessage, validateParams.ToBasicValidationSettings(), apiKey,
             validateParams.CancellationToken);
+    }
+
+    protected override Task<object> GenerateAckData(Stream utf8JsonIn, string apiKey,
+        AckParams ackParams)
+    {
+        // Acknowledgment generation has no VDA path: the base constructor receives null for the
+        // acknowledgment service, so this override fails fast instead of calling it.
+        throw new System.NotSupportedException();
     }
 
     protected override async Task<object> AnalyzeData(Stream input, string apiKey,

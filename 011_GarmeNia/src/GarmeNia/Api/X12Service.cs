@@ -39,7 +39,7 @@ namespace GarmeNia.Api
             var interchange = await Extensions.DeserializeJsonAsync<X12Interchange>(utf8JsonIn);
             // Only basic validation settings are built here; the interchange is checked as parsed
             // from JSON.
-            return await _validateService.ValidateX12Async(interchange, validateParams.ToBasicValidationSettings(), apiKey, validateParams.CancellationToken);
+            return await _validateService.ValidateAsync(interchange, validateParams.ToBasicValidationSettings(), apiKey, validateParams.CancellationToken);
         }
 
         protected override async Task<object> GenerateAckData(Stream utf8JsonIn, string apiKey, AckParams ackParams)
@@ -47,7 +47,7 @@ namespace GarmeNia.Api
             var interchange = await Extensions.DeserializeJsonAsync<X12Interchange>(utf8JsonIn);
             // BatchAcks and InterchangeControlNumber go straight to the acknowledgement service;
             // this method applies no defaults.
-            return await _ackService.GenerateAckX12Async(interchange, ackParams.ToX12AckSettings(), apiKey, ackParams.BatchAcks, ackParams.InterchangeControlNumber);
+            return await _ackService.GenerateAcksAsync(interchange, ackParams.ToX12AckSettings(), apiKey, ackParams.BatchAcks, ackParams.InterchangeControlNumber);
         }
 
         protected override async Task<object> AnalyzeData(Stream input, string apiKey, AnalyzeParams analyzeParams)

@@ -99,15 +99,15 @@ namespace MinoTra.Models
         public string Status { 
             get
             {
-                if (Details != null && Details.Any(e => e.Status == ResourceStrings.anc(7710)))
+                if (Details != null && Details.Any(e => e.Status == ResourceStrings.GetString(7710)))
                 {
-                    return ResourceStrings.anc(8142);
+                    return ResourceStrings.GetString(8142);
                 }
-                if (Details != null && Details.Any(e => e.Status == ResourceStrings.anc(7680)))
+                if (Details != null && Details.Any(e => e.Status == ResourceStrings.GetString(7680)))
                 {
-                    return ResourceStrings.anc(8180);
+                    return ResourceStrings.GetString(8180);
                 }
-                return ResourceStrings.anc(7702);
+                return ResourceStrings.GetString(7702);
             }
         }
     }

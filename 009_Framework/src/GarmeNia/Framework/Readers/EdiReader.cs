@@ -30,7 +30,7 @@ namespace GarmeNia.Framework.Readers
         where W : IEdiItem
     {
         private int _counter;
-        private MessageBuilder _messageReader;
+        private EdiMessageParser _messageReader;
         private bool _messageInError;
 
         /// <summary>
@@ -92,7 +92,10 @@ namespace GarmeNia.Framework.Readers
                     var segment = ReadSegment();
 
                     if (!string.IsNullOrEmpty(segment))
+                    {
                         Item = BuildItem(segment, _counter++);
+                        CurrentSegmentIndex = _counter;
+                    }
                 }
             }
             catch (ReaderException ex)
@@ -183,8 +186,8 @@ namespace GarmeNia.Framework.Readers
         /// <returns>An EDI item deserialized</returns>
         private IEdiItem BuildItem(string segment, int sequence)
         {
-            var splitted = new RawSegment(segment, Separators);
-            switch (splitted.GetTag())
+            var splitted = Segment.Parse(segment, Separators, null);
+            switch (splitted.Tag)
             {
                 case "AK2":
                     _messageInError = false;
@@ -192,69 +195,69 @@ namespace GarmeNia.Framework.Readers
                 case "ISA":
                 case "UNB":
                     _messageInError = false;
-                    if (FlushMessage(splitted.GetRaw()))
-                        return _messageReader.GetMessage();
+                    if (FlushMessage(splitted.Value))
+                        return _messageReader.Message;
 
                     CurrentGroupHeader = default(U);
-                    CurrentInterchangeHeader = EdiSegmentExtensions.ParseSegment<T>(splitted, Separators, sequence);
+                    CurrentInterchangeHeader = EdiElementReader.ReadItem<T>(splitted, sequence);
                     return CurrentInterchangeHeader;
                 case "TA1":
                     _messageInError = false;
                     CurrentGroupHeader = default(U);
-                    return EdiSegmentExtensions.ParseSegment<TA1>(splitted, Separators, sequence);
+                    return EdiElementReader.ReadItem<TA1>(splitted, sequence);
                 case "GS":
                 case "UNG":
                     _messageInError = false;
-                    if (FlushMessage(splitted.GetRaw()))
-                        return _messageReader.GetMessage();
+                    if (FlushMessage(splitted.Value))
+                        return _messageReader.Message;
 
-                    CurrentGroupHeader = EdiSegmentExtensions.ParseSegment<U>(splitted, Separators, sequence);
+                    CurrentGroupHeader = EdiElementReader.ReadItem<U>(splitted, sequence);
                     return CurrentGroupHeader;
                 case "ST":
                 case "UNH":
                     _messageInError = false;
-                    if (FlushMessage(splitted.GetRaw()))
-                        return _messageReader.GetMessage();
+                    if (FlushMessage(splitted.Value))
+                        return _messageReader.Message;
 
-                    var transactionHeader = EdiSegmentExtensions.CreateSegment<X>(splitted, Separators, sequence);
-                    _messageReader = new MessageBuilder(BuildContext(transactionHeader), Separators);
+                    var transactionHeader = EdiElementReader.CreateItem<X>(splitted, sequence);
+                    _messageReader = new EdiMessageParser(BuildContext(transactionHeader), true);
                     break;
                 case "SE":
                 case "UNT":
-                    if (_messageReader == null || _messageReader.GetIsOpen())
+                    if (_messageReader == null || _messageReader.WaitForCompletion)
                         break;
 
-                    _messageReader.ReadMessage(splitted);
-                    _messageReader.SetIsOpen(true);
-                    return _messageReader.GetMessage();
+                    _messageReader.ReadSegment(splitted);
+                    _messageReader.WaitForCompletion = true;
+                    return _messageReader.Message;
                 case "GE":
-                case "GM":
+                case "UNE":
                     _messageInError = false;
-                    if (FlushMessage(splitted.GetRaw()))
-                        return _messageReader.GetMessage();
+                    if (FlushMessage(splitted.Value))
+                        return _messageReader.Message;
 
                     CurrentGroupHeader = default(U);
-                    return EdiSegmentExtensions.ParseSegment<V>(splitted, Separators, sequence);
+                    return EdiElementReader.ReadItem<V>(splitted, sequence);
                 case "IEA":
-                case "STX":
+                case "UNZ":
                     _messageInError = false;
-                    if (FlushMessage(splitted.GetRaw()))
-                        return _messageReader.GetMessage();
+                    if (FlushMessage(splitted.Value))
+                        return _messageReader.Message;
 
                     CurrentGroupHeader = default(U);
                     CurrentInterchangeHeader = default(T);
-                    return EdiSegmentExtensions.ParseSegment<W>(splitted, Separators, sequence);
+                    return EdiElementReader.ReadItem<W>(splitted, sequence);
             }
 
-            if (_messageReader != null && !_messageReader.GetIsOpen())
-                return _messageReader.ReadMessage(splitted);
+            if (_messageReader != null && !_messageReader.WaitForCompletion)
+                return _messageReader.ReadSegment(splitted);
 
             if (_messageInError)
                 return null;
 
             throw new ReaderException(
                 string.Format("Unexpected segment at position {0}: {1}", sequence,
-                    ValueFormatter.SafeSubstring(segment, 100)),
+                    SeparatorExtensions.Truncate(segment, 100)),
                 ReaderErrorCode.UnexpectedSegmentStreamPosition);
         }
 
@@ -266,11 +269,11 @@ namespace GarmeNia.Framework.Readers
         /// <returns>True if a transaction was closed, else false</returns>
         private bool FlushMessage(string segment)
         {
-            if (_messageReader == null || _messageReader.GetIsOpen())
+            if (_messageReader == null || _messageReader.WaitForCompletion)
                 return false;
 
             Buffer(segment, true);
-            _messageReader.SetIsOpen(true);
+            _messageReader.WaitForCompletion = true;
             return true;
         }
     }

@@ -20,7 +20,7 @@ namespace GarmeNia.Framework.Readers
 		private readonly string _postFix;
 	    private int _count;
 
-        private MessageBuilder _messageBuilder;
+        private EdiMessageParser _messageBuilder;
 
 	    #endregion
 
@@ -45,6 +45,23 @@ namespace GarmeNia.Framework.Readers
 			_postFix = postFix;
 		}
 
+		/// <summary>
+		/// Construct a VDA reader with reader settings.
+		/// </summary>
+		/// <param name="settings">Encoding, error handling and record length.</param>
+		public VdaReader(
+			Stream ediStream,
+			Func<string, MessageContext> messageContext,
+			VdaReaderSettings settings)
+			: base(ediStream, settings.Encoding, settings.ContinueOnError, settings.MaxSegmentLength)
+		{
+			if (messageContext == null)
+				throw new ArgumentNullException("messageContext");
+			_messageContext = messageContext;
+
+			_postFix = "";
+		}
+
 		#endregion
 
 		#region Public methods
@@ -65,10 +82,10 @@ namespace GarmeNia.Framework.Readers
 						Item = NextItem(segmentRaw, _count++);
 				}
                 
-				if (_messageBuilder != null && !_messageBuilder.GetIsOpen())
+				if (_messageBuilder != null && !_messageBuilder.WaitForCompletion)
 				{
-					Item = _messageBuilder.GetMessage();
-					_messageBuilder.SetIsOpen(true);
+					Item = _messageBuilder.Message;
+					_messageBuilder.WaitForCompletion = true;
 				}
 			}
 			catch (ReaderException ex)
@@ -117,30 +134,30 @@ namespace GarmeNia.Framework.Readers
 
 		private IEdiItem NextItem(string segmentRaw, int position)
 		{
-			var segment = new RawSegment(segmentRaw.Substring(0, 3), segmentRaw, segmentRaw.Substring(3, 2), null);
+			var segment = new Segment(segmentRaw.Substring(0, 3), segmentRaw, segmentRaw.Substring(3, 2), null);
 			var messageContext = _messageContext(segmentRaw);
 
 			if (messageContext != null)
 			{
 				if (FlushMessage(segmentRaw + _postFix))
-					return _messageBuilder.GetMessage();
+					return _messageBuilder.Message;
 
-				_messageBuilder = new MessageBuilder(messageContext, Separators);
+				_messageBuilder = new EdiMessageParser(messageContext, true);
 			}
 
 			if (_messageBuilder != null)
-				_messageBuilder.ReadMessage(segment);
+				_messageBuilder.ReadSegment(segment);
 
 			return null;
 		}
 
 		private bool FlushMessage(string segmentRaw)
 		{
-			if (_messageBuilder == null || _messageBuilder.GetIsOpen())
+			if (_messageBuilder == null || _messageBuilder.WaitForCompletion)
 				return false;
 
 			Buffer(segmentRaw, true);
-			_messageBuilder.SetIsOpen(true);
+			_messageBuilder.WaitForCompletion = true;
 
 			return true;
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using GarmeNia.Core.Annotations.Edi;
@@ -19,6 +20,19 @@ namespace GarmeNia.Framework.Readers
         private Func<MessageContext, Assembly> _findDataAssembly;
         private Func<ISA, GS, ST, TypeInfo> _findDataType;
         private bool _noEnvelope;
+
+        /// <summary>
+        /// Initializes a reader that finds the message types in the assembly the callback returns.
+        /// </summary>
+        /// <param name="ediStream">Stream with the X12 data</param>
+        /// <param name="findDataAssembly">Returns the assembly of the message types for a message context</param>
+        /// <param name="settings">Reader settings</param>
+        public X12Reader(Stream ediStream, Func<MessageContext, Assembly> findDataAssembly, X12ReaderSettings settings)
+            : base(ediStream, settings)
+        {
+            _findDataAssembly = findDataAssembly;
+            _noEnvelope = settings.NoEnvelope;
+        }
 
         /// <summary>
         /// Attempts to read the interchange header.

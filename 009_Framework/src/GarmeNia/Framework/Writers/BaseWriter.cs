@@ -2,6 +2,9 @@ using GarmeNia.Core.Model.Edi;
 using System;
 using System.IO;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using GarmeNia.Framework;
 
 namespace GarmeNia.Framework.Writers
 {
@@ -79,6 +82,20 @@ namespace GarmeNia.Framework.Writers
 		}
 
 		public abstract void Write(EdiMessage message, bool autoTrailer = true);
+
+		/// <summary>
+		/// Writes a message to the underlying stream.
+		/// </summary>
+		/// <param name="message">EDI message.</param>
+		/// <param name="cancellationToken">Cancellation token.</param>
+		/// <param name="autoTrailer">Determines whether the trailer is to be set automatically.</param>
+		/// <param name="separators">Separators of the message; writers without separators take none.</param>
+		public virtual Task WriteAsync(EdiMessage message, CancellationToken cancellationToken, bool autoTrailer = true, Separators separators = null)
+		{
+			cancellationToken.ThrowIfCancellationRequested();
+			Write(message, autoTrailer);
+			return Task.CompletedTask;
+		}
 
 		protected void Write(string segment)
 		{

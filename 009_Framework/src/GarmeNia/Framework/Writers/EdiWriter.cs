@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
@@ -25,6 +27,11 @@ namespace GarmeNia.Framework.Writers
         /// Stores the default separators specified by the user.
         /// </summary>
         protected Separators Separators;
+
+        /// <summary>
+        /// Determines whether alphanumeric values are masked when writing.
+        /// </summary>
+        protected readonly bool Obfuscate;
 
         /// <summary>
         /// Begins an interchange.
@@ -72,6 +79,7 @@ namespace GarmeNia.Framework.Writers
             : base(stream, settings.Postfix, settings.PreserveWhitespace, settings.Encoding)
         {
             Separators = settings.Separators;
+            Obfuscate = settings.Obfuscate;
         }
 
         /// <summary>
@@ -84,6 +92,7 @@ namespace GarmeNia.Framework.Writers
             : base(path, append, settings.Postfix, settings.PreserveWhitespace, settings.Encoding)
         {
             Separators = settings.Separators;
+            Obfuscate = settings.Obfuscate;
         }
 
         /// <summary>
@@ -103,15 +112,18 @@ namespace GarmeNia.Framework.Writers
             CloseGroup();
             CloseInterchange();
             _interchangeControlNumber = controlNumber;
-            Write(interchangeHeader.FormatSegment(Separators, PreserveWhitespace));
+            Write(interchangeHeader.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
         }
 
-        private void CloseInterchange()
+        /// <summary>
+        /// Writes the trailer of the open interchange.
+        /// </summary>
+        protected void CloseInterchange()
         {
             if (_interchangeControlNumber != null)
             {
                 var trailer = SetInterchangeTrailer(_groupCount > 0 ? _groupCount : _interchangeCount, _interchangeControlNumber);
-                Write(trailer.FormatSegment(Separators, PreserveWhitespace));
+                Write(trailer.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
             }
 
             _interchangeCount = 0;
@@ -134,16 +146,19 @@ namespace GarmeNia.Framework.Writers
             _interchangeCount = 0;
             _groupCount++;
             _groupControlNumber = controlNumber;
-            Write(groupHeader.FormatSegment(Separators, PreserveWhitespace));
+            Write(groupHeader.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
         }
 
-        private void CloseGroup()
+        /// <summary>
+        /// Writes the trailer of the open functional group.
+        /// </summary>
+        protected void CloseGroup()
         {
             if (_groupControlNumber == null)
                 return;
 
             var trailer = SetGroupTrailer(_interchangeCount, _groupControlNumber);
-            Write(trailer.FormatSegment(Separators, PreserveWhitespace));
+            Write(trailer.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
 
             _interchangeCount = 0;
             _groupControlNumber = null;
@@ -170,13 +185,53 @@ namespace GarmeNia.Framework.Writers
                 segments.Remove(last);
 
             foreach (var segment in segments)
-                Write(segment.FormatSegment(Separators, PreserveWhitespace));
+                Write(segment.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
 
             if (message.GetType() != typeof(TSTA1) && autoTrailer)
             {
                 var trailer = SetMessageTrailer(segments.Count + 1, message.GetTransactionContext().HeaderControlNumber);
-                Write(trailer.FormatSegment(Separators, PreserveWhitespace));
+                Write(trailer.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
             }
+        }
+
+        /// <summary>
+        /// Begins an interchange.
+        /// </summary>
+        /// <param name="interchangeHeader">T segment.</param>
+        /// <param name="separators">Separators.</param>
+        public Task WriteAsync(T interchangeHeader, Separators separators = null)
+        {
+            Write(interchangeHeader, separators);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Begins a functional group.
+        /// </summary>
+        /// <param name="groupHeader">U segment.</param>
+        /// <param name="separators">Separators for the group, where the group gives its own.</param>
+        public Task WriteAsync(U groupHeader, Separators separators)
+        {
+            if (separators != null)
+                Separators = separators;
+
+            Write(groupHeader);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Writes a message to the underlying file stream.
+        /// </summary>
+        /// <param name="message">EDI message.</param>
+        /// <param name="cancellationToken">Cancellation token.</param>
+        /// <param name="autoTrailer">Determines whether the trailer is to be set automatically.</param>
+        /// <param name="separators">Separators of the message, where it gives its own.</param>
+        public override Task WriteAsync(EdiMessage message, CancellationToken cancellationToken, bool autoTrailer = true, Separators separators = null)
+        {
+            if (separators != null)
+                Separators = separators;
+
+            return base.WriteAsync(message, cancellationToken, autoTrailer, separators);
         }
 
         /// <summary>
@@ -194,7 +249,7 @@ namespace GarmeNia.Framework.Writers
         /// <param name="ediSegment">TA1 segment.</param>
         public void Write(TA1 ediSegment)
         {
-            Write(ediSegment.FormatSegment(Separators, PreserveWhitespace));
+            Write(ediSegment.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
         }
 
         /// <summary>

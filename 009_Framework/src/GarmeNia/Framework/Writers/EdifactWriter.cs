@@ -1,10 +1,21 @@
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
+using System.IO;
 
 namespace GarmeNia.Framework.Writers
 {
 	public sealed class EdifactWriter : EdiWriter<UNB, UNG>
 	{
+		/// <summary>
+		/// Creates a new instance of the EdifactWriter.
+		/// </summary>
+		/// <param name="stream">Underlying stream.</param>
+		/// <param name="settings">Writer settings.</param>
+		public EdifactWriter(Stream stream, EdifactWriterSettings settings)
+			: base(stream, settings)
+		{
+		}
+
 		public override void Write(UNB interchangeHeader, Separators separators = null)
 		{
 			Separators separators1 = separators;
@@ -13,6 +24,9 @@ namespace GarmeNia.Framework.Writers
 				separators1 = base.Separators;
 			}
 			Separators separator = separators1;
+			// The previous interchange is closed before the UNA of the new one is written.
+			base.CloseGroup();
+			base.CloseInterchange();
 			if (!separator.bq(Separators.Edifact))
 			{
 				this.Write(separator.ToUna());

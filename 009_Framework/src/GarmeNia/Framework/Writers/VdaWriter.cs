@@ -22,6 +22,17 @@ namespace GarmeNia.Framework.Writers
         /// <summary>
         /// Creates a new instance of the VdaWriter.
         /// </summary>
+        /// <param name="stream">Underlying stream.</param>
+        /// <param name="postfix">Files can be written with postfix (e.g. ".edi").</param>
+        /// <param name="encoding">File encoding.</param>
+        /// <param name="preserveWhitespace">Determines whether whitespace values are preserved when writing.</param>
+        public VdaWriter(Stream stream, string postfix, Encoding encoding, bool preserveWhitespace)
+            : base(stream, postfix, preserveWhitespace, encoding)
+        {}
+
+        /// <summary>
+        /// Creates a new instance of the VdaWriter.
+        /// </summary>
         /// <param name="path">Location of the file.</param>
         /// <param name="append">Determines whether data is to be appended to the file.</param>
         /// <param name="postfix">Files can be written with postfix (e.g. ".edi").</param>
@@ -39,7 +50,7 @@ namespace GarmeNia.Framework.Writers
         {
             var segments = message.FlattenSegments();
             foreach (var segment in segments)
-                Write(segment.FormatProperties());
+                Write(segment.SerializeProperties(null));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
 
@@ -8,7 +9,7 @@ namespace GarmeNia.Core.Annotations.Validation
     /// Base validator class
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public abstract class ValidationAttribute : Attribute, IEdiValidator
+    public abstract class ValidationAttribute : Attribute, GarmeNia.Core.Model.Edi.IEdiValidator
     {
         /// <summary>
         /// Validation level
@@ -23,14 +24,14 @@ namespace GarmeNia.Core.Annotations.Validation
         /// <summary>
         /// Constructor
         /// </summary>
-        /// <param name="priority">Validation priority</param>
+        /// <param name="code">The rule; its value is the validation priority</param>
         /// <param name="level">Validation level</param>
-        protected ValidationAttribute(int priority, ValidationLevel level)
+        protected ValidationAttribute(ValidationCode code, ValidationLevel level = ValidationLevel.Basic)
         {
             // Both values are fixed here and have private setters, so a rule's priority and level
             // cannot change after construction. As an attribute, every use on a property must pass
             // them as compile-time constants through the derived constructor.
-            Priority = priority;
+            Priority = (int)code;
             Level = level;
         }
 
@@ -38,7 +39,7 @@ namespace GarmeNia.Core.Annotations.Validation
         /// Validates the value against the EDI specific rule
         /// </summary>
         /// <param name="validationContext">Validation context</param>
-        /// <returns>Segment error context</returns>
-        public abstract SegmentErrorContext ValidateEdi(ValidationContext validationContext);
+        /// <returns>Segment error contexts, empty when the rule holds</returns>
+        public abstract List<SegmentErrorContext> ValidateEdi(ValidationContext validationContext);
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using GarmeNia.Core.Annotations.Edi;
@@ -62,7 +61,7 @@ namespace GarmeNia.Core.Model.Edi
             Id = messageType.Name;
             Text = messageType.Name;
             Ref = null;
-            Type = ResourceKeys.GetString(22738);
+            Type = ResourceStrings.GetString(22738);
 
             Children = new List<SpecContext>();
 
@@ -75,9 +74,9 @@ namespace GarmeNia.Core.Model.Edi
             // Stays 0 when the message has no MessageAttribute or its format matches neither key.
             // BuildPropertyContext only rewrites ids by content code when this is 2.
             int segmentCount = 0;
-            if (Format == ResourceKeys.GetString(22752))
+            if (Format == ResourceStrings.GetString(22752))
                 segmentCount = 2;
-            else if (Format == ResourceKeys.GetString(22736))
+            else if (Format == ResourceStrings.GetString(22736))
                 segmentCount = 1;
 
             // An explicit stack replaces recursion. Each entry holds the parent node, the type to
@@ -148,18 +147,18 @@ namespace GarmeNia.Core.Model.Edi
         {
             string segmentText = instanceContext.Property.Name ?? "";
             //Id
-            string id = $"{Id}{ResourceKeys.GetString(25175)}{Children.Count + 1}";
+            string id = $"{Id}{ResourceStrings.GetString(25175)}{Children.Count + 1}";
 
             //Ref
-            string guideRef = Ref + ResourceKeys.GetString(21342) + instanceContext.Property.Name;
+            string guideRef = Ref + ResourceStrings.GetString(21342) + instanceContext.Property.Name;
 
             string type = null;
             // List instances get a marker on both their text and their type. Their text is never
             // replaced by composed segment content below.
             if (instanceContext.Instance is IList)
             {
-                segmentText += ResourceKeys.GetString(25173);
-                type = ResourceKeys.GetString(25281);
+                segmentText += ResourceStrings.GetString(25173);
+                type = ResourceStrings.GetString(25281);
             }
 
             //Try to read segment value
@@ -174,24 +173,24 @@ namespace GarmeNia.Core.Model.Edi
                     else if (segmentCount == 1)
                         segmentText = instanceContext.Instance.ComposeComposite(instanceContext.SegmentFirst);
                     else if (segmentCount == 2)
-                        segmentText = instanceContext.Instance.ComposeComposite().Replace(ResourceKeys.GetString(25407), "");
+                        segmentText = instanceContext.Instance.ComposeComposite().Replace(ResourceStrings.GetString(25407), "");
                     else
-                        throw new Exception(ResourceKeys.GetString(25404) + segmentCount);
+                        throw new Exception(ResourceStrings.GetString(25404) + segmentCount);
                 }
                 // With no list marker, type is null and concatenation treats it as empty, so the
                 // result is just the suffix.
-                return new SpecContext(id, segmentText, guideRef, type + ResourceKeys.GetString(25375));
+                return new SpecContext(id, segmentText, guideRef, type + ResourceStrings.GetString(25375));
             }
 
             if (instanceContext.IsLoop())
-                return new SpecContext(id, segmentText, guideRef, type + ResourceKeys.GetString(25373));
+                return new SpecContext(id, segmentText, guideRef, type + ResourceStrings.GetString(25373));
 
             if (instanceContext.IsGroup())
-                return new SpecContext(id, segmentText, guideRef, type + ResourceKeys.GetString(25371));
+                return new SpecContext(id, segmentText, guideRef, type + ResourceStrings.GetString(25371));
 
             // An instance that is none of composite, loop or group is rejected, and guideRef is
             // included in the message.
-            throw new Exception(ResourceKeys.GetString(25369) + guideRef);
+            throw new Exception(ResourceStrings.GetString(25369) + guideRef);
         }
 
         /// <summary>
@@ -255,12 +254,12 @@ namespace GarmeNia.Core.Model.Edi
             compositeCount = null;
             if (compositeList.Count == 2)
             {
-                if (type == ResourceKeys.GetString(25354))
-                    return ResourceKeys.GetString(25349);
-                return ResourceKeys.GetString(25434);
+                if (type == ResourceStrings.GetString(25354))
+                    return ResourceStrings.GetString(25349);
+                return ResourceStrings.GetString(25434);
             }
             if (compositeList.Count == 3)
-                return ResourceKeys.GetString(25434);
+                return ResourceStrings.GetString(25434);
             compositeCount = SetCompositeCount();
             return type;
         }
@@ -269,7 +268,7 @@ namespace GarmeNia.Core.Model.Edi
         {
             compositeCount = null;
             if (compositeList.Count == 3)
-                return ResourceKeys.GetString(25551);
+                return ResourceStrings.GetString(25551);
             compositeCount = SetCompositeCount();
             return type;
         }
@@ -319,15 +318,15 @@ namespace GarmeNia.Core.Model.Edi
             var property = propertyInfo.Name ?? "";
 
             //Id
-            string id = Id + ResourceKeys.GetString(25543) + propertyInfo.Name;
+            string id = Id + ResourceStrings.GetString(25543) + propertyInfo.Name;
 
             string guideRef = null;
 
-            string type = propertyInfo.IsList() ? ResourceKeys.GetString(24625) : null;
+            string type = propertyInfo.IsList() ? ResourceStrings.GetString(24625) : null;
 
             // A list property directly under a list node of the same name drops its own list
             // marker, so the marker is not doubled.
-            if (Text == property && Type.StartsWith(ResourceKeys.GetString(24625)))
+            if (Text == property && Type.StartsWith(ResourceStrings.GetString(24625)))
                 type = null;
 
             var pos = -1;
@@ -352,16 +351,16 @@ namespace GarmeNia.Core.Model.Edi
                     if (segAttr.Second != null)
                         spec.Separator = segAttr.Second.Name;
 
-                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceKeys.GetString(24623),
+                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceStrings.GetString(24623),
                         properties: spec);
                 }
 
                 if (ediAttr is GroupAttribute)
-                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceKeys.GetString(24621),
+                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceStrings.GetString(24621),
                        properties: spec);
 
                 if (ediAttr is AllAttribute)
-                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceKeys.GetString(24679),
+                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceStrings.GetString(24679),
                         properties: spec);
 
                 if (ediAttr is CompositeAttribute)
@@ -369,21 +368,21 @@ namespace GarmeNia.Core.Model.Edi
                     // Composites are keyed by position when one is declared, which is what lets
                     // GetCompositeList read numeric parts from the Id.
                     if (pos != -1)
-                        id = $"{Id}{ResourceKeys.GetString(25543)}{pos}";
-                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceKeys.GetString(24677),
+                        id = $"{Id}{ResourceStrings.GetString(25543)}{pos}";
+                    return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceStrings.GetString(24677),
                         properties: spec);
                 }
             }
 
             if (pos != -1)
-                id = $"{Id}{ResourceKeys.GetString(25543)}{pos}";
+                id = $"{Id}{ResourceStrings.GetString(25543)}{pos}";
 
             // For format 2, data elements are keyed by content code instead of position, except
             // under the two excluded parent ids.
-            if (segmentCount == 2 && Id != ResourceKeys.GetString(24675) && Id != ResourceKeys.GetString(24656) && !string.IsNullOrEmpty(spec.Content))
+            if (segmentCount == 2 && Id != ResourceStrings.GetString(24675) && Id != ResourceStrings.GetString(24656) && !string.IsNullOrEmpty(spec.Content))
             {
-                id = Id + ResourceKeys.GetString(25543) + spec.Content;
-                if (Type == ResourceKeys.GetString(24677))
+                id = Id + ResourceStrings.GetString(25543) + spec.Content;
+                if (Type == ResourceStrings.GetString(24677))
                 {
                     var compositeId = "";
                     // Under a composite, numeric path parts are removed so the id is made from
@@ -393,13 +392,13 @@ namespace GarmeNia.Core.Model.Edi
                     foreach(var itm in ids)
                     {
                         if (!int.TryParse(itm, out int i))
-                            compositeId += itm + ResourceKeys.GetString(25543);
+                            compositeId += itm + ResourceStrings.GetString(25543);
                     }
                     id = compositeId + spec.Content;
                 }
                   
             }
-            return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceKeys.GetString(24764), properties: spec);
+            return new SpecContext(id, property, guideRef: guideRef, type: type + ResourceStrings.GetString(24764), properties: spec);
         }
 
         private SpecProperties SetSpecProperties(PropertyInfo propertyInfo, EdiAttribute ediAttr, int pos)
@@ -412,13 +411,13 @@ namespace GarmeNia.Core.Model.Edi
             if (pos != -1)
                 res.Pattern = pos.ToString();
             else
-                res.Pattern = ResourceKeys.GetString(24824);
+                res.Pattern = ResourceStrings.GetString(24824);
 
             //Use
             if (propertyInfo.GetCustomAttribute<RequiredAttribute>() != null)
-                res.Usage = ResourceKeys.GetString(24788);
+                res.Usage = ResourceStrings.GetString(24788);
             else
-                res.Usage = ResourceKeys.GetString(24786);
+                res.Usage = ResourceStrings.GetString(24786);
 
             //Rep
             var listCountAttr = propertyInfo.GetCustomAttribute<ListCountAttribute>();
@@ -427,14 +426,14 @@ namespace GarmeNia.Core.Model.Edi
             if (listCountAttr != null)
             {
                 if (listCountAttr.MinCount > 1)
-                    res.Rule = $"{listCountAttr.MinCount}{ResourceKeys.GetString(24784)}{listCountAttr.MaxCount}";
+                    res.Rule = $"{listCountAttr.MinCount}{ResourceStrings.GetString(24784)}{listCountAttr.MaxCount}";
                 else if (listCountAttr.MaxCount == 99999)
-                    res.Rule = ResourceKeys.GetString(24848);
+                    res.Rule = ResourceStrings.GetString(24848);
                 else
                     res.Rule = listCountAttr.MaxCount.ToString();
             }
             else
-                res.Rule = propertyInfo.IsList() ? ResourceKeys.GetString(24848) : ResourceKeys.GetString(24845);
+                res.Rule = propertyInfo.IsList() ? ResourceStrings.GetString(24848) : ResourceStrings.GetString(24845);
 
             //Len
             var stringLengthAttr = propertyInfo.GetCustomAttribute<StringLengthAttribute>();
@@ -442,7 +441,7 @@ namespace GarmeNia.Core.Model.Edi
             {
                 // Equal bounds give a single number. For example, a length of 3..3 shows as "3".
                 if (stringLengthAttr.MinLen != stringLengthAttr.MaxLen)
-                    res.Length = $"{stringLengthAttr.MinLen}{ResourceKeys.GetString(24784)}{stringLengthAttr.MaxLen}";
+                    res.Length = $"{stringLengthAttr.MinLen}{ResourceStrings.GetString(24784)}{stringLengthAttr.MaxLen}";
                 else
                     res.Length = stringLengthAttr.MaxLen.ToString();
             }
@@ -501,23 +500,23 @@ namespace GarmeNia.Core.Model.Edi
             {
                 var pairedAttr = propertyInfo.GetCustomAttributes<PairedAttribute>();
                 foreach (var attr in pairedAttr)
-                    res.Add(_SetSynText(ResourceKeys.GetString(24939), pos, attr.Positions));
+                    res.Add(_SetSynText(ResourceStrings.GetString(24939), pos, attr.Positions));
 
                 var conditionalAttr = propertyInfo.GetCustomAttributes<ConditionalAttribute>();
                 foreach (var attr in conditionalAttr)
-                    res.Add(_SetSynText(ResourceKeys.GetString(24937), pos, attr.Positions));
+                    res.Add(_SetSynText(ResourceStrings.GetString(24937), pos, attr.Positions));
 
                 var conditionalAnyAttr = propertyInfo.GetCustomAttributes<ConditionalAnyAttribute>();
                 foreach (var attr in conditionalAnyAttr)
-                    res.Add(_SetSynText(ResourceKeys.GetString(24935), pos, attr.Positions));
+                    res.Add(_SetSynText(ResourceStrings.GetString(24935), pos, attr.Positions));
 
                 var exclusionAttr = propertyInfo.GetCustomAttributes<ExclusionAttribute>();
                 foreach (var attr in exclusionAttr)
-                    res.Add(_SetSynText(ResourceKeys.GetString(24933), pos, attr.Positions));
+                    res.Add(_SetSynText(ResourceStrings.GetString(24933), pos, attr.Positions));
 
                 var requiredAnyAttr = propertyInfo.GetCustomAttributes<RequiredAnyAttribute>();
                 foreach (var attr in requiredAnyAttr)
-                    res.Add(_SetSynText(ResourceKeys.GetString(24931), pos, attr.Positions));
+                    res.Add(_SetSynText(ResourceStrings.GetString(24931), pos, attr.Positions));
             }
 
             return res;
@@ -534,12 +533,12 @@ namespace GarmeNia.Core.Model.Edi
                 //ExclusionIf
                 var exclusionAttr = propertyInfo.GetCustomAttribute<ExclusionIfAttribute>();
                 if (exclusionAttr != null)
-                    res.Add(_SetSynText(ResourceKeys.GetString(24929), pos, exclusionAttr.Position) + exclusionAttr.Codes.TrimEnd(',').Replace(',', '_'));
+                    res.Add(_SetSynText(ResourceStrings.GetString(24929), pos, exclusionAttr.Position) + exclusionAttr.Codes.TrimEnd(',').Replace(',', '_'));
 
                 //RequiredIf
                 var requiredAttr = propertyInfo.GetCustomAttribute<RequiredIfAttribute>();
                 if (requiredAttr != null)
-                    res.Add(_SetSynText(ResourceKeys.GetString(24927), pos, requiredAttr.Position) + requiredAttr.Codes.TrimEnd(',').Replace(',', '_'));
+                    res.Add(_SetSynText(ResourceStrings.GetString(24927), pos, requiredAttr.Position) + requiredAttr.Codes.TrimEnd(',').Replace(',', '_'));
 
                 //NotUsed
                 if (propertyInfo.GetCustomAttribute<NotUsedAttribute>() != null)
@@ -552,17 +551,17 @@ namespace GarmeNia.Core.Model.Edi
                         // SingleOrDefault throws if more than one existing situational rule starts
                         // with this prefix. A match is taken out and completed with this element's
                         // position.
-                        var found = Properties.Sit.SingleOrDefault(s => s.StartsWith(ResourceKeys.GetString(25016)));
+                        var found = Properties.Sit.SingleOrDefault(s => s.StartsWith(ResourceStrings.GetString(25016)));
                         if (found != null)
                         {
                             res.Add(found + p);
                             Properties.Sit.Remove(found);
                         }
                         else
-                            res.Add(ResourceKeys.GetString(24912) + p);
+                            res.Add(ResourceStrings.GetString(24912) + p);
                     }
                     else
-                        res.Add(ResourceKeys.GetString(24912) + p);
+                        res.Add(ResourceStrings.GetString(24912) + p);
                 }
             }
 

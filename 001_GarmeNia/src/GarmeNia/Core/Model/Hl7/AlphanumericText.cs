@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Core.Model.Hl7
+{
+	/// <summary>
+	/// HL7 alphanumeric text of a composite component: every character must belong to the syntax set, when one is given.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public class AlphanumericText
+    {
+        /// <summary>
+        /// Validates the value; returns null when it is valid.
+        /// </summary>
+        public static GarmeNia.Core.Model.Edi.ErrorContexts.DataElementErrorContext Validate(string value, GarmeNia.Core.Annotations.Validation.ValidationContext validationContext, string code, GarmeNia.Core.Model.Edi.SyntaxSet regex)
+        {
+            return EdiDataElementValidator.ValidateWithSyntaxSet(value, validationContext, code, regex);
+        }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace GarmeNia.Core.Model.Hl7
+{
+    /// <summary>
+    /// Check digit scheme (HL7 table 0061). Its codes are not in the source, so any value is accepted.
+    /// </summary>
+    [Serializable]
+    [System.Runtime.Serialization.DataContract]
+    public class HL7_ID_61
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Core.Model.Vda
+{
+	/// <summary>
+	/// VDA alphanumeric field: every character must belong to the syntax set, when one is given.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public class VDA_AN
+    {
+        /// <summary>
+        /// Validates the value; returns null when it is valid.
+        /// </summary>
+        public static GarmeNia.Core.Model.Edi.ErrorContexts.DataElementErrorContext Validate(string value, GarmeNia.Core.Annotations.Validation.ValidationContext validationContext, string code, GarmeNia.Core.Model.Edi.SyntaxSet regex)
+        {
+            return EdiDataElementValidator.ValidateWithSyntaxSet(value, validationContext, code, regex);
+        }
+	}
+}

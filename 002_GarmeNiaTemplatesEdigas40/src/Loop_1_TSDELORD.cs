@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Edifact;
+using GarmeNia.Core.Model.Edi.ValidationContext;
+// ReSharper disable InconsistentNaming
+// ReSharper disable CheckNamespace
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// RFF heads several groups in this message. Which class applies depends on the position where
+	/// the RFF is found, not on the segment itself.
+	/// </summary>
+	[DataContract][Serializable][Group(typeof(RFF))]
+	public class Loop_1_TSDELORD
+	{
+		[DataMember][Required][Pos(1)]
+		public RFF RFF { get; set; }
+	}
+}

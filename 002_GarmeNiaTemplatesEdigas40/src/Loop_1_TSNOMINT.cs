@@ -1,0 +1,22 @@
+namespace GarmeNia.Templates.Edigas40
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    using GarmeNia.Framework;
+    using GarmeNia.Core.Model.Edi;
+    using GarmeNia.Core.Model.Edi.Edifact;
+    using GarmeNia.Core.Annotations.Edi;
+    using GarmeNia.Core.Annotations.Validation;
+
+    /// <summary>
+    /// Group 1 TSNOMINT
+    /// </summary>
+    [Serializable, DataContract]
+    [Group(typeof(RFF))]
+    public class Loop_1_TSNOMINT
+    {
+        [DataMember, Required, Pos(1)]
+        public RFF RFF { get; set; }
+    }
+}

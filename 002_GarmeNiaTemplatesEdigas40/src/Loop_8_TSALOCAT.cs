@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Edifact;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// Loop_8_TSALOCAT
+	/// Group
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Group(typeof(CUX))]
+	public class Loop_8_TSALOCAT
+	{
+		/// <summary>
+		/// Currencies
+		/// Segment
+		/// Position: 1
+		/// Usage: Mandatory
+		/// </summary>
+		[DataMember]
+		[Required]
+		[Pos(1)]
+		public CUX CUX { get; set; }
+	}
+}

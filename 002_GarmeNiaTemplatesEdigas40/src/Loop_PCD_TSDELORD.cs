@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Edifact;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// The group begins at PCD, which is required inside it.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Group(typeof(PCD))]
+	public class Loop_PCD_TSDELORD
+	{
+		///<summary>
+		///Type: PCD
+		///</summary>
+		[DataMember]
+		[Required]
+		[Pos(1)]
+		public PCD PCD { get; set; }
+	}
+}

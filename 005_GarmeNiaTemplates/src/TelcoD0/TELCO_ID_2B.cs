@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.TelcoD0
+{
+	/// <summary>
+	/// Code list of field 2B. Its codes are not in the source.
+	/// </summary>
+	[DataContract]
+	[Serializable]
+	public class TELCO_ID_2B
+	{
+	}
+}

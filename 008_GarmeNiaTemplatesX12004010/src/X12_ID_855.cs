@@ -1,0 +1,16 @@
+namespace GarmeNia.Templates.X12004010
+{
+	using System;
+	using System.Runtime.Serialization;
+	using GarmeNia.Core.Annotations.Edi;
+
+	/// <summary>
+	/// Codes of data element 855 (PegCode), as the doc comments of ID1 and ID3 list them.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[EdiCodes(",1,2,3,X,Y,")]
+	public class X12_ID_855
+	{
+	}
+}

@@ -1,0 +1,83 @@
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Hl7;
+using System.IO;
+
+namespace GarmeNia.Framework.Writers
+{
+    /// <summary>
+    /// An HL7 stream writer: FHS and BHS open a file and a batch, whose BTS and FTS are written
+    /// when the next one begins or when the writer is disposed. HL7 messages have no trailer.
+    /// </summary>
+    public sealed class Hl7Writer : EdiWriter<FHS, BHS>
+    {
+        /// <summary>
+        /// Creates a new instance of the Hl7Writer.
+        /// </summary>
+        /// <param name="stream">Underlying stream.</param>
+        /// <param name="settings">Writer settings.</param>
+        public Hl7Writer(Stream stream, Hl7WriterSettings settings)
+            : base(stream, settings)
+        {
+        }
+
+        /// <summary>
+        /// Begins a file.
+        /// </summary>
+        /// <param name="interchangeHeader">FHS segment.</param>
+        /// <param name="separators">Separators.</param>
+        public override void Write(FHS interchangeHeader, Separators separators = null)
+        {
+            // An empty control id still opens the file, so its FTS is written.
+            BeginInterchange(interchangeHeader, interchangeHeader.FileControlID_11 ?? string.Empty, separators);
+        }
+
+        /// <summary>
+        /// Begins a batch.
+        /// </summary>
+        /// <param name="groupHeader">BHS segment.</param>
+        public override void Write(BHS groupHeader)
+        {
+            BeginGroup(groupHeader, groupHeader.BatchControlID_11 ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Writes a message; HL7 messages have no trailer to add.
+        /// </summary>
+        /// <param name="message">EDI message.</param>
+        /// <param name="autoTrailer">Not used: there is no message trailer.</param>
+        public override void Write(EdiMessage message, bool autoTrailer = true)
+        {
+            base.Write(message, false);
+        }
+
+        /// <summary>
+        /// Creates the FTS.
+        /// </summary>
+        protected override object SetInterchangeTrailer(int count, string controlNr)
+        {
+            return new FTS
+            {
+                FileBatchCount_01 = count.ToString()
+            };
+        }
+
+        /// <summary>
+        /// Creates the BTS.
+        /// </summary>
+        protected override object SetGroupTrailer(int count, string controlNr)
+        {
+            return new BTS
+            {
+                BatchMessageCount_01 = count.ToString()
+            };
+        }
+
+        /// <summary>
+        /// HL7 messages have no trailer; <see cref="Write(EdiMessage, bool)"/> never asks for one.
+        /// </summary>
+        protected override object SetMessageTrailer(int count, string controlNr)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+namespace GarmeNia.Core.Model.Ack
+{
+    /// <summary>
+    /// Collects what an acknowledgment answers: the header, the trailers published for it and one
+    /// error context per acknowledged item (null entries count as received).
+    /// </summary>
+    public abstract class AckContainer<THeader, TTrailer, TError>
+    {
+        public THeader Header { get; private set; }
+
+        public List<TTrailer> Trailers { get; private set; }
+
+        public List<TError> Errors { get; private set; }
+
+        /// <summary>
+        /// Set by the engine when the header's control number was already seen.
+        /// </summary>
+        public bool IsDuplicate { get; set; }
+
+        /// <summary>
+        /// Set once the acknowledgment has been built, so it is built only once.
+        /// </summary>
+        public bool AckGenerated { get; protected set; }
+
+        /// <summary>
+        /// True when the container acknowledges a single message.
+        /// </summary>
+        public bool SingleMessage { get; private set; }
+
+        /// <summary>
+        /// The control number the engine started from.
+        /// </summary>
+        public int DefaultControlNumberSeed { get; private set; }
+
+        protected AckContainer(THeader header, bool singleMessage, int defaultControlNumberSeed)
+        {
+            Header = header;
+            SingleMessage = singleMessage;
+            DefaultControlNumberSeed = defaultControlNumberSeed;
+            Trailers = new List<TTrailer>();
+            Errors = new List<TError>();
+        }
+
+        /// <summary>
+        /// Checks the header against the trailers and the errors; an empty list means no problem.
+        /// </summary>
+        protected abstract List<string> Validate();
+    }
+}

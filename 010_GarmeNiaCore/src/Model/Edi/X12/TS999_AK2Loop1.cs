@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+
+namespace GarmeNia.Core.Model.Edi.X12
+{
+    /// <summary>
+    /// 999 loop AK2: the response to one transaction set.
+    /// </summary>
+    [Serializable]
+    [Group(typeof(AK2))]
+    public class TS999_AK2Loop1
+    {
+        [Required]
+        [Pos(1)]
+        public AK2 AK2 { get; set; }
+
+        [ListCount(999999)]
+        [Pos(2)]
+        public List<TS999_IK3Loop1> IK3Loop1 { get; set; }
+
+        [Required]
+        [Pos(3)]
+        public IK5 IK5 { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Core.Model.Edi.X12
+{
+	/// <summary>
+	/// X12 data type N2 (numeric, two implied decimal places): digits with an optional leading minus sign.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public class X12_N2
+    {
+        /// <summary>
+        /// Validates the value; returns null when it is valid.
+        /// </summary>
+        public static GarmeNia.Core.Model.Edi.ErrorContexts.DataElementErrorContext Validate(string value, GarmeNia.Core.Annotations.Validation.ValidationContext validationContext, string code, GarmeNia.Core.Model.Edi.SyntaxSet regex)
+        {
+            return EdiDataElementValidator.ValidateSignedNumeric(value, validationContext, code);
+        }
+	}
+}

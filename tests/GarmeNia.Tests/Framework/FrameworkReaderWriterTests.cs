@@ -1,0 +1,113 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Threading.Tasks;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Edifact;
+using GarmeNia.Core.Model.Edi.ErrorContexts;
+using GarmeNia.Framework;
+using GarmeNia.Framework.Readers;
+using GarmeNia.Framework.Writers;
+using Xunit;
+
+namespace GarmeNia.Tests
+{
+    public class FrameworkReaderWriterTests
+    {
+        private static MemoryStream Data(string text)
+        {
+            return new MemoryStream(Encoding.UTF8.GetBytes(text));
+        }
+
+        // Every segment is cut and handed to the segment parser, which stops at the hidden tag look-up.
+        private static void AssertStopsAtTheHiddenSegmentTag(IEdiItem item)
+        {
+            var error = Assert.IsType<ReaderErrorContext>(item);
+            var exception = Assert.IsType<KeyNotFoundException>(error.Exception);
+            Assert.Contains("ResourceStrings", exception.StackTrace);
+            Assert.Contains("Segment.Parse", exception.StackTrace);
+        }
+
+        [Fact]
+        public void X12ReaderTakesTheSeparatorsOfEachIsa()
+        {
+            var isa1 = "ISA*00*          *00*          *ZZ*SENDER         *ZZ*RECEIVER       *210101*1200*^*00501*000000001*0*P*>~";
+            var isa2 = "ISA|00|          |00|          |ZZ|SENDER         |ZZ|RECEIVER       |210101|1200|U|00401|000000002|0|P|:!";
+            using var reader = new X12Reader(Data(isa1 + "\r\n" + isa2), _ => null, new X12ReaderSettings { ContinueOnError = true });
+
+            Assert.True(reader.Read());
+            AssertStopsAtTheHiddenSegmentTag(reader.Item);
+            Assert.Equal('~', reader.Separators.Segment);
+            Assert.Equal('*', reader.Separators.DataElement);
+            Assert.Equal('>', reader.Separators.ComponentDataElement);
+            Assert.Equal('^', reader.Separators.RepetitionDataElement);
+
+            // A letter in ISA11 is the standards identifier, not a repetition separator.
+            Assert.True(reader.Read());
+            AssertStopsAtTheHiddenSegmentTag(reader.Item);
+            Assert.Equal('!', reader.Separators.Segment);
+            Assert.Equal('|', reader.Separators.DataElement);
+            Assert.Equal(':', reader.Separators.ComponentDataElement);
+            Assert.Null(reader.Separators.RepetitionDataElement);
+
+            Assert.False(reader.Read());
+        }
+
+        [Fact]
+        public void EdifactReaderTakesTheSeparatorsOfTheUnaAndGivesTheSameUnaBack()
+        {
+            var una = "UNA*|,# ~";
+            using var reader = new EdifactReader(Data(una + "UNB|UNOA*3|SENDER|RECEIVER|210101*1200|1~"), _ => null, new EdifactReaderSettings());
+
+            Assert.True(reader.Read());
+            AssertStopsAtTheHiddenSegmentTag(reader.Item);
+            Assert.Equal('~', reader.Separators.Segment);
+            Assert.Equal('|', reader.Separators.DataElement);
+            Assert.Equal('*', reader.Separators.ComponentDataElement);
+            Assert.Equal('#', reader.Separators.Escape);
+            Assert.Equal(',', reader.Separators.DecimalPoint);
+            Assert.True(reader.Separators.IsDifferent(Separators.Edifact));
+            Assert.Equal(una, reader.Separators.ToUna().GenerateSegment());
+        }
+
+        [Fact]
+        public void EdifactReaderKeepsTheDefaultsWhereUnaIsFollowedByData()
+        {
+            using var reader = new EdifactReader(Data("UNB+UNOA:3+LUNA PARK+RECEIVER+210101:1200+1'"), _ => null, new EdifactReaderSettings());
+
+            Assert.True(reader.Read());
+            AssertStopsAtTheHiddenSegmentTag(reader.Item);
+            Assert.False(reader.Separators.IsDifferent(Separators.Edifact));
+        }
+
+        [Fact]
+        public void EdifactReaderCutsEverySegmentUpToTheTrailersAtTheUnaTerminator()
+        {
+            // The released terminator (#~) in FTX does not end the segment: five segments, UNB to UNZ.
+            var data = "UNA*|.# ~UNB|UNOA*3|S|R|210101*1200|1~UNH|1|INVOIC*D*96A*UN~FTX|AAA|||A#~B~UNT|3|1~UNZ|1|1~";
+            using var reader = new EdifactReader(Data(data), _ => null, new EdifactReaderSettings { ContinueOnError = true });
+
+            var items = 0;
+            while (reader.Read())
+            {
+                AssertStopsAtTheHiddenSegmentTag(reader.Item);
+                items++;
+            }
+
+            Assert.Equal(5, items);
+        }
+
+        [Fact]
+        public async Task EdifactWriterClosesEachInterchangeBeforeTheNextUnaAndOnDispose()
+        {
+            var stream = new MemoryStream();
+            var writer = new EdifactWriter(stream, new EdifactWriterSettings(new Separators('~', '*', '|', null, '#', '.', null)));
+            await writer.WriteAsync(new UNB { InterchangeControlReference_5 = "1" }, null);
+            await writer.WriteAsync(new UNB { InterchangeControlReference_5 = "2" }, null);
+            writer.Dispose();
+
+            stream.Position = 0;
+            Assert.Equal("UNA*|.# ~UNB|||||1~UNZ|0|1~UNA*|.# ~UNB|||||2~UNZ|0|2~", new StreamReader(stream).ReadToEnd());
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Linq;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.ErrorCodes;
+using GarmeNia.Core.Model.Edi;
+using GarmeNia.Templates.Hl726;
+using Xunit;
+
+namespace GarmeNia.Tests
+{
+    public class Hl7Probe : EdiMessage
+    {
+        [Pos(1)]
+        public ECR ECR { get; set; }
+    }
+
+    public class Hl7TemplateTests
+    {
+        private static ECR Valid()
+        {
+            return new ECR
+            {
+                CommandResponse_01 = new CommandResponse { CommandResponse01 = "OK", NameOfCodingSystem_03 = "HL7#" },
+                DateTimeCompleted_02 = "20261213"
+            };
+        }
+
+        private static List<(DataElementErrorCode Code, int Position)> Errors(ECR segment)
+        {
+            return new Hl7Probe { ECR = segment }.Validate().SelectMany(s => s.Errors).Select(e => (e.Code, e.Position)).ToList();
+        }
+
+        [Fact]
+        public void SegmentAndCompositeAreValidatedThroughTheirAnnotations()
+        {
+            Assert.Empty(Errors(Valid()));
+
+            var segment = Valid();
+            segment.DateTimeCompleted_02 = null;
+            Assert.Equal(new[] { (DataElementErrorCode.MandatoryDataElementMissing, 2) }, Errors(segment));
+
+            // The coding system (HL7 table 0396) is checked against the core's CodingSystemCode codes;
+            // the text of the invalid code error is a hidden string.
+            segment = Valid();
+            segment.CommandResponse_01.NameOfCodingSystem_03 = "XYZ";
+            var exception = Assert.Throws<KeyNotFoundException>(() => Errors(segment));
+            Assert.Contains(exception.StackTrace.Split('\n'), line => line.Contains("ResourceStrings.GetString"));
+        }
+
+        [Fact]
+        public void StringListSplitsOnTheComponentSeparatorAndJoinsTheListBack()
+        {
+            var segment = new ECR { StringList1 = "A^^B" };
+            Assert.Equal(new[] { "A", "", "B" }, segment.CommandResponseParameters_03);
+
+            segment.CommandResponseParameters_03 = new List<string> { "C", "D" };
+            Assert.Equal("C^D", segment.StringList1);
+
+            // An empty value leaves the list as it is.
+            segment.StringList1 = "";
+            Assert.Equal(new[] { "C", "D" }, segment.CommandResponseParameters_03);
+        }
+    }
+}
