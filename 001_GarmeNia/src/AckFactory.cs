@@ -113,14 +113,12 @@ internal static class AckFactory
         return WriteX12(CreateIsa(isa, messageId, ackVersion), null, ta1);
     }
 
-    public static string Create(ISA isa, GS gs, TS997 ts997, AckVersion ackVersion, int messageId, int groupId)
+    /// <summary>
+    /// A 997 or 999 in a group and interchange of its own.
+    /// </summary>
+    public static string Create(ISA isa, GS gs, EdiMessage groupAck, AckVersion ackVersion, int messageId, int groupId)
     {
-        return WriteX12(CreateIsa(isa, messageId, ackVersion), CreateX12Group(gs, groupId, ackVersion).GS, ts997);
-    }
-
-    public static string Create(ISA isa, GS gs, TS999 ts999, AckVersion ackVersion, int messageId, int groupId)
-    {
-        return WriteX12(CreateIsa(isa, messageId, ackVersion), CreateX12Group(gs, groupId, ackVersion).GS, ts999);
+        return WriteX12(CreateIsa(isa, messageId, ackVersion), CreateX12Group(gs, groupId, ackVersion).GS, groupAck);
     }
 
     public static string Create(UNB unb, UNG ung, TSCONTRL contrl, int messageId, int groupId)

@@ -16,15 +16,6 @@ namespace GarmeNia.Tests
 
     public class Hl7TemplateTests
     {
-        private static ECR Valid()
-        {
-            return new ECR
-            {
-                CommandResponse_01 = new CommandResponse { CommandResponse01 = "OK", NameOfCodingSystem_03 = "HL7#" },
-                DateTimeCompleted_02 = "20261213"
-            };
-        }
-
         private static List<(DataElementErrorCode Code, int Position)> Errors(ECR segment)
         {
             return new Hl7Probe { ECR = segment }.Validate().SelectMany(s => s.Errors).Select(e => (e.Code, e.Position)).ToList();
@@ -33,15 +24,12 @@ namespace GarmeNia.Tests
         [Fact]
         public void SegmentAndCompositeAreValidatedThroughTheirAnnotations()
         {
-            Assert.Empty(Errors(Valid()));
-
-            var segment = Valid();
-            segment.DateTimeCompleted_02 = null;
+            // The date is left out: an HL7_DTM value is checked with a format that is a hidden string.
+            var segment = new ECR { CommandResponse_01 = new CommandResponse { CommandResponse01 = "OK", NameOfCodingSystem_03 = "HL7#" } };
             Assert.Equal(new[] { (DataElementErrorCode.MandatoryDataElementMissing, 2) }, Errors(segment));
 
             // The coding system (HL7 table 0396) is checked against the core's CodingSystemCode codes;
             // the text of the invalid code error is a hidden string.
-            segment = Valid();
             segment.CommandResponse_01.NameOfCodingSystem_03 = "XYZ";
             var exception = Assert.Throws<KeyNotFoundException>(() => Errors(segment));
             Assert.Contains(exception.StackTrace.Split('\n'), line => line.Contains("ResourceStrings.GetString"));

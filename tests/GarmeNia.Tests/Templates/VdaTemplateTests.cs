@@ -20,8 +20,9 @@ namespace GarmeNia.Tests
         {
             return new PackagingStockCounters
             {
-                RecordType = "729", Version = "01", CounterSA721_03 = "1", CounterSA722_04 = "1", CounterSA723_05 = "1",
-                CounterSA724_06 = "1", CounterSA725_07 = "1", CounterSA729_08 = "1", ReservedField09 = "X"
+                RecordType = "729", Version = "01", CounterSA721_03 = "0000001", CounterSA722_04 = "0000002",
+                CounterSA723_05 = "0000003", CounterSA724_06 = "0000004", CounterSA725_07 = "0000005",
+                CounterSA729_08 = "0000006", ReservedField09 = new string('X', 81)
             };
         }
 
@@ -39,9 +40,10 @@ namespace GarmeNia.Tests
             record.Version = null;
             Assert.Equal(new[] { (DataElementErrorCode.MandatoryDataElementMissing, 2) }, Errors(record));
 
+            // The one-argument StringLength of a VDA field fixes its length.
             record = Valid();
-            record.Version = "012";
-            Assert.Equal(new[] { (DataElementErrorCode.DataElementTooLong, 2) }, Errors(record));
+            record.CounterSA721_03 = "1";
+            Assert.Equal(new[] { (DataElementErrorCode.DataElementTooShort, 3) }, Errors(record));
         }
     }
 }

@@ -6,7 +6,7 @@ using GarmeNia.Core.Annotations.Edi;
 namespace GarmeNia.Framework
 {
     /// <summary>
-    /// The context of a message being read: its name, control number, version and envelope parties,
+    /// The context of a message being read: its name, control number, version and format,
     /// and the type it is read into. The type is given, or found by the [Message] attribute in the
     /// assembly that the callback returns for this context.
     /// </summary>
@@ -51,26 +51,6 @@ namespace GarmeNia.Framework
         public string Release { get; private set; }
 
         /// <summary>
-        /// Gets the interchange sender id.
-        /// </summary>
-        public string SenderId { get; private set; }
-
-        /// <summary>
-        /// Gets the interchange sender id qualifier.
-        /// </summary>
-        public string SenderQualifier { get; private set; }
-
-        /// <summary>
-        /// Gets the interchange receiver id.
-        /// </summary>
-        public string ReceiverId { get; private set; }
-
-        /// <summary>
-        /// Gets the interchange receiver id qualifier.
-        /// </summary>
-        public string ReceiverQualifier { get; private set; }
-
-        /// <summary>
         /// Gets the type the message is read into. Unless given, it is the exported type of the assembly
         /// returned by the callback whose [Message] attribute has the message name as Id and,
         /// where the attribute gives a version, the message version.
@@ -86,12 +66,13 @@ namespace GarmeNia.Framework
         }
 
         /// <summary>
-        /// Creates a context whose type is found in the assembly the callback returns.
+        /// Creates a context whose type is found in the assembly the callback returns. The envelope
+        /// parties are not kept: nothing reads them from the context.
         /// </summary>
         public MessageContext(string name, string controlNumber, string version, string agency,
             string senderId, string senderQualifier, string receiverId, string receiverQualifier,
             Func<MessageContext, Assembly> findAssembly)
-            : this(name, controlNumber, version, agency, senderId, senderQualifier, receiverId, receiverQualifier)
+            : this(name, controlNumber, version, agency)
         {
             _findAssembly = findAssembly;
         }
@@ -101,7 +82,7 @@ namespace GarmeNia.Framework
         /// </summary>
         public MessageContext(string name, string controlNumber, string version, string agency, TypeInfo type,
             string senderId, string senderQualifier, string receiverId, string receiverQualifier)
-            : this(name, controlNumber, version, agency, senderId, senderQualifier, receiverId, receiverQualifier)
+            : this(name, controlNumber, version, agency)
         {
             _type = type;
         }
@@ -111,15 +92,14 @@ namespace GarmeNia.Framework
         /// in the assembly the callback returns.
         /// </summary>
         public MessageContext(string name, string agency, Func<MessageContext, Assembly> findAssembly)
-            : this(name, null, null, agency, null, null, null, null)
+            : this(name, null, null, agency)
         {
             _findAssembly = findAssembly;
             // The format key with which the message parser reads fixed-length segments.
             Format = "ansix12";
         }
 
-        private MessageContext(string name, string controlNumber, string version, string agency,
-            string senderId, string senderQualifier, string receiverId, string receiverQualifier)
+        private MessageContext(string name, string controlNumber, string version, string agency)
         {
             Name = name;
             ControlNumber = controlNumber;
@@ -127,10 +107,6 @@ namespace GarmeNia.Framework
             Agency = agency;
             Format = agency;
             Edition = version;
-            SenderId = senderId;
-            SenderQualifier = senderQualifier;
-            ReceiverId = receiverId;
-            ReceiverQualifier = receiverQualifier;
         }
 
         private TypeInfo FindType()

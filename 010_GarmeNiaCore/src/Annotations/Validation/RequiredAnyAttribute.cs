@@ -3,9 +3,6 @@ namespace GarmeNia.Core.Annotations.Validation
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using ErrorCodes;
-    using Model.Edi;
-    using Model.Edi.ErrorContexts;
 
     /// <summary>
     /// Indicates that at least one of the property and the properties at the given positions must
@@ -23,55 +20,23 @@ namespace GarmeNia.Core.Annotations.Validation
     /// </example>
     /// </remarks>
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
-    public class RequiredAnyAttribute : ValidationAttribute
+    public class RequiredAnyAttribute : ElementRuleAttribute
     {
         /// <inheritdoc />
         /// <param name="positions">Positions of the other properties of the rule.</param>
         public RequiredAnyAttribute(params int[] positions)
-            : base(ValidationCode.RequiredAny)
+            : base(ValidationCode.RequiredAny, positions)
         {
-            Positions = positions;
         }
 
-        /// <summary>
-        /// Gets the positions of the other properties of the rule.
-        /// </summary>
-        public int[] Positions { get; private set; }
-
         /// <inheritdoc />
-        /// <returns>List of segment error contexts if validation error occured</returns>
-        public override List<SegmentErrorContext> ValidateEdi(ValidationContext validationContext)
+        private protected override IEnumerable<ElementInfo> GetMissing(List<ElementInfo> elements)
         {
-            var errors = new List<SegmentErrorContext>();
-
-            if (!validationContext.InstanceContext.Property.IsDataElement())
-                return errors;
-
-            if (validationContext.InstanceContext.Parent.Property.IsDataElement())
-                return errors;
-
-            var tuples = validationContext.InstanceContext.BuildChildContexts(
-                Positions,
-                validationContext.InSegmentIndex,
-                validationContext.InCompositeIndex,
-                true);
-
-            if (tuples.Any(t => t.GetValue() != null))
-                return errors;
+            if (elements.Any(t => t.GetValue() != null))
+                return Enumerable.Empty<ElementInfo>();
 
             // None is present: the first element of the rule is reported.
-            var tuple = validationContext.InstanceContext.ResolveParentSegment();
-            var errorContext = new SegmentErrorContext(tuple.Item1, validationContext.SegmentIndex, tuple.Item2);
-            var first = tuples.First();
-            errorContext.Add(new DataElementErrorContext(
-                first.GetName(),
-                first.GetPosition(),
-                DataElementErrorCode.ConditionalRequiredDataElementMissing,
-                first.GetIndex(),
-                1));
-            errors.Add(errorContext);
-
-            return errors;
+            return elements.Take(1);
         }
     }
 }

@@ -78,10 +78,5 @@ namespace GarmeNia.Core.Annotations.Validation
         /// Gets or sets the time format that replaces the default one, or null.
         /// </summary>
         public string TimeFormat { get; set; }
-
-        /// <summary>
-        /// Gets or sets the validation level (SNIP level).
-        /// </summary>
-        public ValidationLevel SNIPLevel { get; set; }
     }
 }

@@ -24,21 +24,9 @@ namespace GarmeNia.Core.Model.Ack
         /// </summary>
         public bool AckGenerated { get; protected set; }
 
-        /// <summary>
-        /// True when the container acknowledges a single message.
-        /// </summary>
-        public bool SingleMessage { get; private set; }
-
-        /// <summary>
-        /// The control number the engine started from.
-        /// </summary>
-        public int DefaultControlNumberSeed { get; private set; }
-
         protected AckContainer(THeader header, bool singleMessage, int defaultControlNumberSeed)
         {
             Header = header;
-            SingleMessage = singleMessage;
-            DefaultControlNumberSeed = defaultControlNumberSeed;
             Trailers = new List<TTrailer>();
             Errors = new List<TError>();
         }

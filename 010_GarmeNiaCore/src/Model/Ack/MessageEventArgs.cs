@@ -18,10 +18,6 @@ namespace GarmeNia.Core.Model.Ack
 
         public MessageErrorContext ErrorContext { get; private set; }
 
-        public bool InDuplicateGroup { get; private set; }
-
-        public bool InDuplicateInterchange { get; private set; }
-
         public int InterchangeHeaderIndex { get; private set; }
 
         public int GroupHeaderIndex { get; private set; }
@@ -34,8 +30,6 @@ namespace GarmeNia.Core.Model.Ack
             GroupHeader = groupHeader;
             Message = message;
             ErrorContext = errorContext;
-            InDuplicateGroup = inDuplicateGroup;
-            InDuplicateInterchange = inDuplicateInterchange;
             InterchangeHeaderIndex = interchangeHeaderIndex;
             GroupHeaderIndex = groupHeaderIndex;
         }

@@ -75,34 +75,15 @@ namespace GarmeNia.Framework.Readers
                         "Invalid UNH segment.",
                         MessageErrorCode.MissingOrInvalidTransactionSet));
 
-            string sender = null;
-            string senderQualifier = null;
-            string recipient = null;
-            string recipientQualifier = null;
-            if (CurrentInterchangeHeader != null)
-            {
-                if (CurrentInterchangeHeader.INTERCHANGESENDER_2 != null)
-                {
-                    sender = CurrentInterchangeHeader.INTERCHANGESENDER_2.InterchangeSenderIdentification_1;
-                    senderQualifier = CurrentInterchangeHeader.INTERCHANGESENDER_2.IdentificationCodeQualifier_2;
-                }
-
-                if (CurrentInterchangeHeader.INTERCHANGERECIPIENT_3 != null)
-                {
-                    recipient = CurrentInterchangeHeader.INTERCHANGERECIPIENT_3.InterchangeRecipientIdentification_1;
-                    recipientQualifier = CurrentInterchangeHeader.INTERCHANGERECIPIENT_3.IdentificationCodeQualifier_2;
-                }
-            }
-
             return new MessageContext(
                 identifier.MessageType_01,
                 messageHeader.MessageReferenceNumber_01,
                 identifier.MessageVersionNumber_02 + identifier.MessageReleaseNumber_03,
                 identifier.ControllingAgencyCoded_04,
-                sender,
-                senderQualifier,
-                recipient,
-                recipientQualifier,
+                null,
+                null,
+                null,
+                null,
                 _findDataAssembly);
         }
     }

@@ -14,11 +14,9 @@ namespace GarmeNia.Framework.Readers
     /// Items: FHS, BHS, the messages, BTS and FTS. A message starts with its MSH and ends where the next
     /// header or trailer begins, or at the end of the data. The separators are read from each FHS, BHS and MSH.
     /// </summary>
-    public sealed class Hl7Reader : BaseReader
+    public sealed class Hl7Reader : MessageReader
     {
         private readonly Func<MessageContext, Assembly> _findDataAssembly;
-        private int _counter;
-        private EdiMessageParser _messageReader;
 
         /// <summary>
         /// Initializes a reader that finds the message types in the assembly the callback returns.
@@ -31,53 +29,6 @@ namespace GarmeNia.Framework.Readers
         {
             _findDataAssembly = findDataAssembly;
             Separators = settings.Separators;
-        }
-
-        /// <summary>
-        /// Reads the next item from the HL7 data.
-        /// </summary>
-        /// <returns>true if the next item was read successfully; false if there are no more items</returns>
-        public override bool Read()
-        {
-            if (Item is ReaderErrorContext && !ContinueOnError)
-                return false;
-
-            Item = null;
-
-            try
-            {
-                while ((!StreamReader.EndOfStream || InternalBuffer.Any()) && Item == null)
-                {
-                    var segment = ReadSegment();
-
-                    if (!string.IsNullOrEmpty(segment))
-                    {
-                        Item = BuildItem(segment, _counter++);
-                        CurrentSegmentIndex = _counter;
-                    }
-                }
-
-                // The last message ends with the data.
-                if (Item == null && _messageReader != null && !_messageReader.WaitForCompletion)
-                {
-                    _messageReader.WaitForCompletion = true;
-                    Item = _messageReader.Message;
-                }
-            }
-            catch (ReaderException ex)
-            {
-                Item = new ReaderErrorContext(ex, ex.GetReaderErrorCode(), null);
-            }
-            catch (MessageException ex)
-            {
-                Item = new ReaderErrorContext(ex, ReaderErrorCode.InvalidMessage, ex.GetContext());
-            }
-            catch (Exception ex)
-            {
-                Item = new ReaderErrorContext(ex, ReaderErrorCode.UnknownError, null);
-            }
-
-            return Item != null;
         }
 
         /// <summary>
@@ -142,36 +93,36 @@ namespace GarmeNia.Framework.Readers
             return separators;
         }
 
-        private IEdiItem BuildItem(string raw, int sequence)
+        protected override IEdiItem BuildItem(string raw, int sequence)
         {
             var segment = Segment.Parse(raw, Separators, null);
             switch (segment.Tag)
             {
                 case "FHS":
-                    if (FlushMessage(raw))
-                        return _messageReader.Message;
+                    if (FlushMessage(raw, true))
+                        return MessageParser.Message;
                     return EdiElementReader.ReadItem<FHS>(segment, sequence);
                 case "BHS":
-                    if (FlushMessage(raw))
-                        return _messageReader.Message;
+                    if (FlushMessage(raw, true))
+                        return MessageParser.Message;
                     return EdiElementReader.ReadItem<BHS>(segment, sequence);
                 case "BTS":
-                    if (FlushMessage(raw))
-                        return _messageReader.Message;
+                    if (FlushMessage(raw, true))
+                        return MessageParser.Message;
                     return EdiElementReader.ReadItem<BTS>(segment, sequence);
                 case "FTS":
-                    if (FlushMessage(raw))
-                        return _messageReader.Message;
+                    if (FlushMessage(raw, true))
+                        return MessageParser.Message;
                     return EdiElementReader.ReadItem<FTS>(segment, sequence);
                 case "MSH":
-                    if (FlushMessage(raw))
-                        return _messageReader.Message;
-                    _messageReader = new EdiMessageParser(BuildContext(raw), true);
+                    if (FlushMessage(raw, true))
+                        return MessageParser.Message;
+                    MessageParser = new EdiMessageParser(BuildContext(raw), true);
                     break;
             }
 
-            if (_messageReader != null && !_messageReader.WaitForCompletion)
-                return _messageReader.ReadSegment(segment);
+            if (MessageParser != null && !MessageParser.WaitForCompletion)
+                return MessageParser.ReadSegment(segment);
 
             throw new ReaderException(
                 string.Format("Unexpected segment at position {0}: {1}", sequence,
@@ -181,7 +132,7 @@ namespace GarmeNia.Framework.Readers
 
         /// <summary>
         /// Builds the message context from the MSH: the message code and trigger event (MSH-9) give the name,
-        /// MSH-10 the control id, MSH-12 the version, MSH-3 and MSH-5 the sending and receiving applications.
+        /// MSH-10 the control id, MSH-12 the version.
         /// </summary>
         private MessageContext BuildContext(string msh)
         {
@@ -208,25 +159,11 @@ namespace GarmeNia.Framework.Readers
                 components(10)[0],
                 components(12)[0],
                 "HL7",
-                components(3)[0],
                 null,
-                components(5)[0],
+                null,
+                null,
                 null,
                 _findDataAssembly);
-        }
-
-        /// <summary>
-        /// Closes the message that is still being built when a header or trailer is read.
-        /// The segment is put back to be read again.
-        /// </summary>
-        private bool FlushMessage(string segment)
-        {
-            if (_messageReader == null || _messageReader.WaitForCompletion)
-                return false;
-
-            Buffer(segment, true);
-            _messageReader.WaitForCompletion = true;
-            return true;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace GarmeNia.Framework.Readers
     /// with its transaction header record, after a start-of-text character; its segments follow, each after a
     /// segment separator, their fields after field separators. The trailer is a record of its own.
     /// </summary>
-    public sealed class NcpdpTelcoReader : BaseReader
+    public sealed class NcpdpTelcoReader : MessageReader
     {
         private const char StartOfText = '\u0002';
         private const char EndOfText = '\u0003';
@@ -29,8 +29,6 @@ namespace GarmeNia.Framework.Readers
         private static readonly string TransmissionTrailerId = typeof(TransmissionTrailer).GetTypeInfo().GetCustomAttribute<SegmentAttribute>().Id;
 
         private readonly Func<MessageContext, Assembly> _findDataAssembly;
-        private int _counter;
-        private EdiMessageParser _messageReader;
 
         /// <summary>
         /// Initializes a reader that finds the message types in the assembly the callback returns.
@@ -43,53 +41,6 @@ namespace GarmeNia.Framework.Readers
         {
             _findDataAssembly = findDataAssembly;
             Separators = new Separators(SegmentSeparator, null, FieldSeparator, null, null, '.', null);
-        }
-
-        /// <summary>
-        /// Reads the next item from the NCPDP data.
-        /// </summary>
-        /// <returns>true if the next item was read successfully; false if there are no more items</returns>
-        public override bool Read()
-        {
-            if (Item is ReaderErrorContext && !ContinueOnError)
-                return false;
-
-            Item = null;
-
-            try
-            {
-                while ((!StreamReader.EndOfStream || InternalBuffer.Any()) && Item == null)
-                {
-                    var segment = ReadSegment();
-
-                    if (!string.IsNullOrEmpty(segment))
-                    {
-                        Item = BuildItem(segment, _counter++);
-                        CurrentSegmentIndex = _counter;
-                    }
-                }
-
-                // The last message ends with the data.
-                if (Item == null && _messageReader != null && !_messageReader.WaitForCompletion)
-                {
-                    _messageReader.WaitForCompletion = true;
-                    Item = _messageReader.Message;
-                }
-            }
-            catch (ReaderException ex)
-            {
-                Item = new ReaderErrorContext(ex, ex.GetReaderErrorCode(), null);
-            }
-            catch (MessageException ex)
-            {
-                Item = new ReaderErrorContext(ex, ReaderErrorCode.InvalidMessage, ex.GetContext());
-            }
-            catch (Exception ex)
-            {
-                Item = new ReaderErrorContext(ex, ReaderErrorCode.UnknownError, null);
-            }
-
-            return Item != null;
         }
 
         /// <summary>
@@ -126,13 +77,13 @@ namespace GarmeNia.Framework.Readers
             return segment.ToString().Trim('\r', '\n');
         }
 
-        private IEdiItem BuildItem(string raw, int sequence)
+        protected override IEdiItem BuildItem(string raw, int sequence)
         {
             if (raw[0] == SegmentSeparator)
             {
-                if (_messageReader != null && !_messageReader.WaitForCompletion)
+                if (MessageParser != null && !MessageParser.WaitForCompletion)
                     // The segment id is the leading two or four characters, as NCPDP segment ids are.
-                    return _messageReader.ReadSegment(Segment.Parse(raw.Substring(1).TrimStart(FieldSeparator), Separators));
+                    return MessageParser.ReadSegment(Segment.Parse(raw.Substring(1).TrimStart(FieldSeparator), Separators));
             }
             else if (raw[0] == StartOfText && raw.Length > 3)
             {
@@ -140,24 +91,24 @@ namespace GarmeNia.Framework.Readers
                 var value = raw.Substring(3);
                 if (tag == TransactionHeaderId)
                 {
-                    if (FlushMessage(raw))
-                        return _messageReader.Message;
+                    if (FlushMessage(raw, false))
+                        return MessageParser.Message;
 
                     var header = EdiElementReader.ReadItemByStructure<TransactionHeader>(Segment.Create(tag, value, false), sequence);
-                    _messageReader = new EdiMessageParser(BuildContext(header), true);
-                    _messageReader.SetNodeValue(header);
+                    MessageParser = new EdiMessageParser(BuildContext(header), true);
+                    MessageParser.SetNodeValue(header);
                     return null;
                 }
 
                 if (tag == TransmissionTrailerId)
                 {
-                    if (FlushMessage(raw))
-                        return _messageReader.Message;
+                    if (FlushMessage(raw, false))
+                        return MessageParser.Message;
 
                     return EdiElementReader.ReadItemByStructure<TransmissionTrailer>(Segment.Create(tag, value, false), sequence);
                 }
             }
-            else if (_messageReader == null)
+            else if (MessageParser == null)
             {
                 // The transmission header has the layout of a transaction header without its tag and
                 // its 10 characters of transaction reference number, which stay empty.
@@ -192,25 +143,11 @@ namespace GarmeNia.Framework.Readers
                 header.VersionReleaseNumber_A2,
                 // The format key with which the message parser reads fields by their ids.
                 "udedi",
-                header.ServiceProviderID_B1,
-                header.ServiceProviderIDQualifier_B2,
-                header.BinNumber_A1,
+                null,
+                null,
+                null,
                 null,
                 _findDataAssembly);
-        }
-
-        /// <summary>
-        /// Closes the message that is still being built when a transaction header or the trailer is read.
-        /// The record is put back to be read again.
-        /// </summary>
-        private bool FlushMessage(string record)
-        {
-            if (_messageReader == null || _messageReader.WaitForCompletion)
-                return false;
-
-            Buffer(record);
-            _messageReader.WaitForCompletion = true;
-            return true;
         }
     }
 }

@@ -59,22 +59,6 @@ namespace GarmeNia.Core.Model.Edi.ErrorContexts
         }
 
         /// <summary>
-        /// Initializes a new instance with the segment text.
-        /// </summary>
-        public SegmentErrorContext(string name, int position, TypeInfo type, string value, string message)
-            : this(name, position, null, type, value, null, message)
-        {
-        }
-
-        /// <summary>
-        /// Initializes a new instance with the segment text and a segment error code.
-        /// </summary>
-        public SegmentErrorContext(string name, int position, TypeInfo type, string value, SegmentErrorCode code, string message)
-            : this(name, position, null, type, value, code, message)
-        {
-        }
-
-        /// <summary>
         /// Initializes a new instance with the segment text and no segment error code.
         /// </summary>
         public SegmentErrorContext(string name, int position, string loopId, TypeInfo type, string value, string message)

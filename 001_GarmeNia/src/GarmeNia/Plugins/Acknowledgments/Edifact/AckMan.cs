@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using GarmeNia.Core.ErrorCodes;
@@ -19,13 +18,9 @@ namespace GarmeNia.Plugins.Acknowledgments.Edifact;
 /// <see cref="TechnicalAck"/> only when something was rejected or GenerateForValidMessages is set.
 /// Action codes (0083): 7 acknowledged, 4 rejected; syntax error codes are those of 0085.
 /// </summary>
-internal sealed class AckMan : IDisposable
+internal sealed class AckMan : AckManBase<UNB, UNG>
 {
     private readonly AckSettings _settings;
-    private readonly HashSet<string> _interchangeKeys = new HashSet<string>();
-    private readonly HashSet<string> _groupKeys = new HashSet<string>();
-    private readonly HashSet<string> _messageKeys = new HashSet<string>();
-    private int _index;
 
     private UNB _unb;
     private int _unbIndex;
@@ -44,6 +39,7 @@ internal sealed class AckMan : IDisposable
     private TSCONTRL_UCFLoop1 _ucfLoop;
 
     public AckMan(AckSettings settings)
+        : base(settings)
     {
         _settings = settings;
     }
@@ -61,12 +57,12 @@ internal sealed class AckMan : IDisposable
             ReadMessage(message);
         else if (item is UNE une)
         {
-            _index++;
+            Index++;
             _uneTrailers?.Add(une);
         }
         else if (item is UNZ unz)
         {
-            _index++;
+            Index++;
             CloseGroup();
             _unzTrailers?.Add(unz);
         }
@@ -81,37 +77,20 @@ internal sealed class AckMan : IDisposable
         }
     }
 
-    /// <summary>
-    /// The number of segments published so far.
-    /// </summary>
-    public int GetLastIndex()
-    {
-        return _index;
-    }
-
-    /// <summary>
-    /// Closes the open group and interchange, raising the CONTRL.
-    /// </summary>
-    public void Dispose()
-    {
-        CloseGroup();
-        CloseInterchange();
-    }
-
     private void OpenInterchange(UNB unb)
     {
         CloseGroup();
         CloseInterchange();
 
         _unb = unb;
-        _unbIndex = ++_index;
+        _unbIndex = ++Index;
         _unzTrailers = new List<UNZ>();
         _groupCount = 0;
         _messageCount = 0;
         _hasErrors = false;
-        _messageKeys.Clear();
-        _duplicateInterchange = !_interchangeKeys.Add(unb.INTERCHANGESENDER_2?.InterchangeSenderIdentification_1 + "/" +
-                                                      unb.InterchangeControlReference_5);
+        MessageKeys.Clear();
+        _duplicateInterchange = !InterchangeKeys.Add(unb.INTERCHANGESENDER_2?.InterchangeSenderIdentification_1 + "/" +
+                                                     unb.InterchangeControlReference_5);
 
         _contrl = new TSCONTRL
         {
@@ -135,12 +114,12 @@ internal sealed class AckMan : IDisposable
         CloseGroup();
 
         _ung = ung;
-        _ungIndex = ++_index;
+        _ungIndex = ++Index;
         _groupCount++;
         _groupMessageCount = 0;
         _uneTrailers = new List<UNE>();
-        _messageKeys.Clear();
-        _duplicateGroup = _settings.GroupDuplicates && !_groupKeys.Add(_unb?.InterchangeControlReference_5 + "/" + ung.GroupReferenceNumber_5);
+        MessageKeys.Clear();
+        _duplicateGroup = _settings.GroupDuplicates && !GroupKeys.Add(_unb?.InterchangeControlReference_5 + "/" + ung.GroupReferenceNumber_5);
 
         _ucfLoop = new TSCONTRL_UCFLoop1
         {
@@ -161,15 +140,7 @@ internal sealed class AckMan : IDisposable
 
     private void ReadMessage(EdiMessage message)
     {
-        message.IsValid(out var errorContext, _settings.ValidationSettings);
-
-        // Error positions are relative to the message, so the context keeps the number of
-        // segments published before it.
-        errorContext.Index = _index;
-        _index += errorContext.ValidatedSegmentsCount;
-
-        if (_settings.TransactionSetDuplicates && !_messageKeys.Add(errorContext.ControlNumber))
-            errorContext.AddCode(MessageErrorCode.DuplicateMessageControlNumber);
+        var errorContext = Validate(message);
 
         AddMessage(errorContext);
 
@@ -233,7 +204,7 @@ internal sealed class AckMan : IDisposable
         (_ucfLoop != null ? _ucfLoop.UCMLoop : _contrl.UCMLoop).Add(ucmLoop);
     }
 
-    private void CloseGroup()
+    protected override void CloseGroup()
     {
         if (_ung == null)
             return;
@@ -253,7 +224,7 @@ internal sealed class AckMan : IDisposable
         _ucfLoop = null;
     }
 
-    private void CloseInterchange()
+    protected override void CloseInterchange()
     {
         if (_unb == null)
             return;

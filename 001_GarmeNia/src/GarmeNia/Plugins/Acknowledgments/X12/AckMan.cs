@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using GarmeNia.Core.ErrorCodes;
 using GarmeNia.Core.Model.Ack;
@@ -17,13 +16,9 @@ namespace GarmeNia.Plugins.Acknowledgments.X12;
 /// closed by the next header or by Dispose, so every trailer published for it is seen. Header
 /// indexes are 1-based positions among the published segments.
 /// </summary>
-internal sealed class AckMan : IDisposable
+internal sealed class AckMan : AckManBase<ISA, GS>
 {
     private readonly AckSettings _settings;
-    private readonly HashSet<string> _interchangeKeys = new HashSet<string>();
-    private readonly HashSet<string> _groupKeys = new HashSet<string>();
-    private readonly HashSet<string> _messageKeys = new HashSet<string>();
-    private int _index;
 
     private ISA _isa;
     private int _isaIndex;
@@ -36,6 +31,7 @@ internal sealed class AckMan : IDisposable
     private int _gsIndex;
 
     public AckMan(AckSettings settings)
+        : base(settings)
     {
         _settings = settings;
     }
@@ -53,12 +49,12 @@ internal sealed class AckMan : IDisposable
             ReadMessage(message);
         else if (item is GE ge)
         {
-            _index++;
+            Index++;
             _group?.Trailers.Add(ge);
         }
         else if (item is IEA iea)
         {
-            _index++;
+            Index++;
             CloseGroup();
             _ieaTrailers?.Add(iea);
         }
@@ -73,60 +69,35 @@ internal sealed class AckMan : IDisposable
         }
     }
 
-    /// <summary>
-    /// The number of segments published so far.
-    /// </summary>
-    public int GetLastIndex()
-    {
-        return _index;
-    }
-
-    /// <summary>
-    /// Closes the open group and interchange, raising their acknowledgments.
-    /// </summary>
-    public void Dispose()
-    {
-        CloseGroup();
-        CloseInterchange();
-    }
-
     private void OpenInterchange(ISA isa)
     {
         CloseGroup();
         CloseInterchange();
 
         _isa = isa;
-        _isaIndex = ++_index;
+        _isaIndex = ++Index;
         _groupCount = 0;
         _ieaTrailers = new List<IEA>();
         _noteCode = null;
-        _duplicateInterchange = !_interchangeKeys.Add(isa.SenderIDQualifier_5 + isa.InterchangeSenderID_6 + "/" +
-                                                      isa.InterchangeControlNumber_13);
+        _duplicateInterchange = !InterchangeKeys.Add(isa.SenderIDQualifier_5 + isa.InterchangeSenderID_6 + "/" +
+                                                     isa.InterchangeControlNumber_13);
     }
 
     private void OpenGroup(GS gs)
     {
         CloseGroup();
 
-        _gsIndex = ++_index;
+        _gsIndex = ++Index;
         _groupCount++;
-        _messageKeys.Clear();
+        MessageKeys.Clear();
         _group = new GroupAcknowledgment(gs, _settings, false, _settings.MessageControlNumber);
         if (_settings.GroupDuplicates)
-            _group.IsDuplicate = !_groupKeys.Add(_isa?.InterchangeSenderID_6 + "/" + gs.GroupControlNumber_6);
+            _group.IsDuplicate = !GroupKeys.Add(_isa?.InterchangeSenderID_6 + "/" + gs.GroupControlNumber_6);
     }
 
     private void ReadMessage(EdiMessage message)
     {
-        message.IsValid(out var errorContext, _settings.ValidationSettings);
-
-        // Error positions are relative to the message, so the context keeps the number of
-        // segments published before it.
-        errorContext.Index = _index;
-        _index += errorContext.ValidatedSegmentsCount;
-
-        if (_settings.TransactionSetDuplicates && !_messageKeys.Add(errorContext.ControlNumber))
-            errorContext.AddCode(MessageErrorCode.DuplicateMessageControlNumber);
+        var errorContext = Validate(message);
 
         _group?.Errors.Add(errorContext);
 
@@ -134,7 +105,7 @@ internal sealed class AckMan : IDisposable
             _group != null && _group.IsDuplicate, _duplicateInterchange, _isaIndex, _gsIndex));
     }
 
-    private void CloseGroup()
+    protected override void CloseGroup()
     {
         if (_group == null)
             return;
@@ -148,7 +119,7 @@ internal sealed class AckMan : IDisposable
         _settings.AckHandler?.Invoke(this, new AckEventArgs<ISA, GS>(ack, _isa, group.Header, _isaIndex, _gsIndex));
     }
 
-    private void CloseInterchange()
+    protected override void CloseInterchange()
     {
         if (_isa == null)
             return;
