@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi.X12;
+using GarmeNia.Core.Model.Edi.ModelBase;
 
 namespace GarmeNia.Templates.Hipaa5010
 {

@@ -5,6 +5,7 @@ namespace GarmeNia.Templates.Hipaa5010
     using GarmeNia.Core.Annotations.Validation;
     using GarmeNia.Core.Model.Edi;
     using GarmeNia.Core.Model.Edi.X12;
+    using GarmeNia.Core.ModelBase;
     
     /// <summary>
     /// N1 segment of the payee's name. It has the same shape as the payer variant: N101 through

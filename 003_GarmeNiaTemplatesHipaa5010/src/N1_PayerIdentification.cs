@@ -5,6 +5,7 @@ namespace GarmeNia.Templates.Hipaa5010
     using GarmeNia.Core.Annotations.Validation;
     using GarmeNia.Core.Model.Edi;
     using GarmeNia.Core.Model.Edi.X12;
+    using GarmeNia.Core.ModelBase;
     
     /// <summary>
     /// N1 segment identifying the payer. Here Segment carries X12_ID_98_29, the same list as N101,

@@ -5,6 +5,7 @@ namespace GarmeNia.Templates.Hipaa5010
     using GarmeNia.Core.Annotations.Validation;
     using GarmeNia.Core.Model.Edi;
     using GarmeNia.Core.Model.Edi.X12;
+    using GarmeNia.Core.ModelBase;
     
     /// <summary>
     /// N2 segment carrying extra name lines for the party named in the preceding N1. N201 is

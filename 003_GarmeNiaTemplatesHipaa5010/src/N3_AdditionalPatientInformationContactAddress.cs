@@ -5,6 +5,7 @@ namespace GarmeNia.Templates.Hipaa5010
     using GarmeNia.Core.Annotations.Validation;
     using GarmeNia.Core.Model.Edi;
     using GarmeNia.Core.Model.Edi.X12;
+    using GarmeNia.Core.ModelBase;
     
     /// <summary>
     /// N3 segment with the street address of the additional patient information contact. The first

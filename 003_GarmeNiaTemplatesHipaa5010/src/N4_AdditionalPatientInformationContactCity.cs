@@ -5,6 +5,7 @@ namespace GarmeNia.Templates.Hipaa5010
     using GarmeNia.Core.Annotations.Validation;
     using GarmeNia.Core.Model.Edi;
     using GarmeNia.Core.Model.Edi.X12;
+    using GarmeNia.Core.ModelBase;
     
     /// <summary>
     /// N4 segment with the city, state, postal code and country of the contact. Only the city, 2 to

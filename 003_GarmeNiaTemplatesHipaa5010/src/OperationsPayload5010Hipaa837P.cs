@@ -4,9 +4,18 @@ using System.Xml.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Builders;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
 using GarmeNia.Framework;
+using GarmeNia.Framework.Envelopes;
+using GarmeNia.Framework.Extensions;
 using GarmeNia.Framework.Readers;
+using GarmeNia.Framework.Readers.EventArgs;
+using GarmeNia.Framework.Parsers;
+using GarmeNia.Framework.Interchanges;
+using GarmeNia.Framework.Messages;
+using GarmeNia.Framework.Writers.Interchange;
+using GarmeNia.Framework.Writers.Messages;
 
 namespace GarmeNia.Templates.Hipaa5010
 {

@@ -4,7 +4,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.X12;
-using GarmeNia.Core.Model.Edi.ErrorContexts;
+using GarmeNia.Core.Model.Edi.ErrorContext;
 
 namespace GarmeNia.Templates.Hipaa5010
 {

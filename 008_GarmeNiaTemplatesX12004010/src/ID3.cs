@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
+using GarmeNia.Core.Infrastructure.Interfaces;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.X12;
 

@@ -5,7 +5,7 @@ namespace GarmeNia.Templates.X12004010
 	using GarmeNia.Core.Annotations.Validation;
 	using GarmeNia.Core.Model.Edi;
 	using GarmeNia.Core.Model.Edi.X12;
-	using GarmeNia.Core.Model.Edi.ErrorContexts;
+	using GarmeNia.Core.Model.Edi.ErrorContext;
 
 	/// <summary>
  	/// TID - Task Identification

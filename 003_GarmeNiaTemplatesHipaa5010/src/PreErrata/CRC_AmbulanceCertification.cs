@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using GarmeNia.Core.Model.Edi;
-using GarmeNia.Core.Model.Edi.ErrorContexts;
+using GarmeNia.Core.Model.Edi.ErrorContext;
 using GarmeNia.Core.Model.Edi.X12;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;

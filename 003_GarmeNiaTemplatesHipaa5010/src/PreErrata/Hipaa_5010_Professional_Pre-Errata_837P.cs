@@ -1,6 +1,6 @@
 using System;
 using GarmeNia.Core.Model.Edi;
-using GarmeNia.Core.Model.Edi.ErrorContexts;
+using GarmeNia.Core.Model.Edi.ErrorContext;
 #region
 
 using GarmeNia.Core.Annotations.Edi;

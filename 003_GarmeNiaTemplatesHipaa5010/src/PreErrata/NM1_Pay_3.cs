@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
-using GarmeNia.Core.Model.Edi.ErrorContexts;
+using GarmeNia.Core.Model.Edi.ErrorContext;
 using GarmeNia.Core.Model.Edi.X12;
 using GarmeNia.Templates.Hipaa5010;
 

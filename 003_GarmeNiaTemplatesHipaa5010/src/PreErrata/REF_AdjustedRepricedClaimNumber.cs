@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.ICId;
 using GarmeNia.Core.Model.Edi.X12;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
