@@ -22,36 +22,6 @@ using GarmeNia.Templates.Hipaa5010.PreErrata;
 namespace GarmeNia.Templates.Hipaa5010
 {
     /// <summary>
-    /// Referring Provider Name - 2310A.
-    /// </summary>
-    [Serializable]
-    [DataContract]
-    [Group(typeof(NM1_ReferringProviderName), "2310A")]
-    public class Loop_2310A_837P
-    {
-        /// <summary>
-        /// Id.
-        /// Should not set value for this property because it should be managed by the framework.
-        /// </summary>
-        [XmlIgnore]
-        [IgnoreDataMember]
-        public int Id { get; set; }
-        /// <summary>
-        /// NM1_ReferringProviderName.
-        /// </summary>
-        [Required]
-        [Pos(1)]
-        [DataMember]
-        public virtual NM1_ReferringProviderName NM1_ReferringProviderName {get; set; }
-        /// <summary>
-        /// REF_ReferringProviderSecondaryIdentification.
-        /// </summary>
-        [ListCount(3)]
-        [Pos(2)]
-        [DataMember]
-        public virtual List<REF_OrderingProviderSecondaryIdentification_2> REF_ReferringProviderSecondaryIdentification {get; set; }
-    } 
-    /// <summary>
     /// Rendering Provider Name - 2310B.
     /// </summary>
     [Serializable]
