@@ -13,7 +13,8 @@ using MinoTra.Models.Edi;
 /// Builds the envelopes that carry generated acknowledgments back to the sender of the acknowledged
 /// interchange: sender and receiver swap places, the date and time are the current ones and the
 /// control numbers are the given ones. The Create methods return the whole acknowledgment
-/// interchange as EDI text, written by the X12 and EDIFACT writers with their default separators.
+/// interchange as EDI text, written by the X12 and EDIFACT writers with their default separators
+/// (the X12 component separator is the one of the ISA16).
 /// </summary>
 internal static class AckFactory
 {
@@ -29,6 +30,7 @@ internal static class AckFactory
     public static X12Group CreateX12Group(GS gs, int controlNumber, AckVersion ackVersion)
     {
         var now = DateTime.Now;
+        var version = GetGroupVersion(gs, ackVersion);
         return new X12Group
         {
             GS = new GS
@@ -36,11 +38,12 @@ internal static class AckFactory
                 CodeIdentifyingInformationType_1 = "FA",
                 SenderIDCode_2 = gs.ReceiverIDCode_3,
                 ReceiverIDCode_3 = gs.SenderIDCode_2,
-                Date_4 = now.ToString("yyyyMMdd"),
+                // Before 004010 the GS04 date has no century.
+                Date_4 = now.ToString(string.CompareOrdinal(version, "004010") < 0 ? "yyMMdd" : "yyyyMMdd"),
                 Time_5 = now.ToString("HHmm"),
                 GroupControlNumber_6 = controlNumber.ToString(),
                 TransactionTypeCode_7 = "X",
-                VersionAndRelease_8 = GetGroupVersion(gs, ackVersion)
+                VersionAndRelease_8 = version
             },
             Transactions = new List<object>()
         };
@@ -141,6 +144,9 @@ internal static class AckFactory
     {
         var stream = new MemoryStream();
         var separators = Separators.X12;
+        // Composites (AK4, IK4) are written with the component separator the ISA16 names.
+        if (!string.IsNullOrEmpty(isa.ComponentElementSeparator_16))
+            separators.ComponentDataElement = isa.ComponentElementSeparator_16[0];
         using (var writer = new X12Writer(stream, new X12WriterSettings(separators)))
         {
             writer.Write(isa, separators);

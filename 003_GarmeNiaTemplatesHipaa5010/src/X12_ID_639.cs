@@ -1,13 +1,15 @@
 using System;
 using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
 
 namespace GarmeNia.Templates.Hipaa5010
 {
 	/// <summary>
-	/// Code list of data element 639 (BasisofUnitPriceCode). Its codes are not in the source.
+	/// Codes of data element 639 (BasisofUnitPriceCode) in this variant, as the doc comments of its elements list them.
 	/// </summary>
 	[Serializable]
 	[DataContract]
+	[EdiCodes(",CC,")]
 	public class X12_ID_639
 	{
 	}

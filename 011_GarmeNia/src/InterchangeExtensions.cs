@@ -145,8 +145,9 @@ internal static class InterchangeExtensions
                     separators.ComponentDataElement = edifactInterchange.UNA.ComponentDataElement;
                 if (!char.IsLetterOrDigit(edifactInterchange.UNA.DataElement))
                     separators.DataElement = edifactInterchange.UNA.DataElement;
+                // A space in the release position means the interchange has no release character.
                 if (!char.IsLetterOrDigit(edifactInterchange.UNA.ReleaseIndicator))
-                    separators.Escape = edifactInterchange.UNA.ReleaseIndicator;
+                    separators.Escape = edifactInterchange.UNA.ReleaseIndicator == ' ' ? (char?)null : edifactInterchange.UNA.ReleaseIndicator;
                 if (!char.IsLetterOrDigit(edifactInterchange.UNA.DecimalNotation))
                     separators.DecimalPoint = edifactInterchange.UNA.DecimalNotation;
             }

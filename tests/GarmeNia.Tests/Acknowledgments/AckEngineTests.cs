@@ -72,7 +72,8 @@ namespace GarmeNia.Tests
             var text = AckFactory.Create(Isa(), new TSTA1 { TA1 = acks[1].TA1 }, AckVersion.Auto, 7);
             Assert.StartsWith("ISA*00*          *00*          *ZZ*RECEIVER       *ZZ*SENDER         *", text);
             Assert.Contains("~TA1*000000001*210101*1200*R*001~", text);
-            Assert.EndsWith("*000000007~", text);
+            // IEA01 counts the groups; a TA1 is none.
+            Assert.EndsWith("~IEA*0*000000007~", text);
         }
 
         // A 997 used as the acknowledged transaction set; trailer optional.
@@ -83,6 +84,29 @@ namespace GarmeNia.Tests
             AK9 = new AK9 { FunctionalGroupAcknowledgeCode_01 = "A", NumberofTransactionSetsIncluded_02 = "1", NumberofReceivedTransactionSets_03 = "1", NumberofAcceptedTransactionSets_04 = "1" },
             SE = withTrailer ? new SE { NumberofIncludedSegments_01 = "4", TransactionSetControlNumber_02 = "0001" } : null
         };
+
+        [Fact]
+        public void X12AckTextWritesCompositesWithTheIsa16SeparatorAndTheGroupDateOfItsVersion()
+        {
+            var isa = Isa();
+            isa.ComponentElementSeparator_16 = ">";
+            var ack = Message(true);
+            ack.AK2Loop1 = new List<TS997_AK2Loop1>
+            {
+                new TS997_AK2Loop1
+                {
+                    AK2 = new AK2 { TransactionSetIdentifierCode_01 = "850", TransactionSetControlNumber_02 = "0001" },
+                    AK3Loop1 = new List<TS997_AK3Loop1> { new TS997_AK3Loop1 { AK3 = new AK3 { SegmentIDCode_01 = "BEG", SegmentPositioninTransactionSet_02 = "2" }, AK4 = new List<AK4> { new AK4 { PositioninSegment_01 = new C030 { ElementPositioninSegment_01 = "2", ComponentDataElementPositioninComposite_02 = "1" }, DataElementSyntaxErrorCode_03 = "7" } } } }
+                }
+            };
+
+            var text = AckFactory.Create(isa, Gs(), ack, AckVersion.X12_3030, 1, 1);
+
+            Assert.Contains("~AK4*2>1**7~", text);
+            Assert.EndsWith("*>~", text.Substring(0, 106));
+            // The 003030 GS04 date is YYMMDD.
+            Assert.Matches(@"~GS\*FA\*RECEIVER\*SENDER\*\d{6}\*\d{4}\*1\*X\*003030~", text);
+        }
 
         [Fact]
         public void X12GroupTrailerErrorIsIn999Ak9AndAMessageErrorStopsAtItsHiddenCode()
@@ -154,6 +178,34 @@ namespace GarmeNia.Tests
             Assert.Equal("4", contrl.UCI.Actioncoded_04);
             Assert.Equal("28", contrl.UCI.Syntaxerrorcoded_05);
             Assert.Equal("UNZ", contrl.UCI.Servicesegmenttagcoded_06);
+        }
+
+        [Fact]
+        public void EdifactMessageErrorIsInAUcmThatNamesTheMessageAsItsUnh()
+        {
+            // A CONTRL used as the acknowledged message; its UNT counts 9 segments where there are 3.
+            var message = new TSCONTRL
+            {
+                UNH = new UNH { MessageReferenceNumber_01 = "5", MESSAGEIDENTIFIER_02 = new S009 { MessageType_01 = "CONTRL", MessageVersionNumber_02 = "D", MessageReleaseNumber_03 = "3", ControllingAgencyCoded_04 = "UN" } },
+                UCI = new UCI { Interchangecontrolreference_01 = "7", INTERCHANGESENDER_02 = new S002 { InterchangeSenderIdentification_1 = "S" }, INTERCHANGERECIPIENT_03 = new S003 { InterchangeRecipientIdentification_1 = "R" }, Actioncoded_04 = "7" },
+                UNT = new UNT { NumberofSegmentsinaMessage_01 = "9", MessageReferenceNumber_02 = "5" },
+                Version = "D3"
+            };
+            TSCONTRL contrl = null;
+            var settings = new Plugins.Acknowledgments.Edifact.Model.AckSettings { AckHandler = (_, e) => contrl = (TSCONTRL)e.Message };
+
+            using (var ackMan = new Plugins.Acknowledgments.Edifact.AckMan(settings))
+            {
+                ackMan.Publish(new UNB { InterchangeControlReference_5 = "1" });
+                ackMan.Publish(message);
+                ackMan.Publish(new UNZ { InterchangeControlCount_1 = "1", InterchangeControlReference_2 = "1" });
+            }
+
+            Assert.Equal("7", contrl.UCI.Actioncoded_04);
+            var ucm = Assert.Single(contrl.UCMLoop).UCM;
+            Assert.Equal(("5", "4", "29", "UNT"), (ucm.Messagereferencenumber_01, ucm.Actioncoded_03, ucm.Syntaxerrorcoded_04, ucm.Servicesegmenttagcoded_05));
+            var identifier = ucm.MESSAGEIDENTIFIER_02;
+            Assert.Equal(("CONTRL", "D", "3", "UN"), (identifier.MessageType_01, identifier.MessageVersionNumber_02, identifier.MessageReleaseNumber_03, identifier.ControllingAgencyCoded_04));
         }
     }
 }

@@ -4,6 +4,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.ErrorCodes;
 using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.Edifact;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
 using GarmeNia.Core.Model.Edi.X12;
 using Xunit;
@@ -134,6 +135,17 @@ namespace GarmeNia.Tests
             segment = Valid();
             segment.Repeated_08 = new List<string> { "A", "B", "C" };
             Assert.Equal(new[] { (DataElementErrorCode.TooManyRepetitions, 8) }, ElementErrors(segment));
+        }
+
+        [Fact]
+        public void SyntaxSetsAcceptOnlyTheCharactersOfTheirLevel()
+        {
+            Assert.True(new UnoaSyntaxSet().IsValid("A-1 (B)/C.,=?!%&*;<>"));
+            Assert.False(new UnoaSyntaxSet().IsValid("a"));
+            // Level B adds the lower case letters only, not the national characters of ISO 646.
+            Assert.True(new UnobSyntaxSet().IsValid("abc XYZ"));
+            Assert.False(new UnobSyntaxSet().IsValid("a@b#"));
+            Assert.False(new X12BasicSyntaxSet().IsValid("a"));
         }
 
         [Fact]

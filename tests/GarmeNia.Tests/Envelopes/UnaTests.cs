@@ -1,4 +1,5 @@
 using GarmeNia.Core.Model.Edi.Edifact;
+using MinoTra.Models.Edi;
 using Xunit;
 
 namespace GarmeNia.Tests
@@ -20,6 +21,15 @@ namespace GarmeNia.Tests
                 Segment = '~'
             };
             Assert.Equal("UNA>*,!^~", una.GenerateSegment());
+        }
+
+        [Fact]
+        public void ASpaceInTheReleasePositionLeavesTheInterchangeWithoutReleaseCharacter()
+        {
+            var separators = new EdifactInterchange { UNA = new UNA { ReleaseIndicator = ' ' } }.GetEdifactSeparators(false);
+
+            Assert.Null(separators.Escape);
+            Assert.Equal('+', separators.DataElement);
         }
     }
 }

@@ -5,6 +5,8 @@ using System.Threading.Tasks;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
+using GarmeNia.Core.Model.Hl7;
+using GarmeNia.Core.Model.Telco;
 using GarmeNia.Framework;
 using GarmeNia.Framework.Readers;
 using GarmeNia.Framework.Writers;
@@ -83,8 +85,9 @@ namespace GarmeNia.Tests
         [Fact]
         public void EdifactReaderCutsEverySegmentUpToTheTrailersAtTheUnaTerminator()
         {
-            // The released terminator (#~) in FTX does not end the segment: five segments, UNB to UNZ.
-            var data = "UNA*|.# ~UNB|UNOA*3|S|R|210101*1200|1~UNH|1|INVOIC*D*96A*UN~FTX|AAA|||A#~B~UNT|3|1~UNZ|1|1~";
+            // The released terminator (#~) in FTX does not end the segment; a released release
+            // character (##) before it does: six segments, UNB to UNZ.
+            var data = "UNA*|.# ~UNB|UNOA*3|S|R|210101*1200|1~UNH|1|INVOIC*D*96A*UN~FTX|AAA|||A#~B~FTX|AAA|||C##~UNT|4|1~UNZ|1|1~";
             using var reader = new EdifactReader(Data(data), _ => null, new EdifactReaderSettings { ContinueOnError = true });
 
             var items = 0;
@@ -94,7 +97,19 @@ namespace GarmeNia.Tests
                 items++;
             }
 
-            Assert.Equal(5, items);
+            Assert.Equal(6, items);
+        }
+
+        [Fact]
+        public async Task NcpdpTelcoWriterCountsHeaderAndTrailerInTheTrailerRecordCount()
+        {
+            var stream = new MemoryStream();
+            var writer = new NcpdpTelcoWriter(stream, false, Encoding.ASCII, true, false);
+            await writer.WriteAsync(new TransmissionHeader { BinNumber_A1 = "123456" }, "OK");
+            writer.Dispose();
+
+            // STX, "99", the batch number (7) and the record count (10), padded with spaces.
+            Assert.Contains("\u000299       2         OK", Encoding.ASCII.GetString(stream.ToArray()));
         }
 
         [Fact]
@@ -108,6 +123,18 @@ namespace GarmeNia.Tests
 
             stream.Position = 0;
             Assert.Equal("UNA*|.# ~UNB|||||1~UNZ|0|1~UNA*|.# ~UNB|||||2~UNZ|0|2~", new StreamReader(stream).ReadToEnd());
+        }
+
+        [Fact]
+        public async Task Hl7WriterWritesTheHeaderSeparatorsAsTheyAreAndEscapesOnlyValues()
+        {
+            var stream = new MemoryStream();
+            var writer = new Hl7Writer(stream, new Hl7WriterSettings());
+            await writer.WriteAsync(new FHS { FieldSeparator_01 = "|", FileEncodingCharacters_02 = "^~\\&", FileNameID_09 = "A|B", FileControlID_11 = "7" }, Separators.Hl7);
+            writer.Dispose();
+
+            stream.Position = 0;
+            Assert.StartsWith("FHS|^~\\&|||||||A\\F\\B||7", new StreamReader(stream).ReadToEnd());
         }
     }
 }

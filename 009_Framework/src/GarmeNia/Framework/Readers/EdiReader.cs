@@ -162,9 +162,9 @@ namespace GarmeNia.Framework.Readers
 
                 if (!segment.EndsWith(Separators.Segment.ToString(), StringComparison.Ordinal)) continue;
 
+                // An odd run of release characters releases the terminator; an even run releases itself.
                 if (Separators.Escape.HasValue
-                    && segment.EndsWith(Separators.Escape.Value + Separators.Segment.ToString(),
-                        StringComparison.Ordinal))
+                    && (segment.Length - 1 - segment.Remove(segment.Length - 1).TrimEnd(Separators.Escape.Value).Length) % 2 == 1)
                     continue;
 
                 var index = segment.LastIndexOf(Separators.Segment.ToString(), StringComparison.Ordinal);

@@ -112,7 +112,7 @@ namespace GarmeNia.Framework.Writers
             CloseGroup();
             CloseInterchange();
             _interchangeControlNumber = controlNumber;
-            Write(interchangeHeader.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
+            Write(FormatSegment(interchangeHeader));
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace GarmeNia.Framework.Writers
             _interchangeCount = 0;
             _groupCount++;
             _groupControlNumber = controlNumber;
-            Write(groupHeader.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
+            Write(FormatSegment(groupHeader));
         }
 
         /// <summary>
@@ -174,7 +174,9 @@ namespace GarmeNia.Framework.Writers
             if (Separators == null)
                 throw new Exception("At least one instance of the Separators needs to be provided");
 
-            _interchangeCount++;
+            // A TA1 is no transaction set: GE01 and IEA01 leave it out.
+            if (!(message is TSTA1))
+                _interchangeCount++;
 
             var segments = message.FlattenSegments();
             if (segments.Count == 0)
@@ -185,7 +187,7 @@ namespace GarmeNia.Framework.Writers
                 segments.Remove(last);
 
             foreach (var segment in segments)
-                Write(segment.WriteSegment(Separators, PreserveWhitespace, Obfuscate));
+                Write(FormatSegment(segment));
 
             if (message.GetType() != typeof(TSTA1) && autoTrailer)
             {
@@ -232,6 +234,16 @@ namespace GarmeNia.Framework.Writers
                 Separators = separators;
 
             return base.WriteAsync(message, cancellationToken, autoTrailer, separators);
+        }
+
+        /// <summary>
+        /// Formats a header or a message segment for output.
+        /// </summary>
+        /// <param name="segment">The segment.</param>
+        /// <returns>The segment's text with its terminator.</returns>
+        protected virtual string FormatSegment(object segment)
+        {
+            return segment.WriteSegment(Separators, PreserveWhitespace, Obfuscate);
         }
 
         /// <summary>

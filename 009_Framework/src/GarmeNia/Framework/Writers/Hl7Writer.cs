@@ -1,6 +1,9 @@
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Hl7;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using GarmeNia.Core.Annotations.Edi;
 
 namespace GarmeNia.Framework.Writers
 {
@@ -48,6 +51,34 @@ namespace GarmeNia.Framework.Writers
         public override void Write(EdiMessage message, bool autoTrailer = true)
         {
             base.Write(message, false);
+        }
+
+        /// <summary>
+        /// FHS, BHS and MSH hold the field separator and the encoding characters in their first two
+        /// fields: those follow the tag as they are, unescaped and with no separator between them.
+        /// </summary>
+        protected override string FormatSegment(object segment)
+        {
+            if (!(segment is FHS || segment is BHS || segment is MSH))
+                return base.FormatSegment(segment);
+
+            var fields = segment.GetType().GetProperties()
+                .Where(p => p.GetCustomAttribute<PosAttribute>()?.Pos <= 2)
+                .OrderBy(p => p.GetCustomAttribute<PosAttribute>().Pos).ToList();
+            var values = fields.Select(p => p.GetValue(segment)).ToList();
+            fields.ForEach(p => p.SetValue(segment, null));
+            try
+            {
+                var id = segment.GetType().GetCustomAttribute<SegmentAttribute>().Id;
+                var text = base.FormatSegment(segment);
+                var emptyFields = id + Separators.DataElement + Separators.DataElement;
+                return id + string.Concat(values) + text.Substring(text.StartsWith(emptyFields) ? emptyFields.Length : id.Length);
+            }
+            finally
+            {
+                for (var i = 0; i < fields.Count; i++)
+                    fields[i].SetValue(segment, values[i]);
+            }
         }
 
         /// <summary>

@@ -71,8 +71,8 @@ namespace GarmeNia.Framework.Writers
         }
 
         /// <summary>
-        /// Writes the transmission trailer of a written header, with the number of messages and the trailer
-        /// message, and frees the writer.
+        /// Writes the transmission trailer of a written header, with the record count (the messages, header and
+        /// trailer) and the trailer message, and frees the writer.
         /// </summary>
         public override void Dispose()
         {
@@ -80,7 +80,7 @@ namespace GarmeNia.Framework.Writers
             {
                 var trailer = new TransmissionTrailer
                 {
-                    RecordCount_K8 = _messageCount.ToString(),
+                    RecordCount_K8 = (_messageCount + 2).ToString(),
                     Message_F4 = _trailerMessage
                 };
                 Write(trailer.WriteControlSegment(false));

@@ -1,15 +1,14 @@
 namespace GarmeNia.Core.Model.Edi.Edifact
 {
     /// <summary>
-    /// The EDIFACT level B character set (UNOB): the UNOA characters plus lower case letters and
-    /// the special characters # @ [ \ ] { | } ^ _ ` ~ $ (the printable ASCII characters).
+    /// The EDIFACT level B character set (UNOB): the UNOA characters plus lower case letters.
     /// </summary>
     public class UnobSyntaxSet : SyntaxSet
     {
         /// <inheritdoc />
         public override bool IsValid(char item)
         {
-            return item >= ' ' && item <= '~';
+            return (item >= 'a' && item <= 'z') || new UnoaSyntaxSet().IsValid(item);
         }
 
         /// <inheritdoc />
@@ -21,7 +20,7 @@ namespace GarmeNia.Core.Model.Edi.Edifact
         /// <inheritdoc />
         public override string GetValidChars()
         {
-            return "printable ASCII (space to ~)";
+            return "A-Z a-z 0-9 space .,-()/='+:?!\"%&*;<>";
         }
     }
 }

@@ -142,7 +142,8 @@ internal sealed class AckMan : AckManBase<UNB, UNG>
     {
         var errorContext = Validate(message);
 
-        AddMessage(errorContext);
+        // The UCM names the message as its UNH does: type, version, release and agency.
+        AddMessage(errorContext, (message.FlattenSegments().FirstOrDefault() as UNH)?.MESSAGEIDENTIFIER_02);
 
         _settings.MessageHandler?.Invoke(this, new MessageEventArgs<UNB, UNG>(_unb, _ung, message, errorContext,
             _duplicateGroup, _duplicateInterchange, _unbIndex, _ungIndex));
@@ -152,7 +153,7 @@ internal sealed class AckMan : AckManBase<UNB, UNG>
     /// Counts the message and adds its UCM loop, with a UCS loop per segment error and a UCD per
     /// data element error.
     /// </summary>
-    private void AddMessage(MessageErrorContext errorContext)
+    private void AddMessage(MessageErrorContext errorContext, S009 identifier = null)
     {
         if (_ung != null)
             _groupMessageCount++;
@@ -165,7 +166,7 @@ internal sealed class AckMan : AckManBase<UNB, UNG>
         var ucm = new UCM
         {
             Messagereferencenumber_01 = errorContext.ControlNumber,
-            MESSAGEIDENTIFIER_02 = new S009
+            MESSAGEIDENTIFIER_02 = identifier ?? new S009
             {
                 MessageType_01 = errorContext.Name,
                 MessageVersionNumber_02 = errorContext.Version,
