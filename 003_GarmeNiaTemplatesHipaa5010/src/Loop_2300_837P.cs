@@ -143,18 +143,18 @@ namespace GarmeNia.Templates.Hipaa5010
         
         /// <summary>
         /// Checks that CLM02 equals the sum of the SV102 charges across all 2400 service lines. It
-        /// returns a SNIP 3.10 error context on the first failure.
+        /// returns a SNIP 3.10 error context on the first failure, or an empty list.
         /// </summary>
-        public SegmentErrorContext ValidateEdi(ValidationContext validationContext)
+        public List<SegmentErrorContext> ValidateEdi(ValidationContext validationContext)
         {
             // The claim total check runs only at the NonMandatory and Implementation SNIP levels.
             // At any other level it reports nothing.
             if (validationContext.SNIPLevel != ValidationLevel.NonMandatory && validationContext.SNIPLevel != ValidationLevel.Implementation)
-                return null;
+                return new List<SegmentErrorContext>();
 
             // With no CLM segment there is no total to check, so nothing is reported.
             if (CLM_ClaimInformation == null)
-                return null;
+                return new List<SegmentErrorContext>();
 
             // The context is built up front but returned only when an element error has been added
             // to it. It names the CLM segment at SegmentIndex + 1.
@@ -177,7 +177,7 @@ namespace GarmeNia.Templates.Hipaa5010
                 segmentErrorContext.Add(dataElementErrorContext);
                 // Return at once, because without a parsed total the sum comparison below has
                 // nothing to compare against.
-                return segmentErrorContext;
+                return new List<SegmentErrorContext> { segmentErrorContext };
             }
 
             var totalChargeSum = 0m;
@@ -208,11 +208,11 @@ namespace GarmeNia.Templates.Hipaa5010
                 // Only this one element error is added. The context does not list which lines make
                 // up the difference.
                 segmentErrorContext.Add(dataElementErrorContext);
-                return segmentErrorContext;
+                return new List<SegmentErrorContext> { segmentErrorContext };
             }
             
-            // A null result means the claim passed this rule or the rule was not applied.
-            return null;
+            // An empty result means the claim passed this rule or the rule was not applied.
+            return new List<SegmentErrorContext>();
         }
     } 
 }

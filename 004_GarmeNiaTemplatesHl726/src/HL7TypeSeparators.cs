@@ -1,7 +1,7 @@
 namespace GarmeNia.Templates.Hl726
 {
 	/// <summary>
-	/// The HL7 default component separator that the segments' StringList views join their lists with.
+	/// The HL7 default separators that the segments' StringList views join their lists with.
 	/// </summary>
 	internal static class HL7TypeSeparators
 	{
@@ -9,5 +9,10 @@ namespace GarmeNia.Templates.Hl726
 		/// Component separator.
 		/// </summary>
 		internal const char component = '^';
+
+		/// <summary>
+		/// Repetition separator.
+		/// </summary>
+		internal const char repetition = '~';
 	}
 }

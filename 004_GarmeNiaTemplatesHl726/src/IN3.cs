@@ -250,7 +250,7 @@ namespace GarmeNia.Templates.Hl726
 	/// </summary>
 	public virtual String StringList1
 	{
-		// Joins the items with EdiValue.ComponentSeparator, so the list becomes one string. For
+		// Joins the items with HL7TypeSeparators.component, so the list becomes one string. For
 		// example, items Y and N become "Y^N" when the separator is '^'. An empty list gives an
 		// empty string, not null.
 		get 
@@ -258,10 +258,10 @@ namespace GarmeNia.Templates.Hl726
 			// A null list gives null here rather than an empty string, so a field that was never
 			// set stays absent.
 			if (SecondOpinionDocumentationReceivedInternal != null)
-				return string.Join(EdiValue.ComponentSeparator, this.SecondOpinionDocumentationReceivedInternal);
+				return string.Join(HL7TypeSeparators.component, this.SecondOpinionDocumentationReceivedInternal);
 			return null;
 		}
-		// The setter always splits on a literal '^' instead of on EdiValue.ComponentSeparator. The
+		// The setter always splits on a literal '^' instead of on HL7TypeSeparators.component. The
 		// round trip only matches the getter when that separator is '^'.
 		set
 		{

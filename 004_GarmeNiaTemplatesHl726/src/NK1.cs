@@ -225,9 +225,9 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string StringList1 
         {   get
             { 
-                // Joins with the ListSplitter.Ambulatory_Status separator but the setter splits on
-                // '^', so a round trip only returns the same items when that separator is '^'.
-                return (_list1 == null) ? null : string.Join(ListSplitter.Ambulatory_Status, _list1); 
+                // Joins with HL7TypeSeparators.component, the '^' the setter splits on, so the
+                // items round-trip.
+                return (_list1 == null) ? null : string.Join(HL7TypeSeparators.component, _list1); 
             }
 			// A null or empty string is ignored and the current list is kept, so assigning ""
 			// never clears the field. For example, "A^B" becomes ["A","B"], and "A^^B" keeps an
@@ -272,9 +272,9 @@ namespace GarmeNia.Templates.Hl726
 		public virtual string StringList2 
         {   get
             { 
-                // Joins with ListSplitter.Ambulatory_Status but the setter splits on '^', so text
-                // only round-trips when the two match.
-                return (_list2 == null) ? null : string.Join(ListSplitter.Ambulatory_Status, _list2); 
+                // Joins with HL7TypeSeparators.component, the '^' the setter splits on, so text
+                // round-trips.
+                return (_list2 == null) ? null : string.Join(HL7TypeSeparators.component, _list2); 
             }
 			// A null or empty string leaves the existing list unchanged; otherwise the text is
 			// split on '^', so "A^B" gives two entries.

@@ -81,7 +81,7 @@ namespace GarmeNia.Templates.Hl726
                 // distinguishable. For example, a list of "H" and "A" joins as "H", the Repetition
                 // separator, then "A".
                 return _stringList1 == null ?
-                    null : string.Join(Framework.Lib.Separators.Repetition, _stringList1);
+                    null : string.Join(GarmeNia.Core.Model.Constants.Repetition, _stringList1);
             }
             set
             {
@@ -118,7 +118,7 @@ namespace GarmeNia.Templates.Hl726
             {
                 // Null stays null. Otherwise the items are joined with the Repetition separator.
                 return _stringList2 == null ?
-                    null : string.Join(Framework.Lib.Separators.Repetition, _stringList2);
+                    null : string.Join(GarmeNia.Core.Model.Constants.Repetition, _stringList2);
             }
             set
             {

@@ -48,7 +48,7 @@ namespace GarmeNia.Templates.Hl726
             {
                 // Null stays null so an absent field is kept. Otherwise the instructions are
                 // joined with the Repetition separator.
-                return _stringList1 == null ? null : string.Join(Framework.Lib.Separators.Repetition, _stringList1);
+                return _stringList1 == null ? null : string.Join(GarmeNia.Core.Model.Constants.Repetition, _stringList1);
             }
             set
             {

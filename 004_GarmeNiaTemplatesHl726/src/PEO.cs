@@ -83,14 +83,14 @@ namespace GarmeNia.Templates.Hl726
 
 		/// <summary>
 		/// Exposes EventQualification_08 as one delimited string. Reading gives null when the list
-		/// is null. Otherwise it joins the items with JoinStrings.
+		/// is null. Otherwise it joins the items with HL7TypeSeparators.component.
 		/// </summary>
 		public virtual string StringList1
 		{
 			get
 			{
 				if (EventQualification_08 != null)
-					return String.Join(this.JoinStrings, EventQualification_08);
+					return String.Join(HL7TypeSeparators.component, EventQualification_08);
 
 				return null;
 			}
@@ -128,7 +128,7 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				if (EventOutcome_11 != null)
-					return String.Join(this.JoinStrings, EventOutcome_11);
+					return String.Join(HL7TypeSeparators.component, EventOutcome_11);
 
 				return null;
 			}
@@ -162,7 +162,7 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				if (EventDescriptionFromOthers_13 != null)
-					return String.Join(this.JoinStrings, EventDescriptionFromOthers_13);
+					return String.Join(HL7TypeSeparators.component, EventDescriptionFromOthers_13);
 
 				return null;
 			}
@@ -191,7 +191,7 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				if (EventDescriptionFromOriginalReporter_14 != null)
-					return String.Join(this.JoinStrings, EventDescriptionFromOriginalReporter_14);
+					return String.Join(HL7TypeSeparators.component, EventDescriptionFromOriginalReporter_14);
 
 				return null;
 			}
@@ -217,7 +217,7 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				if (EventDescriptionFromPatient_15 != null)
-					return String.Join(this.JoinStrings, EventDescriptionFromPatient_15);
+					return String.Join(HL7TypeSeparators.component, EventDescriptionFromPatient_15);
 
 				return null;
 			}
@@ -243,7 +243,7 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				if (EventDescriptionFromPractitioner_16 != null)
-					return String.Join(this.JoinStrings, EventDescriptionFromPractitioner_16);
+					return String.Join(HL7TypeSeparators.component, EventDescriptionFromPractitioner_16);
 
 				return null;
 			}
@@ -269,7 +269,7 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				if (EventDescriptionFromAutopsy_17 != null)
-					return String.Join(this.JoinStrings, EventDescriptionFromAutopsy_17);
+					return String.Join(HL7TypeSeparators.component, EventDescriptionFromAutopsy_17);
 
 				return null;
 			}

@@ -28,18 +28,18 @@ namespace GarmeNia.Templates.Hl726{[Serializable][DataContract]
 [DataMember][StringLength(0, 600)][DataElement("01244", typeof(HL7_AN))][Pos(12)]public virtual string QuantityInUseComment_12{get;set;}List<string> facilityReportCounts{get;set;}/// <summary>Number Of Product Experience Reports Filed By Facility</summary>
 /// <summary>
 /// Up to 8 repeats of numeric strings, each at most 16 characters. The string property that follows
-/// shares the same list. Its getter joins the items with a separator from a.nr and returns null
+/// shares the same list. Its getter joins the items with a separator from ResourceStrings and returns null
 /// while the list is null. Its setter splits on '^' and keeps empty items, so "3^^5" gives three
 /// entries. A null or empty string leaves the current list unchanged and never clears it.
 /// </summary>
 [DataMember][ListCount(8)][StringLength(0, 16)][DataElement("01245", typeof(HL7_N))][Pos(13)]public virtual List<string> NumberOfProductExperienceReportsFiledByFacility_13{get{return facilityReportCounts;}set{facilityReportCounts = value;}}
 /// <summary>Number Of Product Experience Reports Filed By Facility</summary>
-public virtual string StringList1{get{return facilityReportCounts != null ? string.Join(a.nr(32522), facilityReportCounts) : null;}set{if (!string.IsNullOrEmpty(value))facilityReportCounts = value.Split(new[]{'^'}).ToList();}}List<string> distributorReportCounts{get;set;}/// <summary>Number Of Product Experience Reports Filed By Distributor</summary>
+public virtual string StringList1{get{return facilityReportCounts != null ? string.Join(ResourceStrings.GetString(32522), facilityReportCounts) : null;}set{if (!string.IsNullOrEmpty(value))facilityReportCounts = value.Split(new[]{'^'}).ToList();}}List<string> distributorReportCounts{get;set;}/// <summary>Number Of Product Experience Reports Filed By Distributor</summary>
 /// <summary>
 /// This works the same way as field 13, but for distributor reports. Its join separator comes from
-/// a different a.nr key, so do not assume it matches the '^' used when splitting.
+/// a different ResourceStrings key, so do not assume it matches the '^' used when splitting.
 /// </summary>
 [DataMember][ListCount(8)][StringLength(0, 16)][DataElement("01246", typeof(HL7_N))][Pos(14)]public virtual List<string> NumberOfProductExperienceReportsFiledByDistributor_14{get{return distributorReportCounts;}set{distributorReportCounts = value;}}
 /// <summary>Number Of Product Experience Reports Filed By Distributor</summary>
-public virtual string StringList2{get{return distributorReportCounts != null ? string.Join(a.nr(32516), distributorReportCounts) : null;}set{if (!string.IsNullOrEmpty(value))distributorReportCounts = value.Split(new[]{'^'}).ToList();}}}
+public virtual string StringList2{get{return distributorReportCounts != null ? string.Join(ResourceStrings.GetString(32516), distributorReportCounts) : null;}set{if (!string.IsNullOrEmpty(value))distributorReportCounts = value.Split(new[]{'^'}).ToList();}}}
  }

@@ -40,19 +40,19 @@ namespace GarmeNia.Templates.Hl726{[Serializable][DataContract]
 /// <summary>
 /// Up to 20 code types from table 561. They pair by index with the values in field 18, but nothing
 /// here keeps the two lists the same length. The StringList1 property that follows splits on '^'
-/// when set and joins with an a.nr separator when read. An empty or null string leaves the list
+/// when set and joins with a ResourceStrings separator when read. An empty or null string leaves the list
 /// unchanged.
 /// </summary>
 [DataMember][ListCount(20)][DataElement("01971", typeof(HL7_ID_561))][Pos(17)]public virtual List<string> ProductServiceClarificationCodeType_17{get{return clarificationCodeTypes;}set{clarificationCodeTypes = value;}}
 /// <summary>Product/Service Clarification Code Type</summary>
-public virtual string StringList1{get{return clarificationCodeTypes != null ? string.Join(a.nr(32550), clarificationCodeTypes) : null;}set{if (!string.IsNullOrEmpty(value))clarificationCodeTypes = value.Split(new[]{'^'}).ToList();}}List<string> clarificationCodeValues{get;set;}/// <summary>Product/Service Clarification Code Value</summary>
+public virtual string StringList1{get{return clarificationCodeTypes != null ? string.Join(ResourceStrings.GetString(32550), clarificationCodeTypes) : null;}set{if (!string.IsNullOrEmpty(value))clarificationCodeTypes = value.Split(new[]{'^'}).ToList();}}List<string> clarificationCodeValues{get;set;}/// <summary>Product/Service Clarification Code Value</summary>
 /// <summary>
 /// Up to 20 values, each at most 40 characters. StringList2 has the same rules as StringList1: it
 /// returns null while the list is null, keeps empty items on split, and ignores empty input.
 /// </summary>
 [DataMember][ListCount(20)][StringLength(0, 40)][DataElement("01972", typeof(HL7_AN))][Pos(18)]public virtual List<string> ProductServiceClarificationCodeValue_18{get{return clarificationCodeValues;}set{clarificationCodeValues = value;}}
 /// <summary>Product/Service Clarification Code Value</summary>
-public virtual string StringList2{get{return clarificationCodeValues != null ? string.Join(a.nr(32546), clarificationCodeValues) : null;}set{if (!string.IsNullOrEmpty(value))clarificationCodeValues = value.Split(new[]{'^'}).ToList();}}List<string> processingConsiderationCodes{get;set;}/// <summary>Health Document Reference Identifier</summary>
+public virtual string StringList2{get{return clarificationCodeValues != null ? string.Join(ResourceStrings.GetString(32546), clarificationCodeValues) : null;}set{if (!string.IsNullOrEmpty(value))clarificationCodeValues = value.Split(new[]{'^'}).ToList();}}List<string> processingConsiderationCodes{get;set;}/// <summary>Health Document Reference Identifier</summary>
 /// <summary>
 /// The backing list for field 20 is declared just above this line, between fields 18 and 19. Field
 /// 19 is a plain list of composites with at most 5 repeats.
@@ -65,7 +65,7 @@ public virtual string StringList2{get{return clarificationCodeValues != null ? s
 /// </summary>
 [DataMember][ListCount(20)][DataElement("01974", typeof(HL7_ID_562))][Pos(20)]public virtual List<string> ProcessingConsiderationCode_20{get{return processingConsiderationCodes;}set{processingConsiderationCodes = value;}}
 /// <summary>Processing Consideration Code</summary>
-public virtual string StringList3{get{return processingConsiderationCodes != null ? string.Join(a.nr(32454), processingConsiderationCodes) : null;}set{if (!string.IsNullOrEmpty(value))processingConsiderationCodes = value.Split(new[]{'^'}).ToList();}}/// <summary>Restricted Disclosure Indicator</summary>
+public virtual string StringList3{get{return processingConsiderationCodes != null ? string.Join(ResourceStrings.GetString(32454), processingConsiderationCodes) : null;}set{if (!string.IsNullOrEmpty(value))processingConsiderationCodes = value.Split(new[]{'^'}).ToList();}}/// <summary>Restricted Disclosure Indicator</summary>
 /// <summary>
 /// Required. The value comes from code table 532.
 /// </summary>

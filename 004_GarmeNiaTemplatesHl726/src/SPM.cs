@@ -152,14 +152,14 @@ namespace GarmeNia.Templates.Hl726
  
 		/// <summary>
 		/// Flat string view of Specimen Description for binding or writing. Reading joins the
-		/// entries with _StringSeparator and gives null when the list is null, so an empty list
+		/// entries with HL7TypeSeparators.component and gives null when the list is null, so an empty list
 		/// reads back as an empty string.
 		/// </summary>
 		public virtual string StringList1
 		{
-			// The join uses _StringSeparator but parsing splits on '^', so a round trip only
-			// restores the same entries while that separator is '^'.
-			get { return  _specimenDescription14 != null ? string.Join(_StringSeparator, _specimenDescription14) : null; }
+			// The join uses HL7TypeSeparators.component, the '^' parsing splits on, so a round
+			// trip restores the same entries.
+			get { return  _specimenDescription14 != null ? string.Join(HL7TypeSeparators.component, _specimenDescription14) : null; }
 			// A null or empty value is ignored, so this setter can never clear the list; assign
 			// SpecimenDescription_14 = null for that. Splitting "urine^clean catch" gives two
 			// entries, "urine" and "clean catch". An entry that itself holds '^' comes back as

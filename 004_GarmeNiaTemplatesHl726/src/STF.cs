@@ -84,9 +84,9 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		public virtual string StringList1
 		{
-			// Joined with _StringSeparator but split below on '^'. The value survives a round trip
-			// only while these two match.
-			get { return  _staffType04 != null ? string.Join(_StringSeparator, _staffType04) : null; }
+			// Joined with HL7TypeSeparators.component, the '^' it is split on below, so the value
+			// survives a round trip.
+			get { return  _staffType04 != null ? string.Join(HL7TypeSeparators.component, _staffType04) : null; }
 			// Empty or null input leaves the current list untouched, so setting "" does not reset
 			// Staff Type. For example, "MD^RN" becomes the two entries "MD" and "RN".
 			set { if (!string.IsNullOrEmpty(value)) _staffType04 = value.Split('^').ToList(); }
@@ -201,7 +201,7 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		public virtual string StringList2
 		{
-			get { return  _eMailAddress15 != null ? string.Join(_StringSeparator, _eMailAddress15) : null; }
+			get { return  _eMailAddress15 != null ? string.Join(HL7TypeSeparators.component, _eMailAddress15) : null; }
 			set { if (!string.IsNullOrEmpty(value)) _eMailAddress15 = value.Split('^').ToList(); }
 		}
  

@@ -61,7 +61,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				// Returns null, not an empty string, when the list is unset; an empty list joins
 				// to an empty string.
-				return explicitTimes == null ? null : string.Join(a.nr(32462),explicitTimes);
+				return explicitTimes == null ? null : string.Join(ResourceStrings.GetString(32462),explicitTimes);
 			}
 			set
 			{

@@ -97,7 +97,7 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				// Returns null when the list is unset; an empty list joins to an empty string.
-				return editDateTimes == null ? null : string.Join(a.nr(32544),editDateTimes);
+				return editDateTimes == null ? null : string.Join(ResourceStrings.GetString(32544),editDateTimes);
 			}
 			set
 			{

@@ -70,6 +70,11 @@ namespace GarmeNia.Core.Annotations.Validation
         public char? ComponentDataElement { get; set; }
 
         /// <summary>
+        /// Gets or sets the validation level of the settings, read by model checks of SNIP levels.
+        /// </summary>
+        public ValidationLevel SNIPLevel { get; set; }
+
+        /// <summary>
         /// Gets or sets the date format that replaces the default one, or null.
         /// </summary>
         public string DateFormat { get; set; }

@@ -14,13 +14,13 @@ namespace GarmeNia.Core.Model.Edi
     public abstract class EdiItem : IEdiItem
     {
         /// <summary>
-        /// Validates this instance with the syntax set and decimal point of the settings.
+        /// Validates this instance with the syntax set, decimal point and validation level of the settings.
         /// </summary>
         /// <param name="settings">Validation settings; null validates with no syntax set and '.' as decimal point.</param>
         /// <returns>The errors found, empty when valid.</returns>
         public List<SegmentErrorContext> Validate(ValidationSettings settings)
         {
-            return settings == null ? Validate(null, '.') : Validate(settings.SyntaxSet, settings.DecimalPoint);
+            return settings == null ? Validate(null, '.') : Validate(out _, settings.SyntaxSet, settings.DecimalPoint, 0, settings.ValidationLevel);
         }
 
         /// <summary>
@@ -57,8 +57,9 @@ namespace GarmeNia.Core.Model.Edi
         /// <param name="startingPosition">Index of the parent position plus one. It must be zero if this is a master collection and "in clause" 
         /// if it is a non-master, for example ISA "in clause" is 0 and GS "in clause" is 1.According to this paramter the parent and the inner child nodes 
         /// will be identified correctly by the validator</param>
+        /// <param name="validationLevel">The level that model checks of SNIP levels read (<see cref="T:GarmeNia.Core.Annotations.Validation.ValidationContext"/>.SNIPLevel).</param>
         /// <returns></returns>
-        public List<SegmentErrorContext> Validate(out int segmentsCount, SyntaxSet syntaxSet = null, char decimalPoint = '.', int startingPosition = 0)
+        public List<SegmentErrorContext> Validate(out int segmentsCount, SyntaxSet syntaxSet = null, char decimalPoint = '.', int startingPosition = 0, ValidationLevel validationLevel = ValidationLevel.All)
         {
             var errors = new List<SegmentErrorContext>();
             // Each object instance is visited only once. Strings are left out because string
@@ -116,7 +117,7 @@ namespace GarmeNia.Core.Model.Edi
                 }
 
                 //Validate current instance
-                errors.AddRange(currentContainer.ValidateInstance(startingPosition1, inLoopPosition, loopDepth, syntaxSet, decimalPoint));
+                errors.AddRange(currentContainer.ValidateInstance(startingPosition1, inLoopPosition, loopDepth, syntaxSet, decimalPoint, validationLevel));
 
                 //Iterate withing current instance in reverse order in order to keep the property order 
                 foreach (var childContainer in currentContainer.GetChildren().Where(c => !skip.Contains(c.Instance)).Reverse())

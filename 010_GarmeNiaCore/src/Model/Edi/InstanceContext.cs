@@ -209,7 +209,7 @@ namespace GarmeNia.Core.Model.Edi
             return type.GetTypeInfo().GetSortedPosProperties();
         }
 
-        internal List<SegmentErrorContext> ValidateInstance(int segmentPos, int loopPos, int elementPos, SyntaxSet syntaxSet, char schemaDecimalSeparator)
+        internal List<SegmentErrorContext> ValidateInstance(int segmentPos, int loopPos, int elementPos, SyntaxSet syntaxSet, char schemaDecimalSeparator, ValidationLevel validationLevel)
         {
             var result = new List<SegmentErrorContext>();
 
@@ -217,7 +217,7 @@ namespace GarmeNia.Core.Model.Edi
                 return result;
 
             //schema element validation 
-            var validationContext = new ValidationContext(this, segmentPos, loopPos, elementPos, _index, syntaxSet, schemaDecimalSeparator);
+            var validationContext = new ValidationContext(this, segmentPos, loopPos, elementPos, _index, syntaxSet, schemaDecimalSeparator) { SNIPLevel = validationLevel };
             foreach (var attribute in Property.GetCustomAttributes<ValidationAttribute>().OrderBy(a => a.Priority))
                 result.AddRange(attribute.ValidateEdi(validationContext));
 

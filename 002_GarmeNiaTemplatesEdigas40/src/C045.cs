@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// Composite C045, used by BII ("Hierarchical structure information"). Its elements are not in
+	/// the source, so the class names the composite without giving its elements.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("C045")]
+	public class C045
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// Composite E080, used by NAA. Its elements are not in the source, so the class names the
+	/// composite without giving its elements.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("E080")]
+	public class E080
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// Composite E998, used by DIS. Its elements are not in the source, so the class names the
+	/// composite without giving its elements.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Composite("E998")]
+	public class E998
+	{
+	}
+}

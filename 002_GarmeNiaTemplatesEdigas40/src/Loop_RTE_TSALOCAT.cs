@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// The RTE group of ALOCAT (in Loop_19_TSALOCAT) begins at RTE, as its name says, and RTE is
+	/// required inside it. Its other members are not in the source.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Group(typeof(RTE))]
+	public class Loop_RTE_TSALOCAT
+	{
+		///<summary>
+		///Type: RTE
+		///</summary>
+		[DataMember]
+		[Required]
+		[Pos(1)]
+		public RTE RTE { get; set; }
+	}
+}

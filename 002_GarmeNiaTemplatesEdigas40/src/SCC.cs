@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Edigas40
+{
+	/// <summary>
+	/// Scheduling conditions segment (SCC), used in group 16 of ALOCAT, DELORD, DELRES, NOMINT and
+	/// NOMRES. Its elements are not in the source, so the class maps the segment tag without giving
+	/// its elements.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Segment("SCC")]
+	public class SCC
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Hipaa5010.PreErrata
+{
+	/// <summary>
+	/// Codes of data element 648 (PriceMultiplierQualifier) in this variant, as the doc comments of its elements list them.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[EdiCodes(",MA,RS,")]
+	public class X12_ID_648
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.Hipaa5010.PreErrata
+{
+	/// <summary>
+	/// Code list of data element 673 (QuantityQualifier). Its codes are not in the source.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public class X12_ID_673_7
+	{
+	}
+}

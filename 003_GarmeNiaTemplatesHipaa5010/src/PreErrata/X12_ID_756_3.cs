@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.Hipaa5010.PreErrata
+{
+	/// <summary>
+	/// Code list of data element 756 (ReportTransmissionCode). Its codes are not in the source.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public class X12_ID_756_3
+	{
+	}
+}

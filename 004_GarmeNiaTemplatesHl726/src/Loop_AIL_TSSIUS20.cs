@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+
+namespace GarmeNia.Templates.Hl726
+{
+	/// <summary>
+	/// Rule 2: TSSIUS20 has the same segments and groups as TSSIUS19 and TSSIUS18 (whose Loop_AIL_
+	/// groups, like TSSIUS17's, agree), so this loop takes the members of Loop_AIL_TSSIUS19.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Group(typeof(AIL))]
+	public class Loop_AIL_TSSIUS20
+	{
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+
+		[Required]
+		[Pos(1)]
+		[DataMember]
+		public virtual AIL AIL { get; set; }
+
+		[Pos(2)]
+		[DataMember]
+		public virtual List<NTE> NTE { get; set; }
+	}
+}

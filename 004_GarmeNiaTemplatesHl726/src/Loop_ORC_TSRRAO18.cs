@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+using GarmeNia.Core.Annotations.Validation;
+
+namespace GarmeNia.Templates.Hl726
+{
+	/// <summary>
+	/// Loop of All_1_TSRRAO18, opened by its first segment ORC as its name tells. No other message
+	/// of the unit with the same segments holds a loop of that name, so the rest of its members are
+	/// not in the source; the class holds ORC alone. (All_1_TSRRGO16 has the same shape as
+	/// All_1_TSRRAO18, but the TSRRGO16 loops belong to no message, so no message shows the same
+	/// segments.)
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Group(typeof(ORC))]
+	public class Loop_ORC_TSRRAO18
+	{
+		[XmlIgnore]
+		[IgnoreDataMember]
+		public int Id { get; set; }
+
+		[Required]
+		[Pos(1)]
+		[DataMember]
+		public virtual ORC ORC { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Hl726
+{
+	/// <summary>
+	/// Segment QID, used by TSQSXJ02. Its elements are not in the source, so the class holds none.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Segment("QID")]
+	public class QID
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Hl726
+{
+	/// <summary>
+	/// Segment UB2, used by All_1_TSADRA19, All_1_TSBARP05, TSADTA28 and TSADTA31. Its elements are
+	/// not in the source, so the class holds none.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[Segment("UB2")]
+	public class UB2
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.Script106
+{
+	/// <summary>
+	/// Code list of data element 4703. Its codes are not in the source.
+	/// </summary>
+	[DataContract]
+	[Serializable]
+	public class NCPDP_ID_4703
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Script106
+{
+	/// <summary>
+	/// Segment OBS, "Observation" (RXCHG). Its elements are not in the source, so the class holds
+	/// none.
+	/// </summary>
+	[DataContract]
+	[Serializable]
+	[Segment("OBS")]
+	public class OBS
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using GarmeNia.Core.Annotations.Edi;
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.TelcoD0
+{
+    /// <summary>
+    /// Segment AM15, "Physician Identifier" (Loop_AM07_TSD1); also in Loop_AM07_TSB1 and
+    /// Loop_AM07_TSB3. Its elements are not in the source, so the class holds none.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [Segment("AM15")]
+    public class AM15
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GarmeNia.Core.Annotations.Edi;
+
+namespace GarmeNia.Templates.Iata121
+{
+    /// <summary>
+    /// Composite C022, used by PRD and SPD. Its elements are not in the source: no file of this
+    /// unit lists them, so the class holds only its id.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [Composite("C022")]
+    public class C022
+    {
+        [XmlIgnore]
+        [IgnoreDataMember]
+        public int Id { get; set; }
+    }
+}

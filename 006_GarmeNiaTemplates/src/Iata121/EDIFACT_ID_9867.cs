@@ -1,0 +1,16 @@
+namespace GarmeNia.Templates.Iata121
+{
+	using System;
+	using System.Runtime.Serialization;
+	using GarmeNia.Core.Annotations.Edi;
+
+	/// <summary>
+	/// Code list of data element 9867. EdiCodes holds its codes in one comma-delimited string with a
+	/// leading and trailing comma, so every code is matched as ",X,".
+	/// </summary>
+	[Serializable, DataContract]
+	[EdiCodes(",N,Y,")]
+	public class EDIFACT_ID_9867
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeNia.Templates.Iata131
+{
+	/// <summary>
+	/// Code list of data element 8335. The class names the list without giving its codes, as
+	/// the source gives none that fit. Iata121's list of this number is not copied: it is
+	/// headed IFT qualifier coding, and Iata121's FQU lists movement type codes (DMV, ROE, VI,
+	/// ...) that it lacks.
+	/// </summary>
+	[Serializable, DataContract]
+    public class EDIFACT_ID_8335
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace GarmeNia.Templates.X12004010
+{
+	using System;
+	using System.Runtime.Serialization;
+
+	/// <summary>
+	/// Code list of data element 1270 (CodeListQualifierCode). Its codes are not in the source.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public class X12_ID_1270
+	{
+	}
+}
