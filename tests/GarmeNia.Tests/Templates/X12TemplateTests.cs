@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Linq;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.ErrorCodes;
 using GarmeNia.Core.Model.Edi;
+using GarmeNia.Core.Model.Edi.ErrorContexts;
 using GarmeNia.Templates.Hipaa5010;
 using GarmeNia.Templates.X12004010;
 using Xunit;
@@ -35,6 +37,27 @@ namespace GarmeNia.Tests
 
             msg.PrinterCarriageControlCode_02 = "SS";
             Assert.Empty(Codes(msg, out name));
+        }
+
+        [Fact]
+        public void Hipaa5010ClaimTotalMustEqualItsServiceLinesAtTheSnipLevelsOnly()
+        {
+            Loop_2400_837P Line(string charge) => new Loop_2400_837P { SV1_ProfessionalService = new SV1_ProfessionalService { LineItemChargeAmount_02 = charge } };
+            var claim = new Loop_2300_837P
+            {
+                CLM_ClaimInformation = new CLM_ClaimInformation_3 { TotalClaimChargeAmount_02 = "150" },
+                Loop2400 = new List<Loop_2400_837P> { Line("100.00"), Line("40") }
+            };
+            List<SegmentErrorContext> Snip(ValidationLevel level) => new Holder<Loop_2300_837P> { Segment = claim }
+                .Validate(new ValidationSettings { ValidationLevel = level }).Where(e => e.Name == "SNIP 3.10").ToList();
+
+            Assert.Empty(Snip(ValidationLevel.All));
+            var error = Assert.Single(Snip(ValidationLevel.Implementation));
+            Assert.Equal("CLM", error.LoopId);
+            Assert.Equal("CLM02", Assert.Single(error.Errors).Name);
+
+            claim.Loop2400.Add(Line("10"));
+            Assert.Empty(Snip(ValidationLevel.NonMandatory));
         }
 
         [Fact]
