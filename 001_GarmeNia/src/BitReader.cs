@@ -275,9 +275,14 @@ internal sealed class BitReader : IDisposable
         var toWrite = _bitPos != 0 ? 1 : 0;
         // Fetches only the bytes still missing, e.g. 12 bits with 3 left in the current byte needs
         // 9 more bits, so 2 bytes.
-        if (_s.Read(_buffer, toWrite, remaining / 8 + (remaining % 8 != 0 ? 1 : 0)) != remaining / 8 + (remaining % 8 != 0 ? 1 : 0))
+        var count = remaining / 8 + (remaining % 8 != 0 ? 1 : 0);
+        var filled = 0;
+        while (filled < count)
         {
-            ThrowEndOfStream();
+            var got = _s.Read(_buffer, toWrite + filled, count - filled);
+            if (got <= 0)
+                ThrowEndOfStream();
+            filled += got;
         }
     }
 
