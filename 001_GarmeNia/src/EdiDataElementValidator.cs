@@ -480,6 +480,11 @@ internal class EdiDataElementValidator
             return new DataElementErrorContext(dataElementName, context.InSegmentIndex, DataElementErrorCode.InvalidDate, context.InCompositeIndex, context.RepetitionIndex, value, message);
         }
 
+        return ValidateVariableLengthDateValue(value, context, dataElementName);
+    }
+
+    private static DataElementErrorContext ValidateVariableLengthDateValue(string value, ValidationContext context, string dataElementName)
+    {
         if (value.Length != 4 && value.Length != 6 && value.Length != 8)
             return new DataElementErrorContext(dataElementName, context.InSegmentIndex, DataElementErrorCode.InvalidDate, context.InCompositeIndex, context.RepetitionIndex, value, ResourceStrings.GetString(22932) + value + ResourceStrings.GetString(24334));
 
@@ -524,9 +529,9 @@ internal class EdiDataElementValidator
             return new DataElementErrorContext(dataElementName, context.InSegmentIndex, DataElementErrorCode.InvalidDate, context.InCompositeIndex, context.RepetitionIndex, value, message);
         }
 
-        // The date part goes through the variable-length date check, which also applies the
-        // property's length attribute to these eight characters.
-        DataElementErrorContext dateError = ValidateVariableLengthDate(value.Substring(0, 8), context, dataElementName);
+        // The date part goes through the variable-length date check without the property's
+        // length attribute, which applies to the whole value.
+        DataElementErrorContext dateError = ValidateVariableLengthDateValue(value.Substring(0, 8), context, dataElementName);
         if (dateError != null)
             return dateError;
 
@@ -534,8 +539,8 @@ internal class EdiDataElementValidator
             return null;
 
         // Whatever follows the eight date characters is validated as time with an optional offset,
-        // against the same property's length attribute.
-        return ValidateTimeWithOffset(value.Substring(8), context, dataElementName);
+        // without the property's length attribute.
+        return ValidateTimeWithOffsetValue(value.Substring(8), context, dataElementName);
     }
 
     public static DataElementErrorContext ValidateTimeWithOffset(string value, ValidationContext context, string dataElementName)
@@ -552,6 +557,11 @@ internal class EdiDataElementValidator
             return new DataElementErrorContext(dataElementName, context.InSegmentIndex, DataElementErrorCode.InvalidTime, context.InCompositeIndex, context.RepetitionIndex, value, message);
         }
 
+        return ValidateTimeWithOffsetValue(value, context, dataElementName);
+    }
+
+    private static DataElementErrorContext ValidateTimeWithOffsetValue(string value, ValidationContext context, string dataElementName)
+    {
         string displayFormat = ResourceStrings.GetString(17279);
         string format = null;
         string input = null;
