@@ -163,7 +163,7 @@ internal class EdiMessageParser
 
 		// The tag is removed from the segment text so only the continuation data is appended to
 		// the current segment; an empty rest or a lone data element separator adds nothing.
-		var data = segment.Value.Replace(segment.Tag, "");
+		var data = segment.Value.StartsWith(segment.Tag, StringComparison.Ordinal) ? segment.Value.Substring(segment.Tag.Length) : segment.Value;
 		if (string.IsNullOrEmpty(data))
 			return ediMessage;
 
