@@ -382,6 +382,10 @@ internal static class EdiSerializerExtensions
                 if (sub.HasValue)
                     list.Add(lst.SerializeList(rep, sub.Value));
 
+                // Append element separator if not last
+                if (!prop.Equals(lastProp))
+                    list.Add(rep.ToString());
+
                 continue;
             }
 
