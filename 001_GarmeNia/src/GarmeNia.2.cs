@@ -237,6 +237,7 @@ internal sealed class StateHolder<T> : IDisposable where T : struct
 	public bool Open()
 	{
 		lockProvider = PlatformFactory.CreateForPlatform(name, false);
+		lockProvider.Acquire(-1);
 		try
 		{
 			// The mapping is exactly the marshalled size of T. For example, a struct of two ints
