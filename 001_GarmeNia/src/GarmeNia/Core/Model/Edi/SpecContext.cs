@@ -80,7 +80,8 @@ namespace GarmeNia.Core.Model.Edi
                 segmentCount = 1;
 
             // An explicit stack replaces recursion. Each entry holds the parent node, the type to
-            // expand, and the property that led to it, which is null only for the root.
+            // expand, and the property that led to it, which is null for the root and for a
+            // segment's element type.
             Stack<Tuple<SpecContext, Type, PropertyInfo>> loopStack = new Stack<Tuple<SpecContext, Type, PropertyInfo>>();
             loopStack.Push(new Tuple<SpecContext, Type, PropertyInfo>(this, messageType, null));
 
@@ -95,12 +96,12 @@ namespace GarmeNia.Core.Model.Edi
                 // reached it, and its element type is pushed for expansion on a later pass. This
                 // needs Item3 to be non-null here, so the root message type must not itself be a
                 // segment.
-                if (current.Item2.IsSegment())
+                if (current.Item2.IsSegment() && current.Item3 != null)
                 {
                     SpecContext newSpecContext = current.Item1.BuildPropertyContext(current.Item3, segmentCount);
 
                     current.Item1.Children.Add(newSpecContext);
-                    loopStack.Push(new Tuple<SpecContext, Type, PropertyInfo>(newSpecContext, current.Item3.GetElementType().AsType(), current.Item3));
+                    loopStack.Push(new Tuple<SpecContext, Type, PropertyInfo>(newSpecContext, current.Item3.GetElementType().AsType(), null));
 
                     continue;
                 }
@@ -546,7 +547,7 @@ namespace GarmeNia.Core.Model.Edi
                     var p = pos.ToString().PadLeft(2, '0');
 
                     //Syn lists some element as n required if, arguably the other element has to be not used
-                    if (Properties.Sit != null)
+                    if (Properties?.Sit != null)
                     {
                         // SingleOrDefault throws if more than one existing situational rule starts
                         // with this prefix. A match is taken out and completed with this element's
