@@ -143,8 +143,7 @@ internal sealed class JsonWriter
 
             if (value is DateTime)
             {
-                // WriteName quotes the text without escaping; this relies on the formatted date
-                // having no quotes or backslashes.
+                // WriteName quotes and escapes the formatted date.
                 this.WriteName(FormatDateTime((DateTime)value));
                 return;
             }
@@ -159,6 +158,18 @@ internal sealed class JsonWriter
             {
                 // Enums are written by member name as a quoted string, not by number.
                 this.WriteName(((Enum)value).ToString());
+                return;
+            }
+
+            if (value is Guid || value is char)
+            {
+                this.WriteString(value.ToString());
+                return;
+            }
+
+            if (value is double && (double.IsNaN((double)value) || double.IsInfinity((double)value)))
+            {
+                this.WriteString(((double)value).ToString(CultureInfo.InvariantCulture));
                 return;
             }
 
@@ -321,13 +332,12 @@ internal sealed class JsonWriter
     }
 
     /// <summary>
-    /// Writes the name verbatim between quotes with no escaping; names containing quotes or
-    /// backslashes produce invalid JSON.
+    /// Writes the name between quotes, escaping characters that JSON does not allow verbatim.
     /// </summary>
     private void WriteName(string name)
     {
         this.builder.Append('"');
-        this.builder.Append(name);
+        this.WriteEscaped(name);
         this.builder.Append('"');
     }
 
