@@ -166,7 +166,8 @@ internal sealed class MetricRegistry : BaseMetricRegistry, ChangeHandler
         if (string.IsNullOrEmpty(text))
             return string.Empty;
         var hasher = new BlockCipher(0);
-        hasher.Hash(System.Text.Encoding.UTF8.GetBytes(text), 0, text.Length);
+        var bytes = System.Text.Encoding.UTF8.GetBytes(text);
+        hasher.Hash(bytes, 0, bytes.Length);
         return Convert.ToBase64String(hasher.HashBytes);
     }
 }
