@@ -116,7 +116,7 @@ internal class XmlRsaKey : FileMetadata, IXmlKeyReader, IXmlKeyWriter, IXmlKeyVe
     get
     {
       RSA key = this.RsaKey;
-      return key != null && new RsaCryptoKey(key).HasPublicKey;
+      return key != null && new RsaCryptoKey(key).HasPrivateKey;
     }
   }
 
