@@ -104,7 +104,7 @@ namespace GarmeNia.Templates.Hl726
                 // A null or empty value leaves the current list untouched, so this setter can
                 // never clear AL1-5.
                 if (!string.IsNullOrEmpty(s))
-                    this.AllergyReactionCode_05 = new List<string>((string[]) s.Split(new char[] { '^' }));
+                    this.AllergyReactionCode_05 = new List<string>((string[]) s.Split(new char[] { '~' }));
             }
         }
         /// <summary>
