@@ -102,7 +102,7 @@ namespace GarmeNia.Templates.Hl726
                 // A null or empty value leaves the current list untouched, so this setter cannot
                 // clear ARV-5.
                 if (!string.IsNullOrEmpty(s))
-                    this.SpecialAccessRestrictionInstructions_05 = new List<string>((string[]) s.Split(new char[] { '^' }));
+                    this.SpecialAccessRestrictionInstructions_05 = new List<string>((string[]) s.Split(new char[] { '~' }));
             }
         }
         /// <summary>
