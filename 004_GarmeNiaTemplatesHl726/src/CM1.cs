@@ -44,7 +44,7 @@ namespace GarmeNia.Templates.Hl726
         [DataMember]
         [Pos(3)]
         [Required()]
-        [StringLength(0, 3)]
+        [StringLength(0, 300)]
         [DataElement("01023", typeof (Core.Model.Hl7.HL7_AN))]
         public virtual string DescriptionOfStudyPhase_03{ get; set; }
     }
