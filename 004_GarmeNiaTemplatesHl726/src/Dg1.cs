@@ -20,8 +20,7 @@ namespace GarmeNia.Templates.Hl726
 		/// <summary>
 		/// Not serialized. The required fields are DG1_1, DG1_3 and DG1_6. DG1_2, DG1_4 and DG1_14
 		/// are typed ANY and break the field naming pattern, so they get no type or length check.
-		/// DG1_5 allows only 5 characters even though it is a datetime type, while DG1_19 allows
-		/// 24; a full timestamp in DG1_5 fails the length check. The fields DG1_9, DG1_18 and
+		/// DG1_5 and DG1_19 are datetime types and both allow 24 characters. The fields DG1_9, DG1_18 and
 		/// DG1_24 all share one code table.
 		/// </summary>
 		[XmlIgnore]
@@ -67,7 +66,7 @@ namespace GarmeNia.Templates.Hl726
 		/// </summary>
 		[DataMember]
 		[Pos(5)]
-		[StringLength(0, 5)]
+		[StringLength(0, 24)]
 		[DataElement("00379", typeof(Core.Model.Hl7.HL7_DTM))]
 		public virtual string DiagnosisDateTime_05 { get; set; }
 
