@@ -142,16 +142,14 @@ namespace GarmeNia.Templates.Hl726
 		{
 			get 
 			{ 
-				// Joins with the repetition separator but the setter splits on '^', so a list of
-				// two or more codes does not round-trip: reading StringList2 and writing it back
-				// yields one element holding the whole joined text. The setter splits on the
-				// literal '^', not on HL7TypeSeparators.
+				// Joins with the repetition separator, and the setter splits on the same
+				// separator, so reading StringList2 and writing it back restores the list.
 				return StringList3 == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), StringList3);
 			}
 			set
 			{
 				if (!string.IsNullOrEmpty(value))
-					StringList3 = value.Split('^').ToList();
+					StringList3 = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
 			}
 		}
 
@@ -324,18 +322,17 @@ namespace GarmeNia.Templates.Hl726
 		{
 			get 
 			{ 
-				// Joins with the repetition separator while the setter splits on '^'. With two or
-				// more services, the joined string written back becomes one element. Reading and
-				// writing back restores the list only when it holds at most one code.
+				// Joins with the repetition separator, and the setter splits on the same
+				// separator, so reading and writing back restores the list.
 				return StringList4 == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), StringList4);
 			}
 			set
 			{
 				// A null or empty value is ignored, so the earlier LocationService_03 list stays
-				// in place. A split never yields an empty list: "" is skipped, and "^" gives two
-				// empty strings.
+				// in place. A split never yields an empty list: "" is skipped, and a lone
+				// separator gives two empty strings.
 				if (!string.IsNullOrEmpty(value))
-					StringList4 = value.Split('^').ToList();
+					StringList4 = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
 			}
 		}
 
@@ -369,9 +366,8 @@ namespace GarmeNia.Templates.Hl726
 		{
 			get 
 			{ 
-				// Same separator mismatch as StringList1: joined with the repetition separator and
-				// split on '^'. Classes "I" and "O" come back as a single element when the joined
-				// string is assigned back.
+				// Same as StringList1: joined and split on the repetition separator. Classes "I"
+				// and "O" come back as two elements when the joined string is assigned back.
 				return StringList6 == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), StringList6);
 			}
 			set
@@ -379,7 +375,7 @@ namespace GarmeNia.Templates.Hl726
 				// Empty input keeps the previous ValidPatientClasses_05 list. To clear the field,
 				// assign the list property instead of this string.
 				if (!string.IsNullOrEmpty(value))
-					StringList6 = value.Split('^').ToList();
+					StringList6 = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
 			}
 		}
 
