@@ -119,7 +119,7 @@ namespace GarmeNia.Templates.Hl726
 				{
 					// Every split piece is kept, including empty ones, so the list always gets at
 					// least one entry.
-					_oceEditCode_06 = value.Split(new [] {'^'}).ToList();
+					_oceEditCode_06 = value.Split(new [] {'&'}).ToList();
 				}
 			}
 		}
@@ -179,7 +179,7 @@ namespace GarmeNia.Templates.Hl726
 				{
 					// Every split piece is kept, including empty ones, so the list always gets at
 					// least one entry.
-					_modifierEditCode_08 = value.Split(new [] {'^'}).ToList();
+					_modifierEditCode_08 = value.Split(new [] {'&'}).ToList();
 				}
 			}
 		}
