@@ -341,7 +341,7 @@ namespace GarmeNia.Templates.Hl726
 				{
 					// An empty list gives an empty string here, so an empty list and a null list
 					// read differently.
-					return string.Join("&", _ambulatoryStatus_34);
+					return string.Join("^", _ambulatoryStatus_34);
 				}
 				return null;
 			}
