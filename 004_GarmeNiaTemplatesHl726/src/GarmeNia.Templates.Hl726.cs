@@ -329,10 +329,9 @@ namespace GarmeNia.Templates.Hl726
 		{
 			get
 			{
-				// The getter joins items with the DEL character (U+007F), but the setter splits on
-				// '^', so a value read here and assigned back is not split into the same items
-				// unless it contains no DEL; keep both separators in mind before round-tripping.
-				return _VATRatesApplied_24 == null ? null : string.Join("\u007f", _VATRatesApplied_24); //DEL
+				// The getter joins items with '^', the same character the setter splits on, so a
+				// value read here and assigned back yields the same items.
+				return _VATRatesApplied_24 == null ? null : string.Join("^", _VATRatesApplied_24);
 			}
 			set
 			{
