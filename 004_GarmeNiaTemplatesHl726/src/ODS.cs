@@ -53,9 +53,9 @@ namespace GarmeNia.Templates.Hl726
             set
             {
                 // Null or empty input is ignored, and the list is kept. Otherwise the value is
-                // split on '^', so "No salt^Soft" gives two instructions.
+                // split on the Repetition separator, so each repetition gives one instruction.
                 if (!string.IsNullOrEmpty(value))
-                    _stringList1 = value.Split(new[] { '^' }).ToList();
+                    _stringList1 = value.Split(new[] { GarmeNia.Core.Model.Constants.Repetition }, StringSplitOptions.None).ToList();
             }
         }
     }
