@@ -377,7 +377,7 @@ namespace GarmeNia.Templates.Hl726
                 if (ProcessingPriority_25 == null)
 					return null;
 					
-				return String.Join("~", ProcessingPriority_25);
+				return String.Join("^", ProcessingPriority_25);
 			}
 			set
 			{
