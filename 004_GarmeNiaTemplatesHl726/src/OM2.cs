@@ -95,7 +95,7 @@ namespace GarmeNia.Templates.Hl726
 				if (string.IsNullOrEmpty(value))
 					return;
 					
-				RangeOfDecimalPrecision_03 = value.Split('^').ToList();
+				RangeOfDecimalPrecision_03 = value.Split('~').ToList();
 			}
 		}
 
