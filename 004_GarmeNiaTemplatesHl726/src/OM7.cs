@@ -101,7 +101,7 @@ namespace GarmeNia.Templates.Hl726
 			// The text is joined with '~', e.g. ["X","Y"] becomes "X~Y". A null list gives null,
 			// and an empty list gives an empty string.
 			get { return _categorySynonym_05 == null ? null : string.Join("~", _categorySynonym_05); }
-			set { if (!string.IsNullOrEmpty(value)) _categorySynonym_05 = value.Split(new[] { '^' }).ToList(); }
+			set { if (!string.IsNullOrEmpty(value)) _categorySynonym_05 = value.Split(new[] { '~' }).ToList(); }
 		}
 		///<summary>
 		///EFFECTIVE TEST SERVICE START DATE/TIME
