@@ -456,7 +456,7 @@ namespace GarmeNia.Templates.Hl726
                 // A null list reads back as null, not as an empty string, so an unset field stays
                 // distinguishable from a present but empty one.
                 if (stringList1 != null)
-                    return String.Join("\\", stringList1);
+                    return String.Join("^", stringList1);
                 return null;
             }
             // Each assignment replaces the whole list rather than appending to it.
