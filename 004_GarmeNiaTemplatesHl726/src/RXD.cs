@@ -132,7 +132,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				// A null list gives null, and an empty list gives the empty string.
 				if (DispenseNotes_09 != null)
-					return string.Join(GarmeNia.Core.Model.Constants.Repetition, DispenseNotes_09);
+					return string.Join("^", DispenseNotes_09);
 				return null;
 			}
 			set
@@ -241,7 +241,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				// A null list gives null, and an empty list gives the empty string.
 				if (SubstanceLotNumber_18 != null)
-					return string.Join(GarmeNia.Core.Model.Constants.Repetition, SubstanceLotNumber_18);
+					return string.Join("^", SubstanceLotNumber_18);
 				return null;
 			}
 			set
@@ -289,7 +289,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				// A null list gives null, and an empty list gives the empty string.
 				if (SubstanceExpirationDate_19 != null)
-					return string.Join(GarmeNia.Core.Model.Constants.Field, SubstanceExpirationDate_19);
+					return string.Join("^", SubstanceExpirationDate_19);
 				return null;
 			}
 			set

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.ErrorCodes;
 using GarmeNia.Core.Model.Edi;
@@ -47,6 +48,11 @@ namespace GarmeNia.Tests
             // An empty value leaves the list as it is.
             segment.StringList1 = "";
             Assert.Equal(new[] { "C", "D" }, segment.CommandResponseParameters_03);
+
+            // A model written to JSON and read back, as the write job takes it, keeps its list items.
+            var dispense = new RXD { SubstanceExpirationDate_19 = new List<string> { "20260101", "20270101" } };
+            dispense = JsonSerializer.Deserialize<RXD>(JsonSerializer.Serialize(dispense));
+            Assert.Equal(new[] { "20260101", "20270101" }, dispense.SubstanceExpirationDate_19);
         }
     }
 }
