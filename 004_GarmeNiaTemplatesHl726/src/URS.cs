@@ -122,7 +122,7 @@ namespace GarmeNia.Templates.Hl726
             get
             {
                 if (whatUserQualifier == null) return null;
-                return string.Join("~", whatUserQualifier);
+                return string.Join("^", whatUserQualifier);
             }
             set
             {
@@ -153,7 +153,7 @@ namespace GarmeNia.Templates.Hl726
             get
             {
                 if (otherResultsSubjectDefinition == null) return null;
-                return string.Join("~", otherResultsSubjectDefinition);
+                return string.Join("^", otherResultsSubjectDefinition);
             }
             set
             {
@@ -184,7 +184,7 @@ namespace GarmeNia.Templates.Hl726
             get
             {
                 if (whichDateTimeQualifier == null) return null;
-                return string.Join("~", whichDateTimeQualifier);
+                return string.Join("^", whichDateTimeQualifier);
             }
             set
             {
@@ -214,7 +214,7 @@ namespace GarmeNia.Templates.Hl726
             get
             {
                 if (whichDateTimeStatusQualifier == null) return null;
-                return string.Join("~", whichDateTimeStatusQualifier);
+                return string.Join("^", whichDateTimeStatusQualifier);
             }
             set
             {
@@ -244,7 +244,7 @@ namespace GarmeNia.Templates.Hl726
             get
             {
                 if (dateTimeSelectionQualifier == null) return null;
-                return string.Join("~", dateTimeSelectionQualifier);
+                return string.Join("^", dateTimeSelectionQualifier);
             }
             set
             {
