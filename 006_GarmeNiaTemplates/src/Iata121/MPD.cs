@@ -38,10 +38,10 @@ namespace GarmeNia.Templates.Iata121
 		/// </summary>
 		[DataMember]
 		[Pos(2)]
-		[ListCount(3)]
+		[ListCount(4)]
 		public virtual List<C677> C677_02
 		{
-			// ListCount(3) is the upper bound that validation enforces on this list.
+			// ListCount(4) is the upper bound that validation enforces on this list.
 			get; set;
 		}
 	}
