@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Iata131
 		///  Related place/location one identification
 		/// </summary>
         [StringLength(1, 25)]
-		[DataElement("3223", typeof(EDIFACT_N))]
+		[DataElement("3223", typeof(EDIFACT_AN))]
 		[Pos(2)]
         public virtual string RelatedPlaceLocationOneID_02 { get; set; }
 
