@@ -105,10 +105,9 @@ internal class MessageTypeLocator : ITypeResolver
     {
         var assemblyFileName = assemblyName;
 
-        // Only the exact ".Dll" casing is stripped, because the comparison is ordinal; "x.dll" or
-        // "x.DLL" keeps its extension, so the context lookup and the loaded-assembly match use the
-        // full name.
-        if (assemblyName.EndsWith(".Dll", StringComparison.Ordinal))
+        // The ".dll" extension is stripped in any casing, so the context lookup and the
+        // loaded-assembly match use the bare name.
+        if (assemblyName.EndsWith(".Dll", StringComparison.OrdinalIgnoreCase))
         {
             assemblyFileName = assemblyFileName.Remove(assemblyFileName.Length - 4);
         }
