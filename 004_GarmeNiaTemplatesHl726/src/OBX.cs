@@ -78,10 +78,9 @@ namespace GarmeNia.Templates.Hl726
             get
             {
                 // A null list gives null rather than an empty string, so an absent field stays
-                // distinguishable. For example, a list of "H" and "A" joins as "H", the Repetition
-                // separator, then "A".
+                // distinguishable. For example, a list of "H" and "A" joins as "H^A".
                 return _stringList1 == null ?
-                    null : string.Join(GarmeNia.Core.Model.Constants.Repetition, _stringList1);
+                    null : string.Join("^", _stringList1);
             }
             set
             {
@@ -116,9 +115,9 @@ namespace GarmeNia.Templates.Hl726
         {
             get
             {
-                // Null stays null. Otherwise the items are joined with the Repetition separator.
+                // Null stays null. Otherwise the items are joined with '^', as the setter splits.
                 return _stringList2 == null ?
-                    null : string.Join(GarmeNia.Core.Model.Constants.Repetition, _stringList2);
+                    null : string.Join("^", _stringList2);
             }
             set
             {
