@@ -187,7 +187,7 @@ namespace GarmeNia.Templates.Hl726
 				// A null list gives null, not an empty string. An empty list gives the empty
 				// string from string.Join.
 				if (SubstanceLotNumber_15 != null)
-					return string.Join(GarmeNia.Core.Model.Constants.Gs1, SubstanceLotNumber_15);
+					return string.Join("^", SubstanceLotNumber_15);
 				return null;
 			}
 			set
@@ -236,7 +236,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				// A null list gives null, and an empty list gives the empty string.
 				if (SubstanceExpirationDate_16 != null)
-					return string.Join(GarmeNia.Core.Model.Constants.RecordSeparator, SubstanceExpirationDate_16);
+					return string.Join("^", SubstanceExpirationDate_16);
 				return null;
 			}
 			set
