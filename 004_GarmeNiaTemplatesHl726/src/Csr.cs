@@ -127,8 +127,8 @@ namespace GarmeNia.Templates.Hl726
 			set; 
 		}
 		/// <summary>
-		/// Joins values with a space but splits on '^', so the text does not round-trip: setting
-		/// "a^b" gives two items, while reading them back gives "a b".
+		/// Joins and splits values on '^': setting "a^b" gives two items, and reading them back
+		/// gives "a^b".
 		/// </summary>
 		public virtual string StringList1 
 		{ 
@@ -136,7 +136,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				// A null list reads back as null rather than as an empty string.
 				if (StringList1Values != null)
-					return String.Join("\x20" ,StringList1Values);
+					return String.Join("^", StringList1Values);
 				return null;
 			}
 			set
