@@ -101,6 +101,7 @@ namespace GarmeNia.Templates.Edigas40
 		///Description: Unambiguous name assigned to a financial institution by the issuing authority.
 		///</summary>
 		[DataMember]
+		[Required]
 		[StringLength(1, 70)]
 		[DataElement("3432", typeof(EDIFACT_AN))]
 		[Pos(7)]

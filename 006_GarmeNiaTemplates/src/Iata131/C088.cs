@@ -89,7 +89,7 @@ namespace GarmeNia.Templates.Iata131
 		///Description: Unambiguous name assigned to a financial institution by the issuing authority.
 		///Position in file: 7
 		///</summary>
-		[DataMemberAttribute, StringLength(1, 70), DataElement("3432", typeof(EDIFACT_AN)), Pos(7)]
+		[DataMemberAttribute, Required, StringLength(1, 70), DataElement("3432", typeof(EDIFACT_AN)), Pos(7)]
 		public virtual string InstitutionName_07 {get; set;}
 		///<summary>
 		///Branch place name
@@ -102,8 +102,8 @@ namespace GarmeNia.Templates.Iata131
 		[DataMemberAttribute, StringLength(1, 70), DataElement("3436", typeof(EDIFACT_AN)), Pos(8)]
 		public virtual string InstitutionBranchPlace_08 {get; set;}
 		/// <summary>
-		/// The summary of the institution name says mandatory, yet its property has no Required
-		/// attribute, so validation driven by these attributes accepts a C088 without a name. Two
+		/// The summary of the institution name says mandatory, and its property has the Required
+		/// attribute, so validation driven by these attributes rejects a C088 without a name. Two
 		/// qualifier and agency pairs follow each identifier: positions 2 and 3 describe the
 		/// institution identification in position 1, and positions 5 and 6 describe the branch
 		/// number in position 4. Swapping their Pos values would pair each code with the wrong
