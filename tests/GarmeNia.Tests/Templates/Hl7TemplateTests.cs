@@ -37,6 +37,23 @@ namespace GarmeNia.Tests
         }
 
         [Fact]
+        public void ChoiceItemNeedsOneOfItsRequiredMembers()
+        {
+            // Each item of the OneOf block holds one member: the invoice, then its service lines.
+            var block = new List<All_1_TSEHCE21>
+            {
+                new All_1_TSEHCE21 { IVC = new IVC() },
+                new All_1_TSEHCE21 { LoopPSL = new List<Loop_PSL_TSEHCE21> { new Loop_PSL_TSEHCE21 { PSL = new PSL() } } }
+            };
+            List<string> Missing() => new TSEHCE21 { All1 = block }.Validate()
+                .Where(s => s.Codes.Contains(SegmentErrorCode.RequiredSegmentMissing)).Select(s => s.Name).ToList();
+            Assert.Equal(new[] { "MSH" }, Missing());
+
+            block.Add(new All_1_TSEHCE21());
+            Assert.Equal(new[] { "MSH", "IVC", "PSL" }, Missing());
+        }
+
+        [Fact]
         public void StringListSplitsOnTheComponentSeparatorAndJoinsTheListBack()
         {
             var segment = new ECR { StringList1 = "A^^B" };

@@ -37,7 +37,14 @@ namespace GarmeNia.Core.Annotations.Validation
             var instanceContext = validationContext.InstanceContext;
             var instance = instanceContext.Instance;
 
-            if (instance != null && !(instance is string text && text.Length == 0) && !(instance is IList list && list.Count == 0))
+            if (IsPresent(instance))
+                return errors;
+
+            // An item of a choice (OneOf) holds one of its members, so Required there asks for one.
+            var owner = instanceContext.Property.DeclaringType.GetTypeInfo();
+            var parent = instanceContext.Parent?.Instance;
+            if (owner.GetCustomAttribute<OneOfAttribute>() != null && owner.IsInstanceOfType(parent)
+                && owner.GetSortedPosProperties().Any(p => IsPresent(p.Property.GetValue(parent))))
                 return errors;
 
             var type = instanceContext.Property.GetElementType();
@@ -73,6 +80,11 @@ namespace GarmeNia.Core.Annotations.Validation
             errors.Add(errorContext);
 
             return errors;
+        }
+
+        private static bool IsPresent(object instance)
+        {
+            return instance != null && !(instance is string text && text.Length == 0) && !(instance is IList list && list.Count == 0);
         }
     }
 }
