@@ -94,17 +94,16 @@ namespace GarmeNia.Templates.Hl726
             {
                 // A null list gives null rather than an empty string. An empty list gives an empty
                 // string.
-                return this.AllergyReactionCode_05 == null ? (string) null : string.Join("~", this.AllergyReactionCode_05);
+                return this.AllergyReactionCode_05 == null ? null : string.Join("~", this.AllergyReactionCode_05);
             }
             // Replaces the whole AL1-5 list. Entries already held are not merged with the new
             // ones.
             set
             {
-                var s = value;
                 // A null or empty value leaves the current list untouched, so this setter can
                 // never clear AL1-5.
-                if (!string.IsNullOrEmpty(s))
-                    this.AllergyReactionCode_05 = new List<string>((string[]) s.Split(new char[] { '~' }));
+                if (!string.IsNullOrEmpty(value))
+                    this.AllergyReactionCode_05 = new List<string>(value.Split(new char[] { '~' }));
             }
         }
         /// <summary>

@@ -93,16 +93,15 @@ namespace GarmeNia.Templates.Hl726
             get
             {
                 // A null list gives null. An empty list gives an empty string.
-                return this.SpecialAccessRestrictionInstructions_05 == null ? (string) null : string.Join("~", this.SpecialAccessRestrictionInstructions_05);
+                return this.SpecialAccessRestrictionInstructions_05 == null ? null : string.Join("~", this.SpecialAccessRestrictionInstructions_05);
             }
             // Replaces the whole ARV-5 list rather than appending to it.
             set
             {
-                var s = value;
                 // A null or empty value leaves the current list untouched, so this setter cannot
                 // clear ARV-5.
-                if (!string.IsNullOrEmpty(s))
-                    this.SpecialAccessRestrictionInstructions_05 = new List<string>((string[]) s.Split(new char[] { '~' }));
+                if (!string.IsNullOrEmpty(value))
+                    this.SpecialAccessRestrictionInstructions_05 = new List<string>(value.Split(new char[] { '~' }));
             }
         }
         /// <summary>

@@ -8,7 +8,7 @@ using GarmeNia.Core.Annotations.Validation;
 namespace GarmeNia.Templates.Hl726
 {
 	/// <summary>
-	/// Rule 2: TSRPAI09 has the same segments and groups as TSRPAI08, so this group takes the
+	/// TSRPAI09 has the same segments and groups as TSRPAI08, so this group takes the
 	/// members of All_1_TSRPAI08. Its nested group (Loop_IN1_TSRPAI08) is that message's class,
 	/// since no file of the unit tells a TSRPAI09 one.
 	/// </summary>

@@ -8,8 +8,8 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 CWE composite, used by AIG-3, AIG-4, AIG-5, AIL-5, AIP-5, AIS-3 and 208 more. Rule 2:
-	/// its referrers' comments name the type (e.g. "AIG-3: Resource ID (CWE)"), and its components
+	/// HL7 CWE composite, used by AIG-3, AIG-4, AIG-5, AIL-5, AIP-5, AIS-3 and 208 more.
+	/// Its referrers' comments name the type (e.g. "AIG-3: Resource ID (CWE)"), and its components
 	/// are those of the unit's CWE composites (e.g. SideOfBody, DepartmentCode). Component 1 binds
 	/// a field-specific code list in most of them; here it takes the generic Hl7.HL7_AN with the
 	/// 20-character limit those composites give it where they bind none. QRD-10, REL-2 and REL-13

@@ -8,8 +8,8 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 CWE composite, used by AIG-7, AIG-10, AIG-12, AIL-8, AIL-10, AIP-8 and 10 more. Rule 2:
-	/// its referrers' comments name the type (e.g. "AIG-7: Resource Quantity Units (CWE)"), and its
+	/// HL7 CWE composite, used by AIG-7, AIG-10, AIG-12, AIL-8, AIL-10, AIP-8 and 10 more.
+	/// Its referrers' comments name the type (e.g. "AIG-7: Resource Quantity Units (CWE)"), and its
 	/// components are those of the unit's CWE composites (e.g. SideOfBody, DepartmentCode).
 	/// Component 1 binds a field-specific code list in most of them; here it takes the generic
 	/// Hl7.HL7_AN with the 20-character limit those composites give it where they bind none. Its

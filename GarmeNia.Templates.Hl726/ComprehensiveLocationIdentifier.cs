@@ -8,8 +8,8 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 EI composite, used by ADJ-1, ADJ-2, ADJ-12, ADJ-13, ARQ-1, ARQ-2 and 85 more. Rule 2:
-	/// its referrers' comments name the type (e.g. "REL-3 THIS RELATIONSHIP INSTANCE IDENTIFIER
+	/// HL7 EI composite, used by ADJ-1, ADJ-2, ADJ-12, ADJ-13, ARQ-1, ARQ-2 and 85 more.
+	/// Its referrers' comments name the type (e.g. "REL-3 THIS RELATIONSHIP INSTANCE IDENTIFIER
 	/// (EI)"), and its components are those of the core's EI composite MessageProfileIdentifier.
 	/// The comments disagree: ADJ-1, ADJ-2, ADJ-12 and ADJ-13 say (CWE), REL-3 to REL-6 say (EI).
 	/// EI is taken: EntityIdentifierPair (EIP) holds two of them as its placer and filler

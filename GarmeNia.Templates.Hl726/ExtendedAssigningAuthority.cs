@@ -9,7 +9,7 @@ namespace GarmeNia.Templates.Hl726
 
 	/// <summary>
 	/// HL7 HD composite, used by AlternateVisitID (CX.4), OperatorID (XCN.9) and PerformedByCode
-	/// (XCN.9). Rule 2: its referrers' comments name the type (e.g. PerformedByCode (XCN.9), "H
+	/// (XCN.9). Its referrers' comments name the type (e.g. PerformedByCode (XCN.9), "H
 	/// assigning authority (XCN.9) (HD)"), and its components are those of the core's HD composites
 	/// (e.g. AssigningAuthority, AssigningFacility).
 	/// </summary>

@@ -8,8 +8,8 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 XCN composite, used by ABS-5, ABS-8, ACC-7, AIP-3, ARQ-15, ARQ-19 and 47 more. Rule 2:
-	/// its referrers' comments name the type (e.g. "ACC-7: Entered By (XCN)"), and its components
+	/// HL7 XCN composite, used by ABS-5, ABS-8, ACC-7, AIP-3, ARQ-15, ARQ-19 and 47 more.
+	/// Its referrers' comments name the type (e.g. "ACC-7: Entered By (XCN)"), and its components
 	/// are those of the unit's XCN composites OperatorID and PerformedByCode.
 	/// </summary>
 	[Serializable]

@@ -8,7 +8,7 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 CX composite, used by BLG-3, CDM-11, CSR-4, CSR-5, DB1-3, MRG-1 and 22 more. Rule 2: its
+	/// HL7 CX composite, used by BLG-3, CDM-11, CSR-4, CSR-5, DB1-3, MRG-1 and 22 more. Its
 	/// referrers' comments name the type (e.g. PID-3, "[HL7_CX]"), and its components are those of
 	/// the unit's CX composite AlternateVisitID. Component 1, which AlternateVisitID names after
 	/// its own field, binds the IdentifierType code list there (the list its component 5 binds as

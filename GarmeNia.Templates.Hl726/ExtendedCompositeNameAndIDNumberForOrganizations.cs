@@ -8,8 +8,8 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 XON composite, used by ADJ-15, AFF-2, BPX-9, BTX-6, CDM-12, CER-4 and 18 more. Rule 2:
-	/// its referrers' comments name the type (e.g. "ADJ-15: Responsible Organization (XON)"), and
+	/// HL7 XON composite, used by ADJ-15, AFF-2, BPX-9, BTX-6, CDM-12, CER-4 and 18 more.
+	/// Its referrers' comments name the type (e.g. "ADJ-15: Responsible Organization (XON)"), and
 	/// its components are those of the core's XON composites SendingResponsibleOrganization and
 	/// ReceivingResponsibleOrganization.
 	/// </summary>

@@ -8,8 +8,8 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 XTN composite, used by ARQ-16, ARQ-20, CM0-10, CTD-5, LOC-6, LDP-11 and 26 more. Rule 2:
-	/// its referrers' comments name the type (e.g. "REL-10 ASSERTOR CONTACT (XTN)"), and its
+	/// HL7 XTN composite, used by ARQ-16, ARQ-20, CM0-10, CTD-5, LOC-6, LDP-11 and 26 more.
+	/// Its referrers' comments name the type (e.g. "REL-10 ASSERTOR CONTACT (XTN)"), and its
 	/// components are those of the core's XTN composite HelpDeskContactPoint.
 	/// </summary>
 	[Serializable]

@@ -8,7 +8,7 @@ using GarmeNia.Core.Annotations.Validation;
 namespace GarmeNia.Templates.Hl726
 {
 	/// <summary>
-	/// Rule 2: TSSIUS20 has the same segments and groups as TSSIUS19 and TSSIUS18 (whose Loop_AIL_
+	/// TSSIUS20 has the same segments and groups as TSSIUS19 and TSSIUS18 (whose Loop_AIL_
 	/// groups, like TSSIUS17's, agree), so this loop takes the members of Loop_AIL_TSSIUS19.
 	/// </summary>
 	[Serializable]

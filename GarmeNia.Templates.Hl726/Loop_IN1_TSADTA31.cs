@@ -8,7 +8,7 @@ using GarmeNia.Core.Annotations.Validation;
 namespace GarmeNia.Templates.Hl726
 {
 	/// <summary>
-	/// Rule 2: TSADTA31 has the same segments and groups as TSADTA28, so this loop takes the
+	/// TSADTA31 has the same segments and groups as TSADTA28, so this loop takes the
 	/// members of Loop_IN1_TSADTA28.
 	/// </summary>
 	[Serializable]

@@ -8,7 +8,7 @@ using GarmeNia.Core.Annotations.Validation;
 namespace GarmeNia.Templates.Hl726
 {
 	/// <summary>
-	/// Rule 2: TSRRII13 has the same segments and groups as TSRRII12, so this loop takes the
+	/// TSRRII13 has the same segments and groups as TSRRII12, so this loop takes the
 	/// members of Loop_PR1_TSRRII12. Its nested group (Loop_AUT_TSRRII12_2) is that message's
 	/// class, since no file of the unit tells a TSRRII13 one.
 	/// </summary>

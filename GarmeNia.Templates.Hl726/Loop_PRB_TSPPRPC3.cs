@@ -8,7 +8,7 @@ using GarmeNia.Core.Annotations.Validation;
 namespace GarmeNia.Templates.Hl726
 {
 	/// <summary>
-	/// Rule 2: TSPPRPC3 has the same segments and groups as TSPPRPC1 and TSPPRPC2 (whose Loop_PRB_
+	/// TSPPRPC3 has the same segments and groups as TSPPRPC1 and TSPPRPC2 (whose Loop_PRB_
 	/// groups agree), so this loop takes the members of Loop_PRB_TSPPRPC1. Its nested groups
 	/// (Loop_GOL_TSPPRPC1, Loop_OBX_TSPPRPC1, Loop_ORC_TSPPRPC1, Loop_PTH_TSPPRPC1,
 	/// Loop_ROL_TSPPRPC1) are that message's classes, since no file of the unit tells a TSPPRPC3

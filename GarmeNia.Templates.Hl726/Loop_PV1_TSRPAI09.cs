@@ -8,7 +8,7 @@ using GarmeNia.Core.Annotations.Validation;
 namespace GarmeNia.Templates.Hl726
 {
 	/// <summary>
-	/// Rule 2: TSRPAI09 has the same segments and groups as TSRPAI08, so this loop takes the
+	/// TSRPAI09 has the same segments and groups as TSRPAI08, so this loop takes the
 	/// members of Loop_PV1_TSRPAI08.
 	/// </summary>
 	[Serializable]

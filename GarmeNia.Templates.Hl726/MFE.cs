@@ -75,14 +75,14 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual List<string> PrimaryKeyValueType_05
 		{
-			get { return StringList10; }
-			set { StringList10 = value; }
+			get { return PrimaryKeyValueTypeList; }
+			set { PrimaryKeyValueTypeList = value; }
 		}
 
 		/// <summary>
 		/// Backing store for PrimaryKeyValueType_05 and its string form StringList1.
 		/// </summary>
-		private List<string> StringList10 { get; set; }
+		private List<string> PrimaryKeyValueTypeList { get; set; }
 
 		public virtual string StringList1
 		{
@@ -91,7 +91,7 @@ namespace GarmeNia.Templates.Hl726
 				// Join with the component separator, reversed by splitting on '^'. The two agree
 				// only while that separator is '^'. A null list reads as null, and an empty list
 				// reads as "".
-				return StringList10 == null ? null : String.Join(HL7TypeSeparators.component, StringList10);
+				return PrimaryKeyValueTypeList == null ? null : String.Join(HL7TypeSeparators.component, PrimaryKeyValueTypeList);
 			}
 			set
 			{
@@ -99,7 +99,7 @@ namespace GarmeNia.Templates.Hl726
 				// '^' keeps empty entries, so "A^^B" gives three elements with an empty string in
 				// the middle.
 				if (!string.IsNullOrEmpty(value))
-					StringList10 = value.Split('^').ToList();
+					PrimaryKeyValueTypeList = value.Split('^').ToList();
 			}
 		}
 	}

@@ -203,21 +203,21 @@ namespace GarmeNia.Templates.Hl726
 		public virtual List<string> LivingDependency_17
         {   get
             { 
-                // Returns the same list held in _list1, so changes made through this property also
+                // Returns the same list held in _livingDependency, so changes made through this property also
                 // show up in StringList1.
-                return _list1; 
+                return _livingDependency; 
             }
 			// Replaces the backing list, which also changes what StringList1 yields; a null value
 			// makes StringList1 return null.
 			set
-			{	_list1 = value; 
+			{	_livingDependency = value; 
 		    }
         }
 
 		/// <summary>
 		/// Shared backing store for LivingDependency_17 and StringList1.
 		/// </summary>
-		private List<string> _list1 {get;set;} 
+		private List<string> _livingDependency {get;set;} 
 		/// <summary>
 		/// Flat-text view of the Living Dependency repeats; it has no Pos or DataMember attribute,
 		/// so it is not a segment field.
@@ -227,14 +227,14 @@ namespace GarmeNia.Templates.Hl726
             { 
                 // Joins with HL7TypeSeparators.component, the '^' the setter splits on, so the
                 // items round-trip.
-                return (_list1 == null) ? null : string.Join(HL7TypeSeparators.component, _list1); 
+                return (_livingDependency == null) ? null : string.Join(HL7TypeSeparators.component, _livingDependency); 
             }
 			// A null or empty string is ignored and the current list is kept, so assigning ""
 			// never clears the field. For example, "A^B" becomes ["A","B"], and "A^^B" keeps an
 			// empty middle item.
 			set
 			{	if(!string.IsNullOrEmpty(value))
-		        	_list1 = value.Split('^').ToList(); 
+		        	_livingDependency = value.Split('^').ToList(); 
 		    }
         }
 		#endregion pos17
@@ -250,21 +250,21 @@ namespace GarmeNia.Templates.Hl726
 		public virtual List<string> AmbulatoryStatus_18
         {   get
             { 
-                // Returns the same list held in _list2, so changes made through this property also
+                // Returns the same list held in _ambulatoryStatus, so changes made through this property also
                 // show up in StringList2.
-                return _list2; 
+                return _ambulatoryStatus; 
             }
 			// Replaces the backing list that StringList2 reads; a null value makes StringList2
 			// return null.
 			set
-			{	_list2 = value; 
+			{	_ambulatoryStatus = value; 
 		    }
         }
 
 		/// <summary>
 		/// Shared backing store for AmbulatoryStatus_18 and StringList2.
 		/// </summary>
-		private List<string> _list2 {get;set;} 
+		private List<string> _ambulatoryStatus {get;set;} 
 		/// <summary>
 		/// Flat-text view of the Ambulatory Status repeats; it has no Pos or DataMember attribute,
 		/// so it is not a segment field.
@@ -274,13 +274,13 @@ namespace GarmeNia.Templates.Hl726
             { 
                 // Joins with HL7TypeSeparators.component, the '^' the setter splits on, so text
                 // round-trips.
-                return (_list2 == null) ? null : string.Join(HL7TypeSeparators.component, _list2); 
+                return (_ambulatoryStatus == null) ? null : string.Join(HL7TypeSeparators.component, _ambulatoryStatus); 
             }
 			// A null or empty string leaves the existing list unchanged; otherwise the text is
 			// split on '^', so "A^B" gives two entries.
 			set
 			{	if(!string.IsNullOrEmpty(value))
-		        	_list2 = value.Split('^').ToList(); 
+		        	_ambulatoryStatus = value.Split('^').ToList(); 
 		    }
         }
 		#endregion pos18

@@ -8,7 +8,7 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 CWE composite, used by OperatorID (XCN.16) and PerformedByCode (XCN.16). Rule 2: its
+	/// HL7 CWE composite, used by OperatorID (XCN.16) and PerformedByCode (XCN.16). Its
 	/// referrers' comments name the type (e.g. PerformedByCode (XCN.16), "H name context (XCN.16)
 	/// (CWE)"), and its components are those of the unit's CWE composites (e.g. SideOfBody,
 	/// DepartmentCode). Component 1 binds a field-specific code list in most of them; here it takes

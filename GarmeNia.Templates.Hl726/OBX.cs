@@ -58,17 +58,17 @@ namespace GarmeNia.Templates.Hl726
         [DataMember, Pos(8), ListCount(5), DataElement("00576", typeof(HL7_ID_78))]
         public virtual List<string> AbnormalFlags_08
         {
-            get { return _stringList1; }
+            get { return _abnormalFlags; }
             // The list is stored as given, not copied. Later changes by the caller to that list
             // also show up in StringList1.
-            set { _stringList1 = value; }
+            set { _abnormalFlags = value; }
         }
 
         /// <summary>
         /// Single backing store for both AbnormalFlags_08 and StringList1. Null means the field is
         /// absent.
         /// </summary>
-        private List<string> _stringList1;
+        private List<string> _abnormalFlags;
         /// <summary>
         /// Flat string view of OBX-8. It carries no Pos or DataMember attribute, so it is not
         /// mapped as a separate field.
@@ -79,8 +79,8 @@ namespace GarmeNia.Templates.Hl726
             {
                 // A null list gives null rather than an empty string, so an absent field stays
                 // distinguishable. For example, a list of "H" and "A" joins as "H^A".
-                return _stringList1 == null ?
-                    null : string.Join("^", _stringList1);
+                return _abnormalFlags == null ?
+                    null : string.Join("^", _abnormalFlags);
             }
             set
             {
@@ -88,7 +88,7 @@ namespace GarmeNia.Templates.Hl726
                 // cannot clear the list. Any other value replaces the list. For example, "H^A"
                 // becomes two items, "H" and "A", and a string with no '^' becomes a single item.
                 if (!string.IsNullOrEmpty(value))
-                    _stringList1 = value.Split(new[] { '^' }).ToList();
+                    _abnormalFlags = value.Split(new[] { '^' }).ToList();
             }
         }
         /// <summary>OBX-9: Probability (5)</summary>
@@ -102,29 +102,29 @@ namespace GarmeNia.Templates.Hl726
         [DataMember, Pos(10), ListCount(10), DataElement("00578", typeof(HL7_ID_80))]
         public virtual List<string> NatureOfAbnormalTest_10
         {
-            get { return _stringList2; }
-            set { _stringList2 = value; }
+            get { return _natureOfAbnormalTest; }
+            set { _natureOfAbnormalTest = value; }
         }
 
         /// <summary>
         /// Single backing store for NatureOfAbnormalTest_10 and StringList2. Null means the field
         /// is absent.
         /// </summary>
-        private List<string> _stringList2;
+        private List<string> _natureOfAbnormalTest;
         public virtual string StringList2
         {
             get
             {
                 // Null stays null. Otherwise the items are joined with '^', as the setter splits.
-                return _stringList2 == null ?
-                    null : string.Join("^", _stringList2);
+                return _natureOfAbnormalTest == null ?
+                    null : string.Join("^", _natureOfAbnormalTest);
             }
             set
             {
                 // Empty input leaves the list unchanged. Otherwise the value is split on '^', so
                 // "A^N" gives two items.
                 if (!string.IsNullOrEmpty(value))
-                    _stringList2 = value.Split(new[] { '^' }).ToList();
+                    _natureOfAbnormalTest = value.Split(new[] { '^' }).ToList();
             }
         }
         /// <summary>OBX-11: Observation Result Status</summary>

@@ -38,24 +38,24 @@ namespace GarmeNia.Templates.Hl726
         {
             // ODS-4 allows at most 2 repetitions of up to 80 characters each. The list shares its
             // backing field with StringList1.
-            get { return _stringList1; }
-            set { _stringList1 = value; }
+            get { return _textInstructions; }
+            set { _textInstructions = value; }
         }
-        private List<string> _stringList1;
+        private List<string> _textInstructions;
         public virtual string StringList1
         {
             get
             {
                 // Null stays null so an absent field is kept. Otherwise the instructions are
                 // joined with the Repetition separator.
-                return _stringList1 == null ? null : string.Join(GarmeNia.Core.Model.Constants.Repetition, _stringList1);
+                return _textInstructions == null ? null : string.Join(GarmeNia.Core.Model.Constants.Repetition, _textInstructions);
             }
             set
             {
                 // Null or empty input is ignored, and the list is kept. Otherwise the value is
                 // split on the Repetition separator, so each repetition gives one instruction.
                 if (!string.IsNullOrEmpty(value))
-                    _stringList1 = value.Split(new[] { GarmeNia.Core.Model.Constants.Repetition }, StringSplitOptions.None).ToList();
+                    _textInstructions = value.Split(new[] { GarmeNia.Core.Model.Constants.Repetition }, StringSplitOptions.None).ToList();
             }
         }
     }

@@ -427,13 +427,13 @@ namespace GarmeNia.Templates.Hl726
             {
                 // The getter hands out the backing list itself, not a copy, so edits made through
                 // this property also show up in StringList1 and the other way round.
-                return stringList1;
+                return identityReliabilityCodes;
             }
             set
             {
                 // Assigning null here makes StringList1 return null as well; an empty list gives
                 // an empty string instead.
-                stringList1 = value;
+                identityReliabilityCodes = value;
             }
         }
 
@@ -441,7 +441,7 @@ namespace GarmeNia.Templates.Hl726
         /// This single backing list serves both the typed list property IdentityReliabilityCode_32
         /// and the flat string view StringList1, so neither holds a separate copy.
         /// </summary>
-        private List<string> stringList1;
+        private List<string> identityReliabilityCodes;
         /// <summary>
         /// This is a flat string view of the same list. It has no DataMember or Pos attribute, so
         /// field position, code-table and occurrence rules are carried only by
@@ -455,8 +455,8 @@ namespace GarmeNia.Templates.Hl726
             {
                 // A null list reads back as null, not as an empty string, so an unset field stays
                 // distinguishable from a present but empty one.
-                if (stringList1 != null)
-                    return String.Join("^", stringList1);
+                if (identityReliabilityCodes != null)
+                    return String.Join("^", identityReliabilityCodes);
                 return null;
             }
             // Each assignment replaces the whole list rather than appending to it.
@@ -465,7 +465,7 @@ namespace GarmeNia.Templates.Hl726
                 // Null or empty input is ignored and leaves any existing list unchanged, so
                 // assigning an empty string cannot clear the field.
                 if (!String.IsNullOrEmpty(value))
-                    stringList1 = value
+                    identityReliabilityCodes = value
                         .Split('^')
                         .ToList();
             }

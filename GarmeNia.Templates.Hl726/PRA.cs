@@ -74,8 +74,7 @@ namespace GarmeNia.Templates.Hl726
 				{
 					// An empty list joins to an empty string, not null, so an empty list and a
 					// null list read back differently here.
-					var intValue = string.Join("^", practitionerCategories);
-					return intValue;
+					return string.Join("^", practitionerCategories);
 				}
 				return null;
 			}

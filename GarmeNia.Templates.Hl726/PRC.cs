@@ -74,8 +74,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				if (validPatientClasses != null)
 				{
-					var intValue = string.Join("^", validPatientClasses);
-					return intValue;
+					return string.Join("^", validPatientClasses);
 				}
 				return null;
 			}
@@ -129,8 +128,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				if (formulas != null)
 				{
-					var intValue = string.Join("^", formulas);
-					return intValue;
+					return string.Join("^", formulas);
 				}
 				return null;
 			}

@@ -113,8 +113,7 @@ namespace GarmeNia.Templates.Hl726
 			{
 				if (effectiveEndDates != null)
 				{
-					var intValue = string.Join("^", effectiveEndDates);
-					return intValue;
+					return string.Join("^", effectiveEndDates);
 				}
 				return null;
 			}

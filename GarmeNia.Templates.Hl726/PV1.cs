@@ -204,7 +204,7 @@ namespace GarmeNia.Templates.Hl726
                 {
 					// Joins the entries in order. For example, the entries "A1" and "B2" give
 					// "A1^B2", and a single empty entry gives "".
-					return string.Join(string.Copy("^"), ambulatoryStatus);
+					return string.Join("^", ambulatoryStatus);
                 }
 
                 return null;
@@ -348,7 +348,7 @@ namespace GarmeNia.Templates.Hl726
 				// an empty field.
 				if (contractCode != null)
                 {
-					return string.Join(string.Copy("^"), contractCode);
+					return string.Join("^", contractCode);
                 }
 
                 return null;
@@ -395,7 +395,7 @@ namespace GarmeNia.Templates.Hl726
             {
 				if (contractEffectiveDate != null)
                 {
-					return string.Join(string.Copy("^"), contractEffectiveDate);
+					return string.Join("^", contractEffectiveDate);
                 }
 
                 return null;
@@ -440,7 +440,7 @@ namespace GarmeNia.Templates.Hl726
             {
 				if (contractAmount != null)
                 {
-					return string.Join(string.Copy("^"), contractAmount);
+					return string.Join("^", contractAmount);
                 }
 
                 return null;
@@ -484,7 +484,7 @@ namespace GarmeNia.Templates.Hl726
                 {
 					// The getter gives the same shape as the other StringList properties: null
 					// when the list is unset, otherwise the entries joined with '^'.
-					return string.Join(string.Copy("^"), contractPeriod);
+					return string.Join("^", contractPeriod);
                 }
 
                 return null;

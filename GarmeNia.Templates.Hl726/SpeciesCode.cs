@@ -8,7 +8,7 @@ namespace GarmeNia.Templates.Hl726
 	using Hl7 = GarmeNia.Core.Model.Hl7;
 
 	/// <summary>
-	/// HL7 CWE composite, used by PID-35. Rule 2: its referrers' comments name the types CE, CWE,
+	/// HL7 CWE composite, used by PID-35. Its referrers' comments name the types CE, CWE,
 	/// CNE (e.g. PID-35, "[HL7_CE, HL7_CWE, HL7_CNE]"), which the unit's other fields with that
 	/// comment always hold as CWE composites, and its components are those of the unit's CWE
 	/// composites (e.g. SideOfBody, DepartmentCode). Component 1 binds a field-specific code list

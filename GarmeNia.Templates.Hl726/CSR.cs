@@ -118,10 +118,10 @@ namespace GarmeNia.Templates.Hl726
 		{ 
 			// Both this list and StringList1 read and write the same private backing list, so a
 			// change made through either one shows up in the other.
-			get { return StringList1Values; }
-			set { StringList1Values = value; }
+			get { return StudyRandomizationDatetimeList; }
+			set { StudyRandomizationDatetimeList = value; }
 		}
-		private List<string> StringList1Values 
+		private List<string> StudyRandomizationDatetimeList 
 		{ 
 			get; 
 			set; 
@@ -135,8 +135,8 @@ namespace GarmeNia.Templates.Hl726
 			get
 			{
 				// A null list reads back as null rather than as an empty string.
-				if (StringList1Values != null)
-					return String.Join("^", StringList1Values);
+				if (StudyRandomizationDatetimeList != null)
+					return String.Join("^", StudyRandomizationDatetimeList);
 				return null;
 			}
 			set
@@ -144,7 +144,7 @@ namespace GarmeNia.Templates.Hl726
 				// Null or empty input is ignored and the list keeps its old values; it is not
 				// cleared.
 				if (!String.IsNullOrEmpty(value))
-					StringList1Values = value.Split('^').ToList();
+					StudyRandomizationDatetimeList = value.Split('^').ToList();
 			}
 		}
 

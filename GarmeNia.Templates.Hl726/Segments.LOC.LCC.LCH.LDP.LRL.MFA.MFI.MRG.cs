@@ -57,15 +57,15 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(3)]
 		public virtual List<string> LocationTypeLOC_03
 		{
-			get { return StringList0; }
-			set { StringList0 = value; }
+			get { return LocationTypeList; }
+			set { LocationTypeList = value; }
 		}
 
 		/// <summary>
 		/// Backing store shared by LocationTypeLOC_03 and StringList1. Both views read and write
 		/// this one list, so changing either changes the other.
 		/// </summary>
-		private List<string> StringList0 { get; set; }
+		private List<string> LocationTypeList { get; set; }
 
 		public virtual string StringList1
 		{
@@ -75,7 +75,7 @@ namespace GarmeNia.Templates.Hl726
 				// '^'. Reading and writing back restores the same list only while the component
 				// separator is '^'. With codes "A" and "B" and that separator, the getter gives
 				// "A^B" and the setter rebuilds ["A", "B"].
-				return StringList0 == null ? null : String.Join(HL7TypeSeparators.component, StringList0);
+				return LocationTypeList == null ? null : String.Join(HL7TypeSeparators.component, LocationTypeList);
 			}
 			set
 			{
@@ -83,7 +83,7 @@ namespace GarmeNia.Templates.Hl726
 				// Assigning "" cannot empty LocationTypeLOC_03; set the list property to null or
 				// to an empty list instead.
 				if (!string.IsNullOrEmpty(value))
-					StringList0 = value.Split('^').ToList();
+					LocationTypeList = value.Split('^').ToList();
 			}
 		}
 
@@ -128,15 +128,15 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(8)]
 		public virtual List<string> LocationEquipment_08
 		{
-			get { return StringList3; }
-			set { StringList3 = value; }
+			get { return LocationEquipmentList; }
+			set { LocationEquipmentList = value; }
 		}
 
 		/// <summary>
 		/// Backing store shared by LocationEquipment_08 and StringList2. The list form and the
 		/// string form are two views of this one list.
 		/// </summary>
-		private List<string> StringList3 { get; set; }
+		private List<string> LocationEquipmentList { get; set; }
 
 		public virtual string StringList2
 		{
@@ -144,12 +144,12 @@ namespace GarmeNia.Templates.Hl726
 			{ 
 				// Joins with the repetition separator, and the setter splits on the same
 				// separator, so reading StringList2 and writing it back restores the list.
-				return StringList3 == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), StringList3);
+				return LocationEquipmentList == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), LocationEquipmentList);
 			}
 			set
 			{
 				if (!string.IsNullOrEmpty(value))
-					StringList3 = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
+					LocationEquipmentList = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
 			}
 		}
 
@@ -309,14 +309,14 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(3)]
 		public virtual List<string> LocationService_03
 		{
-			get { return StringList4; }
-			set { StringList4 = value; }
+			get { return LocationServiceList; }
+			set { LocationServiceList = value; }
 		}
 
 		/// <summary>
 		/// Backing store for LocationService_03 and its string form StringList1.
 		/// </summary>
-		private List<string> StringList4 { get; set; }
+		private List<string> LocationServiceList { get; set; }
 
 		public virtual string StringList1
 		{
@@ -324,7 +324,7 @@ namespace GarmeNia.Templates.Hl726
 			{ 
 				// Joins with the repetition separator, and the setter splits on the same
 				// separator, so reading and writing back restores the list.
-				return StringList4 == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), StringList4);
+				return LocationServiceList == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), LocationServiceList);
 			}
 			set
 			{
@@ -332,7 +332,7 @@ namespace GarmeNia.Templates.Hl726
 				// in place. A split never yields an empty list: "" is skipped, and a lone
 				// separator gives two empty strings.
 				if (!string.IsNullOrEmpty(value))
-					StringList4 = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
+					LocationServiceList = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
 			}
 		}
 
@@ -353,14 +353,14 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(5)]
 		public virtual List<string> ValidPatientClasses_05
 		{
-			get { return StringList6; }
-			set { StringList6 = value; }
+			get { return ValidPatientClassesList; }
+			set { ValidPatientClassesList = value; }
 		}
 
 		/// <summary>
 		/// Backing store for ValidPatientClasses_05 and its string form StringList2.
 		/// </summary>
-		private List<string> StringList6 { get; set; }
+		private List<string> ValidPatientClassesList { get; set; }
 
 		public virtual string StringList2
 		{
@@ -368,14 +368,14 @@ namespace GarmeNia.Templates.Hl726
 			{ 
 				// Same as StringList1: joined and split on the repetition separator. Classes "I"
 				// and "O" come back as two elements when the joined string is assigned back.
-				return StringList6 == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), StringList6);
+				return ValidPatientClassesList == null ? null : String.Join(HL7TypeSeparators.repetition.ToString(), ValidPatientClassesList);
 			}
 			set
 			{
 				// Empty input keeps the previous ValidPatientClasses_05 list. To clear the field,
 				// assign the list property instead of this string.
 				if (!string.IsNullOrEmpty(value))
-					StringList6 = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
+					ValidPatientClassesList = value.Split(new[] { HL7TypeSeparators.repetition.ToString() }, StringSplitOptions.None).ToList();
 			}
 		}
 
@@ -570,14 +570,14 @@ namespace GarmeNia.Templates.Hl726
 		[Pos(6)]
 		public virtual List<string> PrimaryKeyValueType_06
 		{
-			get { return StringList8; }
-			set { StringList8 = value; }
+			get { return PrimaryKeyValueTypeList; }
+			set { PrimaryKeyValueTypeList = value; }
 		}
 
 		/// <summary>
 		/// Backing store for PrimaryKeyValueType_06 and its string form StringList1.
 		/// </summary>
-		private List<string> StringList8 { get; set; }
+		private List<string> PrimaryKeyValueTypeList { get; set; }
 
 		public virtual string StringList1
 		{
@@ -586,14 +586,14 @@ namespace GarmeNia.Templates.Hl726
 				// Joins with the component separator, and the setter splits on the literal '^'.
 				// The two match only while that separator is '^'. A null list gives null here,
 				// while an empty list gives "".
-				return StringList8 == null ? null : String.Join(HL7TypeSeparators.component, StringList8);
+				return PrimaryKeyValueTypeList == null ? null : String.Join(HL7TypeSeparators.component, PrimaryKeyValueTypeList);
 			}
 			set
 			{
 				// Null or empty input is ignored, so PrimaryKeyValueType_06 keeps its earlier
 				// value. A value with no '^' becomes a one-element list.
 				if (!string.IsNullOrEmpty(value))
-					StringList8 = value.Split('^').ToList();
+					PrimaryKeyValueTypeList = value.Split('^').ToList();
 			}
 		}
 	}
