@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -28,7 +28,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("7009", typeof(EDIFACT_ID_7009))]
+			[Validation.DataElementAttribute("7009", typeof(EDIFACT_ID_7009))]
 			[Pos(1)]
             public string ItemDescriptionCode_01 { get; set;}
 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  80 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("7008", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("7008", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string ItemDescription_02 { get; set;}
 
@@ -52,7 +52,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("6060", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("6060", typeof(EDIFACT_AN))]
 			[Pos(3)]
             public string QUANTITY_03 { get; set;}
 
@@ -64,7 +64,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  15 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("5004", typeof(EDIFACT_N))]
+			[Validation.DataElementAttribute("5004", typeof(EDIFACT_N))]
 			[Pos(4)]
             public string MonetaryAmount_04 { get; set;}
 
@@ -76,7 +76,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("2155", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("2155", typeof(EDIFACT_AN))]
 			[Pos(5)]
             public string ChargePeriodTypeCode_05 { get; set;}
 
@@ -88,7 +88,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("5261", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("5261", typeof(EDIFACT_AN))]
 			[Pos(6)]
             public string ChargeUnitCode_06 { get; set;}
 
@@ -100,7 +100,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("6345", typeof(EDIFACT_ID_6345))]
+			[Validation.DataElementAttribute("6345", typeof(EDIFACT_ID_6345))]
 			[Pos(7)]
             public string CurrencyIdentificationCode_07 { get; set;}
 
@@ -112,7 +112,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4473", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4473", typeof(EDIFACT_AN))]
 			[Pos(8)]
             public string InformationTypeCode_08 { get; set;}
 
@@ -124,7 +124,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4440", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4440", typeof(EDIFACT_AN))]
 			[Pos(9)]
             public string FreeText_09 { get; set;}
         }

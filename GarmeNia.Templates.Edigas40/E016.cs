@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -28,7 +28,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("4497", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4497", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string INSURANCECOVERTYPECODE_01 { get; set;}
 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("7299", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("7299", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string RequirementDesignatorCode_02 { get; set;}
         }

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -28,7 +28,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("5025", typeof(EDIFACT_ID_5025))]
+			[Validation.DataElementAttribute("5025", typeof(EDIFACT_ID_5025))]
 			[Pos(1)]
             public string MonetaryAmountTypeCodeQualifier_01 { get; set;}
 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  15 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("5004", typeof(EDIFACT_N))]
+			[Validation.DataElementAttribute("5004", typeof(EDIFACT_N))]
 			[Pos(2)]
             public string MonetaryAmount_02 { get; set;}
 
@@ -52,7 +52,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("6345", typeof(EDIFACT_ID_6345))]
+			[Validation.DataElementAttribute("6345", typeof(EDIFACT_ID_6345))]
 			[Pos(3)]
             public string CurrencyIdentificationCode_03 { get; set;}
 
@@ -64,7 +64,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("6343", typeof(EDIFACT_ID_6343))]
+			[Validation.DataElementAttribute("6343", typeof(EDIFACT_ID_6343))]
 			[Pos(4)]
             public string CurrencyTypeCodeQualifier_04 { get; set;}
 
@@ -76,7 +76,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4405", typeof(EDIFACT_ID_4405))]
+			[Validation.DataElementAttribute("4405", typeof(EDIFACT_ID_4405))]
 			[Pos(5)]
             public string StatusDescriptionCode_05 { get; set;}
         }

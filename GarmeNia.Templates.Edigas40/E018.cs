@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -28,7 +28,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("5125", typeof(EDIFACT_ID_5125))]
+			[Validation.DataElementAttribute("5125", typeof(EDIFACT_ID_5125))]
 			[Pos(1)]
             public string PriceCodeQualifier_01 { get; set;}
 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  15 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("5118", typeof(EDIFACT_N))]
+			[Validation.DataElementAttribute("5118", typeof(EDIFACT_N))]
 			[Pos(2)]
             public string PriceAmount_02 { get; set;}
 
@@ -52,7 +52,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("5375", typeof(EDIFACT_ID_5375))]
+			[Validation.DataElementAttribute("5375", typeof(EDIFACT_ID_5375))]
 			[Pos(3)]
             public string PriceTypeCode_03 { get; set;}
         }

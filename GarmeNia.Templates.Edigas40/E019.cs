@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -31,7 +31,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("3036", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("3036", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string PartyName_01 { get; set;}
 
@@ -43,7 +43,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("9607", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9607", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string YESORNOINDICATORCODE_02 { get; set;}
 
@@ -55,7 +55,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("1154", typeof(EDIFACT_ID_1154))]
+			[Validation.DataElementAttribute("1154", typeof(EDIFACT_ID_1154))]
 			[Pos(3)]
             public string ReferenceIdentifier_03 { get; set;}
 
@@ -67,7 +67,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4440", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4440", typeof(EDIFACT_AN))]
 			[Pos(4)]
             public string FreeText_04 { get; set;}
 
@@ -79,7 +79,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4440", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4440", typeof(EDIFACT_AN))]
 			[Pos(5)]
             public string FreeText_05 { get; set;}
 
@@ -91,7 +91,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4440", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4440", typeof(EDIFACT_AN))]
 			[Pos(6)]
             public string FreeText_06 { get; set;}
 
@@ -103,7 +103,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4440", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4440", typeof(EDIFACT_AN))]
 			[Pos(7)]
             public string FreeText_07 { get; set;}
 
@@ -115,7 +115,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4440", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("4440", typeof(EDIFACT_AN))]
 			[Pos(8)]
             public string FreeText_08 { get; set;}
         }

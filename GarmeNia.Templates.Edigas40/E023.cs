@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -28,7 +28,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("9143", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9143", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string RelationshipDescriptionCode_01 { get; set;}
 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("3499", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("3499", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string GenderCode_02 { get; set;}
 
@@ -52,7 +52,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("9005", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9005", typeof(EDIFACT_AN))]
 			[Pos(3)]
             public string EmploymentCategoryDescriptionCode_03 { get; set;}
 
@@ -64,7 +64,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("3479", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("3479", typeof(EDIFACT_AN))]
 			[Pos(4)]
             public string MaritalStatusDescriptionCode_04 { get; set;}
 
@@ -76,7 +76,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("4405", typeof(EDIFACT_ID_4405))]
+			[Validation.DataElementAttribute("4405", typeof(EDIFACT_ID_4405))]
 			[Pos(5)]
             public string StatusDescriptionCode_05 { get; set;}
 
@@ -88,7 +88,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("9607", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9607", typeof(EDIFACT_AN))]
 			[Pos(6)]
             public string YESORNOINDICATORCODE_06 { get; set;}
         }

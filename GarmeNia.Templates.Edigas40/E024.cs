@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -29,7 +29,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("9643", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9643", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string SupportingEvidenceTypeCodeQualifier_01 { get; set;}
 
@@ -42,7 +42,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("1154", typeof(EDIFACT_ID_1154))]
+			[Validation.DataElementAttribute("1154", typeof(EDIFACT_ID_1154))]
 			[Pos(2)]
             public string ReferenceIdentifier_02 { get; set;}
 
@@ -54,7 +54,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("3153", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("3153", typeof(EDIFACT_AN))]
 			[Pos(3)]
             public string CommunicationMediumTypeCode_03 { get; set;}
         }

@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -30,7 +30,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("9641", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9641", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string ServiceBasisCodeQualifier_01 { get; set;}
 
@@ -43,7 +43,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("7135", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("7135", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string ProductIdentifier_02 { get; set;}
 
@@ -55,7 +55,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  17 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("1131", typeof(EDIFACT_ID_1131))]
+			[Validation.DataElementAttribute("1131", typeof(EDIFACT_ID_1131))]
 			[Pos(3)]
             public string CodeListIdentificationCode_03 { get; set;}
 
@@ -67,7 +67,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("2380", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("2380", typeof(EDIFACT_AN))]
 			[Pos(4)]
             public string DateOrTimeOrPeriodText_04 { get; set;}
 
@@ -79,7 +79,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("2379", typeof(EDIFACT_ID_2379))]
+			[Validation.DataElementAttribute("2379", typeof(EDIFACT_ID_2379))]
 			[Pos(5)]
             public string DateOrTimeOrPeriodFormatCode_05 { get; set;}
 
@@ -91,7 +91,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  15 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("5004", typeof(EDIFACT_N))]
+			[Validation.DataElementAttribute("5004", typeof(EDIFACT_N))]
 			[Pos(6)]
             public string MonetaryAmount_06 { get; set;}
         }

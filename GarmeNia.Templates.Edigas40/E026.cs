@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -26,7 +26,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("9445", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9445", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string AdmissionTypeDescriptionCode_01 { get; set;}
 
@@ -38,7 +38,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("9627", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9627", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string AdmissionSourceCode_02 { get; set;}
         }

@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -28,7 +28,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("9631", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9631", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string InvoiceTypeCode_01 { get; set;}
 
@@ -40,7 +40,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("2013", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("2013", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string FrequencyCode_02 { get; set;}
         }

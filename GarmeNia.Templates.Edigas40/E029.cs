@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -29,7 +29,7 @@ namespace GarmeNia.Templates.Edigas40
             ///</summary> 
 			[DataMember]
 			[Required]
-			[Ef.DataElementAttribute("7135", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("7135", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string ProductIdentifier_01 { get; set;}
 
@@ -41,7 +41,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("9623", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("9623", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string DiagnosisTypeCode_02 { get; set;}
 
@@ -53,7 +53,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  17 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("1131", typeof(EDIFACT_ID_1131))]
+			[Validation.DataElementAttribute("1131", typeof(EDIFACT_ID_1131))]
 			[Pos(3)]
             public string CodeListIdentificationCode_03 { get; set;}
         }

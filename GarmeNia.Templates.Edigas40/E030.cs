@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -28,7 +28,7 @@ namespace GarmeNia.Templates.Edigas40
         ///</summary>
         [DataMember]
         [Required]
-        [Ef.DataElementAttribute("9619", typeof(EDIFACT_AN))]
+        [Validation.DataElementAttribute("9619", typeof(EDIFACT_AN))]
         [Pos(1)]
         public string AdjustmentCategoryCode_01 { get; set; }
 
@@ -41,7 +41,7 @@ namespace GarmeNia.Templates.Edigas40
         ///</summary>
         [DataMember]
         [Required]
-        [Ef.DataElementAttribute("4465", typeof(EDIFACT_AN))]
+        [Validation.DataElementAttribute("4465", typeof(EDIFACT_AN))]
         [Pos(2)]
         public string AdjustmentReasonDescriptionCode_02 { get; set; }
 
@@ -53,7 +53,7 @@ namespace GarmeNia.Templates.Edigas40
         ///Max Length:  15
         ///</summary>
         [DataMember]
-        [Ef.DataElementAttribute("5004", typeof(EDIFACT_N))]
+        [Validation.DataElementAttribute("5004", typeof(EDIFACT_N))]
         [Pos(3)]
         public string MonetaryAmount_03 { get; set; }
     }

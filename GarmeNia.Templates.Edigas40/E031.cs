@@ -5,7 +5,7 @@ using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Annotations.Validation;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -27,7 +27,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("1225", typeof(EDIFACT_ID_1225))]
+			[Validation.DataElementAttribute("1225", typeof(EDIFACT_ID_1225))]
 			[Pos(1)]
             public string MessageFunctionCode_01 { get; set;}
 
@@ -39,7 +39,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("7191", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("7191", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string ProcessDescriptionCode_02 { get; set;}
 
@@ -51,7 +51,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("7191", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("7191", typeof(EDIFACT_AN))]
 			[Pos(3)]
             public string ProcessDescriptionCode_03 { get; set;}
         }

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -26,7 +26,7 @@ namespace GarmeNia.Templates.Edigas40
         ///Max Length:  17
         ///</summary>
         [DataMember]
-        [Ef.DataElementAttribute("3039", typeof(EDIFACT_ID_3039))]
+        [Validation.DataElementAttribute("3039", typeof(EDIFACT_ID_3039))]
         [Pos(1)]
         public string PartyIdentifier_01 { get; set; }
 
@@ -38,7 +38,7 @@ namespace GarmeNia.Templates.Edigas40
         ///Max Length:  3
         ///</summary>
         [DataMember]
-        [Ef.DataElementAttribute("3035", typeof(EDIFACT_ID_3035))]
+        [Validation.DataElementAttribute("3035", typeof(EDIFACT_ID_3035))]
         [Pos(2)]
         public string PartyFunctionCodeQualifier_02 { get; set; }
     }

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
-using Ef = GarmeNia.Core.Annotations.Validation;
+using Validation = GarmeNia.Core.Annotations.Validation;
 
 namespace GarmeNia.Templates.Edigas40
 {
@@ -26,7 +26,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  3 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("3453", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("3453", typeof(EDIFACT_AN))]
 			[Pos(1)]
             public string LANGUAGENAMECODE_01 { get; set;}
 
@@ -38,7 +38,7 @@ namespace GarmeNia.Templates.Edigas40
 			///Max Length:  35 
             ///</summary> 
 			[DataMember]
-			[Ef.DataElementAttribute("3452", typeof(EDIFACT_AN))]
+			[Validation.DataElementAttribute("3452", typeof(EDIFACT_AN))]
 			[Pos(2)]
             public string LanguageName_02 { get; set;}
         }

@@ -59,7 +59,7 @@ namespace GarmeNia.Templates.Iata121
 			get
 			{
 				// A null list reads back as null, not as an empty string.
-				return PlacelocationIdentificationList == null ? (string)null : string.Join("^", PlacelocationIdentificationList);
+				return PlacelocationIdentificationList == null ? null : string.Join("^", PlacelocationIdentificationList);
 			}
 			set
 			{

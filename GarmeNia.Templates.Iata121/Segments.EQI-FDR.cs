@@ -183,11 +183,11 @@ namespace GarmeNia.Templates.Iata121
 		[Pos(6)]
     public virtual List<string> RateTariffClass_06
     {
-        get { return _stringList1; }
-        set { _stringList1 = value; }
+        get { return _rateTariffClass_06; }
+        set { _rateTariffClass_06 = value; }
     }
 
-    private List<string> _stringList1;
+    private List<string> _rateTariffClass_06;
     /// <summary>
     /// StringList1 is the caret-joined view of RateTariffClass_06 and shares its backing list, so
     /// setting either replaces what the other returns. Example: a list of "Y", "B" reads back as
@@ -197,14 +197,14 @@ namespace GarmeNia.Templates.Iata121
     {
         // Returns null rather than an empty string when no list is set, so an absent element stays
         // absent; an empty list still joins to an empty string.
-        get { return _stringList1 != null ? string.Join(@"^", _stringList1) : null; }
+        get { return _rateTariffClass_06 != null ? string.Join(@"^", _rateTariffClass_06) : null; }
         set
         {
             // A null or empty value leaves the current list untouched rather than clearing it, so
             // the setter alone can never reset RateTariffClass_06 to null. A value with no caret
             // becomes a one-item list, and "Y^^B" yields three items with an empty middle one.
             if (!string.IsNullOrEmpty(value))
-                _stringList1 = value.Split('^').ToList();
+                _rateTariffClass_06 = value.Split('^').ToList();
         }
     }
 	}
