@@ -135,8 +135,8 @@ internal class AckBatchProcessor : AckService
                                 // The transaction's concrete type is looked up per item, so a
                                 // batch mixing transaction sets resolves each independently;
                                 // resolution failure aborts the whole batch.
-                                var tgp = await typeResolver.ResolveTypeAsync(interchangeReference, fileName.Path, fileName.Name, null).ConfigureAwait(false);
-                                var typedTransaction = MessageJsonExtensions.DeserializeMessage(jsonTransaction, tgp);
+                                var messageType = await typeResolver.ResolveTypeAsync(interchangeReference, fileName.Path, fileName.Name, null).ConfigureAwait(false);
+                                var typedTransaction = MessageJsonExtensions.DeserializeMessage(jsonTransaction, messageType);
 
                                 ackMan.Publish(typedTransaction);
                             }
@@ -259,8 +259,8 @@ internal class AckBatchProcessor : AckService
 
                                 // UNG may be null here since groups in EDIFACT are optional.
                                 var fileName = FileNameBuilder.FromEdifactJson(jsonTransaction, group.UNG, outputInvalidAck);
-                                var tgp = await typeResolver.ResolveTypeAsync(interchangeReference, fileName.Path, fileName.Name, null).ConfigureAwait(false);
-                                var typedTransaction = MessageJsonExtensions.DeserializeMessage(jsonTransaction, tgp);
+                                var messageType = await typeResolver.ResolveTypeAsync(interchangeReference, fileName.Path, fileName.Name, null).ConfigureAwait(false);
+                                var typedTransaction = MessageJsonExtensions.DeserializeMessage(jsonTransaction, messageType);
 
                                 ackMan.Publish(typedTransaction);
                             }

@@ -130,49 +130,47 @@ internal sealed class ConnectionSettings
 
         // Values containing a comma or an equals sign cannot be parsed, since splitting is done
         // without quoting.
-        var array = value.Split(',');
-        for (var j = 0; j < array.Length; j++)
+        var fields = value.Split(',');
+        for (var j = 0; j < fields.Length; j++)
         {
-            var text = array[j].Trim();
+            var field = fields[j].Trim();
             // The first field is taken as the server even when it looks like a key=value pair.
             if (j == 0)
             {
-                result.Server = text;
+                result.Server = field;
                 continue;
             }
 
-            var array2 = text.Split('=');
+            var pair = field.Split('=');
             // A pair with no '=' or with more than one '=' is rejected.
-            if (array2.Length != 2)
+            if (pair.Length != 2)
                 throw new ArgumentException(StringCrypto.DecodeString(ResourceStrings.GetString(76487), 62114));
 
-            var text2 = array2[0].ToLowerInvariant();
+            var key = pair[0].ToLowerInvariant();
 
-            if (text2 == StringCrypto.DecodeString(ResourceStrings.GetString(76552), 61856))
+            if (key == StringCrypto.DecodeString(ResourceStrings.GetString(76552), 61856))
             {
                 // Only the key is trimmed and lowercased; the value is kept as written, and a
                 // repeated key overwrites the earlier one.
-                result.Catalog = array2[1];
+                result.Catalog = pair[1];
             }
-            else if (text2 == StringCrypto.DecodeString(ResourceStrings.GetString(76764), 60830) || text2 == StringCrypto.DecodeString(ResourceStrings.GetString(75936), 63037))
+            else if (key == StringCrypto.DecodeString(ResourceStrings.GetString(76764), 60830) || key == StringCrypto.DecodeString(ResourceStrings.GetString(75936), 63037))
             {
-                result.User = array2[1];
+                result.User = pair[1];
             }
-            else if (text2 == StringCrypto.DecodeString(ResourceStrings.GetString(75961), 58206))
+            else if (key == StringCrypto.DecodeString(ResourceStrings.GetString(75961), 58206))
             {
-                result.Password = array2[1];
+                result.Password = pair[1];
             }
-            else if (text2 == StringCrypto.DecodeString(ResourceStrings.GetString(74002), 59516))
+            else if (key == StringCrypto.DecodeString(ResourceStrings.GetString(74002), 59516))
             {
-                var text3 = array2[1];
                 // Any value other than the one accepted word turns the flag off rather than
                 // failing.
-                result.Encrypt = StringCrypto.DecodeString(ResourceStrings.GetString(75287), 62380).Equals(text3, StringComparison.OrdinalIgnoreCase);
+                result.Encrypt = StringCrypto.DecodeString(ResourceStrings.GetString(75287), 62380).Equals(pair[1], StringComparison.OrdinalIgnoreCase);
             }
-            else if (text2 == StringCrypto.DecodeString(ResourceStrings.GetString(74047), 58742))
+            else if (key == StringCrypto.DecodeString(ResourceStrings.GetString(74047), 58742))
             {
-                var text4 = array2[1];
-                result.TrustCertificate = StringCrypto.DecodeString(ResourceStrings.GetString(75479), 61511).Equals(text4, StringComparison.OrdinalIgnoreCase);
+                result.TrustCertificate = StringCrypto.DecodeString(ResourceStrings.GetString(75479), 61511).Equals(pair[1], StringComparison.OrdinalIgnoreCase);
             }
         }
 
@@ -239,13 +237,13 @@ internal sealed class NamedConnection
         var connection = new NamedConnection();
         // The split is at the first comma only, so the name cannot contain a comma while the rest
         // can.
-        var num = value.IndexOf(',');
-        if (num == -1) throw new ArgumentException(StringCrypto.DecodeString(ResourceStrings.GetString(39601), 58558));
+        var commaIndex = value.IndexOf(',');
+        if (commaIndex == -1) throw new ArgumentException(StringCrypto.DecodeString(ResourceStrings.GetString(39601), 58558));
 
-        connection.Name = value.Substring(0, num).Trim();
+        connection.Name = value.Substring(0, commaIndex).Trim();
         // The remainder must itself start with a server, since ConnectionSettings.Parse treats its
         // first field that way.
-        connection.Settings = ConnectionSettings.Parse(value.Substring(num + 1));
+        connection.Settings = ConnectionSettings.Parse(value.Substring(commaIndex + 1));
         return connection;
     }
 

@@ -8,13 +8,13 @@ using System.Text;
 /// </summary>
 internal sealed class BitReader : IDisposable
 {
-    private Stream _s;
+    private Stream _stream;
     private Encoding _encoding;
     private readonly bool _leaveOpen;
     private byte[] _buffer = new byte[10];
     private int _bitPos;
 
-    public Stream BaseStream => _s;
+    public Stream BaseStream => _stream;
 
     public BitReader(Stream s) : this(s, Encoding.UTF8, false)
     {
@@ -22,7 +22,7 @@ internal sealed class BitReader : IDisposable
 
     public BitReader(Stream s, Encoding encoding, bool leaveOpen)
     {
-        _s = s ?? throw new ArgumentNullException(nameof(s));
+        _stream = s ?? throw new ArgumentNullException(nameof(s));
         _encoding = encoding ?? throw new ArgumentNullException(nameof(encoding));
         _leaveOpen = leaveOpen;
     }
@@ -31,11 +31,11 @@ internal sealed class BitReader : IDisposable
     {
         if (disposing)
         {
-            if (_s != null && !_leaveOpen)
-                _s.Close();
+            if (_stream != null && !_leaveOpen)
+                _stream.Close();
         }
 
-        _s = null!;
+        _stream = null!;
         _encoding = null!;
     }
 
@@ -91,10 +91,10 @@ internal sealed class BitReader : IDisposable
 
         // On seekable streams a length beyond the remaining data fails up front instead of
         // allocating the whole array.
-        if (_s.CanSeek && length > _s.Length - _s.Position)
+        if (_stream.CanSeek && length > _stream.Length - _stream.Position)
             ThrowEndOfStream();
 
-        if (!_s.CanSeek)
+        if (!_stream.CanSeek)
             return ReadBytesIncrementally(length);
 
         var result = new byte[length];
@@ -102,7 +102,7 @@ internal sealed class BitReader : IDisposable
         if (_bitPos == 0)
         {
             // Bulk read when already byte-aligned: read all bytes in one shot
-            _s.ReadExactly(result, 0, length);
+            _stream.ReadExactly(result, 0, length);
             return result;
         }
 
@@ -240,7 +240,7 @@ internal sealed class BitReader : IDisposable
             var left = length;
             while (left > 0)
             {
-                var read = _s.Read(chunk, 0, Math.Min(chunk.Length, left));
+                var read = _stream.Read(chunk, 0, Math.Min(chunk.Length, left));
                 if (read <= 0)
                     ThrowEndOfStream();
                 ms.Write(chunk, 0, read);
@@ -279,7 +279,7 @@ internal sealed class BitReader : IDisposable
         var filled = 0;
         while (filled < count)
         {
-            var got = _s.Read(_buffer, toWrite + filled, count - filled);
+            var got = _stream.Read(_buffer, toWrite + filled, count - filled);
             if (got <= 0)
                 ThrowEndOfStream();
             filled += got;

@@ -49,7 +49,7 @@ internal class EdiMessageParser
 		{
 		_tasks = new List<Task>();
 		_enableSplitting = enableSplitting;
-		Message = (EdiMessage)Activator.CreateInstance(messageContext.loi.AsType());
+		Message = (EdiMessage)Activator.CreateInstance(messageContext.MessageTypeInfo.AsType());
 		((EdiMessage)Message).ErrorContext = new MessageErrorContext(messageContext.Name, messageContext.ControlNumber, messageContext.Edition, messageContext.Release);
 		((EdiMessage)Message).Version = messageContext.Version;
 		_messageTags = EdiReflectionExtensions.BuildElements(Message, Message.bvb, false);

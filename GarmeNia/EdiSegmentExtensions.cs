@@ -123,34 +123,34 @@ internal static class EdiSegmentExtensions
                 throw new SegmentException(errorContext);
             }
 
-            var idx = (j >= elements.Count) ? elements.LastOrDefault() : elements[j];
-            var values = idx.IsIsaControlField()
+            var element = (j >= elements.Count) ? elements.LastOrDefault() : elements[j];
+            var values = element.IsIsaControlField()
                 ? new List<string> { value }
                 : ValueFormatter.SplitRepetitions(value, separators);
 
             int repetitionCount = 0;
-            foreach (var v in values)
+            foreach (var repetition in values)
             {
                 repetitionCount++;
 
-                if (!string.IsNullOrEmpty(v))
+                if (!string.IsNullOrEmpty(repetition))
                 {
                     try
                     {
-                        if (ReflectionHelper.GetItemTypeInfo(idx.GetProperty()).AsType() != typeof(string))
-                            FillComposite(idx.CreateInstance(), v, separators);
+                        if (ReflectionHelper.GetItemTypeInfo(element.GetProperty()).AsType() != typeof(string))
+                            FillComposite(element.CreateInstance(), repetition, separators);
                         else
-                            idx.WriteValue(ValueFormatter.Unescape(v, separators));
+                            element.WriteValue(ValueFormatter.Unescape(repetition, separators));
                     }
                     catch (DataElementException cEx)
                     {
                         var ex = new DataElementErrorContext(
-                            ReflectionHelper.GetItemTypeInfo(idx.GetProperty()).GetCustomAttribute<EdiAttribute>().Id,
+                            ReflectionHelper.GetItemTypeInfo(element.GetProperty()).GetCustomAttribute<EdiAttribute>().Id,
                             j,
                             cEx.GetErrorCode(),
                             cEx.GetErrorPosition(), 
                             repetitionCount,
-                            v,
+                            repetition,
                             cEx.Message);
 
                         var errorContext = new SegmentErrorContext(

@@ -70,7 +70,7 @@ internal static class EdiSerializerExtensions
             stringBuilder.Append(segAttr.Id);
         }
 
-        var composite = ((object)obj).SerializeProperties(null);
+        var composite = obj.SerializeProperties(null);
         if (string.IsNullOrEmpty(composite))
             throw new Exception(ResourceStrings.GetString(29371));
 
@@ -407,29 +407,29 @@ internal static class EdiSerializerExtensions
     /// repeats for deeper nesting. Any other character, or a missing separator along the way,
     /// throws.
     /// </summary>
-    private static char NextDelimiter(this Separators separatorses, char element)
+    private static char NextDelimiter(this Separators separators, char element)
     {
         // The checks are not exclusive. If two separators share a character, the last matching
         // check decides the result.
         char? elementDelimiter = null;
         //Element->SubElement
-        if (element == separatorses.DataElement)
+        if (element == separators.DataElement)
         {
-            elementDelimiter = separatorses.ComponentDataElement;
+            elementDelimiter = separators.ComponentDataElement;
             if (!elementDelimiter.HasValue)
                 throw new Exception(ResourceStrings.GetString(30122));
         }
         //SubElementLevel
-        if (element == separatorses.ComponentDataElement)
+        if (element == separators.ComponentDataElement)
         {
-            elementDelimiter = separatorses.SubComponent;
+            elementDelimiter = separators.SubComponent;
             if (!elementDelimiter.HasValue)
                 throw new Exception(ResourceStrings.GetString(27176));
         }
         //SubElement->SubElement
-        if (element == separatorses.SubComponent)
+        if (element == separators.SubComponent)
         {
-            elementDelimiter = separatorses.SubComponent;
+            elementDelimiter = separators.SubComponent;
             if (!elementDelimiter.HasValue)
                 throw new Exception(ResourceStrings.GetString(27176));
         }

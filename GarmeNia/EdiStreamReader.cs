@@ -498,7 +498,7 @@ internal class EdiStreamReader : IEdiReader
         if (stream == null)
             throw new InvalidDataException(ProxyUtilities.MissingParameter + "stream.");
 
-        var odetRead = new List<FlatMessage>();
+        var transactions = new List<FlatMessage>();
 
         string filename;
         // An empty assemblyName is passed to the resolver as an empty file name. No name is
@@ -551,10 +551,10 @@ internal class EdiStreamReader : IEdiReader
                 transaction.Result.Details.AddRange(AckErrorFormatter.ReaderErrors(error, CommunicationType.OdetteFtp21.Name));
             }
 
-            odetRead.Add(transaction);
+            transactions.Add(transaction);
         }
 
-        return odetRead;
+        return transactions;
     }
 
     public async Task<IEnumerable<NcpdpTransmission>> ReadNcpdpAsync(Stream stream

@@ -13,9 +13,9 @@ internal class ErrorEventArgs2 : EventArgs
     /// <summary>
     /// Nothing is validated here; handlers must tolerate a null message or exception.
     /// </summary>
-    public ErrorEventArgs2(string str, Exception by)
+    public ErrorEventArgs2(string text, Exception exception)
     {
-        message = str;
-        error = by;
+        message = text;
+        error = exception;
     }
 }

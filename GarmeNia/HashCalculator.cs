@@ -12,7 +12,7 @@ internal sealed class HashCalculator
             if (input == null)
                 return 0;
 
-            var hash = (uint)2166136261;
+            var hash = 2166136261;
 
             foreach (var c in input)
                 hash = (c ^ hash) * 16777619;

@@ -165,18 +165,18 @@ internal static class InterchangeExtensions
     }
 
 
-    internal static Separators GetFhsSeparators(this GarmeNia.Core.Model.Hl7.FHS na01Batch)
+    internal static Separators GetFhsSeparators(this GarmeNia.Core.Model.Hl7.FHS fhs)
     {
-        if (na01Batch == null)
-            throw new ArgumentNullException(nameof(na01Batch));
+        if (fhs == null)
+            throw new ArgumentNullException(nameof(fhs));
 
         // Parsing errors, including a short encoding string, are rethrown as InvalidDataException
         // that names FHS.
         try
         {
             var separators = ParseHl7Separators(
-                   na01Batch.FieldSeparator_01,
-                   na01Batch.FileEncodingCharacters_02);
+                   fhs.FieldSeparator_01,
+                   fhs.FileEncodingCharacters_02);
 
             return separators;
         }
@@ -187,17 +187,17 @@ internal static class InterchangeExtensions
     }
 
 
-    internal static Separators GetBhsSeparators(this GarmeNia.Core.Model.Hl7.BHS na01)
+    internal static Separators GetBhsSeparators(this GarmeNia.Core.Model.Hl7.BHS bhs)
     {
-        if (na01 == null)
-            throw new ArgumentNullException(nameof(na01));
+        if (bhs == null)
+            throw new ArgumentNullException(nameof(bhs));
 
         // Parsing errors are rethrown as InvalidDataException that names BHS.
         try
         {
             var separators = ParseHl7Separators(
-                   na01.FieldSeparator_01,
-                   na01.BatchEncodingCharacters_02);
+                   bhs.FieldSeparator_01,
+                   bhs.BatchEncodingCharacters_02);
 
             return separators;
         }

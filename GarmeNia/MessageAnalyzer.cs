@@ -92,10 +92,10 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 // 8.
                 validationSettings.MessageIndex = segmentIndex;
 
-                edi.IsValid(out var result_iv, validationSettings);
+                edi.IsValid(out var errorContext, validationSettings);
 
-                result_iv.Index = segmentIndex;
-                segmentIndex += result_iv.ValidatedSegmentsCount;
+                errorContext.Index = segmentIndex;
+                segmentIndex += errorContext.ValidatedSegmentsCount;
 
                 result.FileContext.Add(edi.FileContext);
                 if (edi.SpecContext != null)
@@ -103,7 +103,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     result.SpecContext.Add(edi.SpecContext);
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.GetString(5735), false));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(errorContext, ResourceStrings.GetString(5735), false));
                 continue;
             }
 
@@ -195,8 +195,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     }
                 }
 
-                var fas = fhs.Validate(validationSettings);
-                foreach (var container in fas)
+                var segmentErrors = fhs.Validate(validationSettings);
+                foreach (var container in segmentErrors)
                 {
                     container.SpecRef = $"{ResourceStrings.GetString(5870)}{reader.CurrentSegmentIndex}";
                     result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
@@ -221,11 +221,11 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 }
                 validationSettings.MessageIndex = reader.CurrentSegmentIndex;
 
-                edi.IsValid(out var result_iv, validationSettings);
+                edi.IsValid(out var errorContext, validationSettings);
 
                 // Errors are indexed by the message's own position from the reader, not by a
                 // counter kept here.
-                result_iv.Index = edi.ErrorContext.Index;
+                errorContext.Index = edi.ErrorContext.Index;
 
                 result.FileContext.Add(edi.FileContext);
                 if (edi.SpecContext != null)
@@ -250,7 +250,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     });
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.GetString(5154), false));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(errorContext, ResourceStrings.GetString(5154), false));
                 continue;
             }
 
@@ -281,8 +281,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     }
                 }
 
-                var bas = hsBhs.Validate(validationSettings);
-                foreach (var container in bas)
+                var segmentErrors = hsBhs.Validate(validationSettings);
+                foreach (var container in segmentErrors)
                 {
                     container.SpecRef = $"{ResourceStrings.GetString(5207)}{reader.CurrentSegmentIndex}";
                     result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
@@ -303,8 +303,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     }
                 }
 
-                var bas = bhsBts.Validate(validationSettings);
-                foreach (var container in bas)
+                var segmentErrors = bhsBts.Validate(validationSettings);
+                foreach (var container in segmentErrors)
                 {
                     container.SpecRef = $"{ResourceStrings.GetString(5269)}{reader.CurrentSegmentIndex}";
                     result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
@@ -325,8 +325,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     }
                 }
 
-                var bas = hsFts.Validate(validationSettings);
-                foreach (var container in bas)
+                var segmentErrors = hsFts.Validate(validationSettings);
+                foreach (var container in segmentErrors)
                 {
                     container.SpecRef = $"{ResourceStrings.GetString(5258)}{reader.CurrentSegmentIndex}";
                     result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5439), false));
@@ -375,8 +375,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                         result.Result.Details.Add(tstaMapped);
                     }
 
-                    var fas = message.InterchangeHeader.Validate(null);
-                    foreach (var container in fas)
+                    var segmentErrors = message.InterchangeHeader.Validate(null);
+                    foreach (var container in segmentErrors)
                     {
                         container.SpecRef = $"{ResourceStrings.GetString(1425)}{message.InterchangeHeaderIndex}";
                         result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.InterchangeHeaderIndex - 1, ResourceStrings.GetString(1099), false));
@@ -400,8 +400,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                         result.Result.Details.Add(groupTs997Mapped);
                     }
 
-                    var fas = message.GroupHeader.Validate(null);
-                    foreach (var container in fas)
+                    var segmentErrors = message.GroupHeader.Validate(null);
+                    foreach (var container in segmentErrors)
                     {
                         container.SpecRef = $"{ResourceStrings.GetString(1142)}{message.GroupHeaderIndex}";
                         result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.GetString(1099), false));
@@ -426,8 +426,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                         result.Result.Details.Add(groupTs999Mapped);
                     }
 
-                    var fas = message.GroupHeader.Validate(null);
-                    foreach (var container in fas)
+                    var segmentErrors = message.GroupHeader.Validate(null);
+                    foreach (var container in segmentErrors)
                     {
                         container.SpecRef = $"{ResourceStrings.GetString(1142)}{message.GroupHeaderIndex}";
                         result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, message.GroupHeaderIndex - 1, ResourceStrings.GetString(1099), false));
@@ -955,8 +955,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     }
                 }
 
-                var ths = th.Validate(validationSettings);
-                foreach (var container in ths)
+                var segmentErrors = th.Validate(validationSettings);
+                foreach (var container in segmentErrors)
                 {
                     container.SpecRef = $"{ResourceStrings.GetString(4992)}{reader.CurrentSegmentIndex}";
                     // NCPDP passes true for this formatting flag, where the other formats pass
@@ -984,9 +984,9 @@ internal class MessageAnalyzer : IEdiAnalyzer
                 }
                 validationSettings.MessageIndex = reader.CurrentSegmentIndex;
 
-                edi.IsValid(out var result_iv, validationSettings);
+                edi.IsValid(out var errorContext, validationSettings);
 
-                result_iv.Index = edi.ErrorContext.Index;
+                errorContext.Index = edi.ErrorContext.Index;
 
                 result.FileContext.Add(edi.FileContext);
                 if (edi.SpecContext != null)
@@ -1008,7 +1008,7 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     });
                 }
 
-                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(result_iv, ResourceStrings.GetString(5117), true));
+                result.Result.Details.AddRange(AckErrorFormatter.MessageErrors(errorContext, ResourceStrings.GetString(5117), true));
                 continue;
             }
 
@@ -1025,8 +1025,8 @@ internal class MessageAnalyzer : IEdiAnalyzer
                     }
                 }
 
-                var tts = tt.Validate(validationSettings);
-                foreach (var container in tts)
+                var segmentErrors = tt.Validate(validationSettings);
+                foreach (var container in segmentErrors)
                 {
                     container.SpecRef = $"{ResourceStrings.GetString(5115)}{reader.CurrentSegmentIndex}";
                     result.Result.Details.AddRange(AckErrorFormatter.SegmentErrors(container, reader.CurrentSegmentIndex, ResourceStrings.GetString(5046), true));

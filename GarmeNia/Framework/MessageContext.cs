@@ -55,7 +55,7 @@ namespace GarmeNia.Framework
         /// returned by the callback whose [Message] attribute has the message name as Id and,
         /// where the attribute gives a version, the message version.
         /// </summary>
-        public TypeInfo loi
+        public TypeInfo MessageTypeInfo
         {
             get
             {

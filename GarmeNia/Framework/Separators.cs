@@ -127,7 +127,7 @@ namespace GarmeNia.Framework
         /// </summary>
         /// <param name="other">The separators to compare with</param>
         /// <returns>True if segment, component, data element, escape, repetition and decimal point are equal</returns>
-        public bool bq(Separators other)
+        public bool IsSame(Separators other)
         {
             return other != null
                    && Segment == other.Segment
@@ -145,7 +145,7 @@ namespace GarmeNia.Framework
         /// <returns>True if they differ</returns>
         public bool IsDifferent(Separators other)
         {
-            return !bq(other);
+            return !IsSame(other);
         }
 
         /// <summary>

@@ -22,13 +22,12 @@ namespace GarmeNia.Framework.Writers
 			{
 				throw new ArgumentNullException(StringTable.DecodeString("谿讪谽豼谿讪谚豹谪讼", 63621));
 			}
-			Stream stream1 = stream;
-			Encoding uTF8 = encoding;
+			Encoding writerEncoding = encoding;
 			if (encoding == null)
 			{
-				uTF8 = Encoding.UTF8;
+				writerEncoding = Encoding.UTF8;
 			}
-			this.Writer = new StreamWriter(stream1, uTF8, 1024, true);
+			this.Writer = new StreamWriter(stream, writerEncoding, 1024, true);
 			string str = postfix;
 			if (postfix == null)
 			{
@@ -45,13 +44,12 @@ namespace GarmeNia.Framework.Writers
 				throw new ArgumentNullException(StringTable.DecodeString("馞谦馃豾谽谤谢谧谪难豺谿", 61675));
 			}
 			FileStream fileStream = File.Open(path, (append ? FileMode.Append : FileMode.Create), FileAccess.Write);
-			FileStream fileStream1 = fileStream;
-			Encoding uTF8 = encoding;
+			Encoding writerEncoding = encoding;
 			if (encoding == null)
 			{
-				uTF8 = Encoding.UTF8;
+				writerEncoding = Encoding.UTF8;
 			}
-			this.Writer = new StreamWriter(fileStream1, uTF8, 4096, false);
+			this.Writer = new StreamWriter(fileStream, writerEncoding, 4096, false);
 			string str = postfix;
 			if (postfix == null)
 			{

@@ -18,16 +18,15 @@ namespace GarmeNia.Framework.Writers
 
 		public override void Write(UNB interchangeHeader, Separators separators = null)
 		{
-			Separators separators1 = separators;
+			Separators separator = separators;
 			if (separators == null)
 			{
-				separators1 = base.Separators;
+				separator = base.Separators;
 			}
-			Separators separator = separators1;
 			// The previous interchange is closed before the UNA of the new one is written.
 			base.CloseGroup();
 			base.CloseInterchange();
-			if (!separator.bq(Separators.Edifact))
+			if (!separator.IsSame(Separators.Edifact))
 			{
 				this.Write(separator.ToUna());
 			}

@@ -83,7 +83,6 @@ namespace GarmeNia.Core.Model.Edi
 
             containers.Push(new InstanceContext(this));
 
-            int startingPosition1 = startingPosition;
             int inLoopPosition = 0;
             int loopDepth = 0;
 
@@ -103,7 +102,7 @@ namespace GarmeNia.Core.Model.Edi
                 }
 
                 // Positions must be updated before ValidateInstance, which reads them.
-                currentContainer.UpdatePositions(ref startingPosition1, ref inLoopPosition, ref loopDepth);
+                currentContainer.UpdatePositions(ref startingPosition, ref inLoopPosition, ref loopDepth);
 
                 //If property is splitterProperty then update loop count
                 if (splitterPropr != null
@@ -113,11 +112,11 @@ namespace GarmeNia.Core.Model.Edi
                 {
                     // Reaching this message's splitter property shifts the position by the parts
                     // count, e.g. a position of 2 with PartsCount 3 becomes 5.
-                    startingPosition1 += maxParts;
+                    startingPosition += maxParts;
                 }
 
                 //Validate current instance
-                errors.AddRange(currentContainer.ValidateInstance(startingPosition1, inLoopPosition, loopDepth, syntaxSet, decimalPoint, validationLevel));
+                errors.AddRange(currentContainer.ValidateInstance(startingPosition, inLoopPosition, loopDepth, syntaxSet, decimalPoint, validationLevel));
 
                 //Iterate withing current instance in reverse order in order to keep the property order 
                 foreach (var childContainer in currentContainer.GetChildren().Where(c => !skip.Contains(c.Instance)).Reverse())
