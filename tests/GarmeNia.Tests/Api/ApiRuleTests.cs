@@ -107,6 +107,14 @@ namespace GarmeNia.Tests
             Assert.Equal(3, details[1].Index);
         }
 
+        [Fact]
+        public void AJsonBodyThatDoesNotFitTheModelIsInvalidData()
+        {
+            var body = System.Text.Json.JsonDocument.Parse("{\"Id\": \"one\"}").RootElement;
+            var e = Assert.Throws<InvalidDataException>(() => body.DeserializeMessage(typeof(GarmeNia.Templates.Hl726.TSEHCE21)));
+            Assert.Contains("failed deserialization", e.Message);
+        }
+
         private sealed class FixedResultService : EdiService
         {
             public FixedResultService() : base(null, null, null, null, null)
