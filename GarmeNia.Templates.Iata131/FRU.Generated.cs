@@ -54,7 +54,7 @@ namespace GarmeNia.Templates.Iata131
         public virtual List<string> RulePartIdentification_03 { get; set; }
 
         /// <summary>
-        /// Flat string view of RulePartIdentification_03, joined with Sep4 on read and split on '^'
+        /// Flat string view of RulePartIdentification_03, joined with '^' on read and split on '^'
         /// on write.
         /// </summary>
         public virtual string StringList1
@@ -63,7 +63,7 @@ namespace GarmeNia.Templates.Iata131
             {
                 // A null list reads back as null, not an empty string; an empty list reads back as
                 // an empty string.
-                return RulePartIdentification_03 != null ? string.Join(Core.Model.Edi.Edifact.Constants.Sep4, RulePartIdentification_03) : null;
+                return RulePartIdentification_03 != null ? string.Join(EdiConstants.STRING_LIST_COMPONENT_DELIMITER, RulePartIdentification_03) : null;
             }
             set
             {

@@ -95,9 +95,8 @@ namespace GarmeNia.Templates.Iata131
         {
             get
             {
-                // Joins with Sep4; a null list gives null. Example: codes "A" and "B" give them
-                // with Sep4 between.
-                return ProcessingStatusCode_08 != null ? string.Join(Core.Model.Edi.Edifact.Constants.Sep4, ProcessingStatusCode_08) : null;
+                // Joins with '^'; a null list gives null. Example: codes "A" and "B" give "A^B".
+                return ProcessingStatusCode_08 != null ? string.Join(EdiConstants.STRING_LIST_COMPONENT_DELIMITER, ProcessingStatusCode_08) : null;
             }
             set
             {

@@ -82,8 +82,8 @@ namespace GarmeNia.Templates.Iata131
         {
             get
             {
-                // Null list reads back as null; the items are joined with Sep4.
-                return ProductIdentification_06 != null ? string.Join(Core.Model.Edi.Edifact.Constants.Sep4, ProductIdentification_06) : null;
+                // Null list reads back as null; the items are joined with '^'.
+                return ProductIdentification_06 != null ? string.Join(EdiConstants.STRING_LIST_COMPONENT_DELIMITER, ProductIdentification_06) : null;
             }
             set
             {

@@ -46,7 +46,7 @@ namespace GarmeNia.Templates.Iata131
             get 
             { 
                 if(FREETEXT_02 != null)
-                    return string.Join(Constants.SimpleType_271, FREETEXT_02); 
+                    return string.Join(EdiConstants.STRING_LIST_COMPONENT_DELIMITER, FREETEXT_02); 
                 return null;
             }
             set

@@ -54,7 +54,7 @@ namespace GarmeNia.Templates.Iata131
             { 
                 // A null list gives null rather than an empty string.
                 if(STATUS_02 != null)
-                    return string.Join(Constants.SimpleType_289, STATUS_02); 
+                    return string.Join(EdiConstants.STRING_LIST_COMPONENT_DELIMITER, STATUS_02); 
                 return null;
             }
             set
