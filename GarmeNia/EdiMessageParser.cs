@@ -52,7 +52,7 @@ internal class EdiMessageParser
 		Message = (EdiMessage)Activator.CreateInstance(messageContext.MessageTypeInfo.AsType());
 		((EdiMessage)Message).ErrorContext = new MessageErrorContext(messageContext.Name, messageContext.ControlNumber, messageContext.Edition, messageContext.Release);
 		((EdiMessage)Message).Version = messageContext.Version;
-		_messageTags = EdiReflectionExtensions.BuildElements(Message, Message.bvb, false);
+		_messageTags = EdiReflectionExtensions.BuildElements(Message, Message.PosPropertyProvider, false);
 		MessageTag = _messageTags.FirstOrDefault();
 		if (messageContext.Format == "udedi")
 		    {
@@ -100,7 +100,7 @@ internal class EdiMessageParser
 
 		foreach (var tag in _messageTags)
 		    {
-		    var result = tag.Resolve(segment, _segmentPosition, Message.bvb, _uniqueCheck, _repetitiveUnique);
+		    var result = tag.Resolve(segment, _segmentPosition, Message.PosPropertyProvider, _uniqueCheck, _repetitiveUnique);
 		    if (!result.Succeeded)
 				continue;
 
@@ -176,7 +176,7 @@ internal class EdiMessageParser
 		_currentTagInfo = new Segment(_currentTagInfo.Tag, _currentTagInfo.Value + data, _currentTagInfo.Qualifier, _currentTagInfo.SubQualifier, _currentTagInfo.Separators, _currentTagInfo.IsValidated, _currentTagInfo.Options);
 		// Resolve runs again on the last matched node with the grown value, always without the
 		// repetitive-unique check.
-		var result = _tag.Resolve(_currentTagInfo, _segmentPosition, Message.bvb, _uniqueCheck, false);
+		var result = _tag.Resolve(_currentTagInfo, _segmentPosition, Message.PosPropertyProvider, _uniqueCheck, false);
 		if (result.Succeeded)
 			{
 			if (result.ParseTask != null)
@@ -202,7 +202,7 @@ internal class EdiMessageParser
 		{
 		if (!tag.MatchesId(segment))
 			continue;
-		var result = tag.Resolve(segment, _segmentPosition, Message.bvb, false);
+		var result = tag.Resolve(segment, _segmentPosition, Message.PosPropertyProvider, false);
 		if (!result.Succeeded)
 			continue;
 
@@ -247,7 +247,7 @@ internal class EdiMessageParser
 	    var firstTag = _messageTags.FirstOrDefault(x => string.IsNullOrEmpty(x.GetId()));
 	    if (firstTag != null)
 		{
-		var firstResult = firstTag.Resolve(segment, _segmentPosition, Message.bvb, false);
+		var firstResult = firstTag.Resolve(segment, _segmentPosition, Message.PosPropertyProvider, false);
 		if (firstResult.Succeeded)
 		    {
 		    if (firstTag.HasName())

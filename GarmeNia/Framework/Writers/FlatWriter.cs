@@ -33,7 +33,7 @@ namespace GarmeNia.Framework.Writers
         public async Task WriteAsync(EdiMessage message)
         {
             foreach (var segment in message.FlattenSegments())
-                await _writer.WriteAsync(segment.SerializeWithEscapes(message.bvb) + _postfix).ConfigureAwait(false);
+                await _writer.WriteAsync(segment.SerializeWithEscapes(message.PosPropertyProvider) + _postfix).ConfigureAwait(false);
         }
 
         /// <summary>

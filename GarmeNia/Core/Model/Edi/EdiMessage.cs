@@ -27,7 +27,7 @@ namespace GarmeNia.Core.Model.Edi
         /// Provides the positioned properties of a type in place of their Pos order, or null.
         /// </summary>
         [JsonIgnore]
-        public Func<Type, List<PosProperty>> bvb;
+        public Func<Type, List<PosProperty>> PosPropertyProvider;
 
         /// <summary>
         /// Gets or sets the errors found while reading or validating the message.
@@ -206,7 +206,7 @@ namespace GarmeNia.Core.Model.Edi
 
         private IEnumerable<PosProperty> GetPosProperties(Type type)
         {
-            return bvb != null ? bvb(type) : type.GetTypeInfo().GetSortedPosProperties();
+            return PosPropertyProvider != null ? PosPropertyProvider(type) : type.GetTypeInfo().GetSortedPosProperties();
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace GarmeNia.Core.Model.Edi
             copy.IsPart = IsPart;
             copy.SplitPostion = SplitPostion;
             copy.PartsCount = PartsCount;
-            copy.bvb = bvb;
+            copy.PosPropertyProvider = PosPropertyProvider;
             return copy;
         }
     }
