@@ -103,14 +103,15 @@ namespace GarmeNia.Framework.Writers
         /// <param name="separators">Separators.</param>
         protected void BeginInterchange(T interchangeHeader, string controlNumber, Separators separators = null)
         {
+            CloseGroup();
+            CloseInterchange();
+
             if (separators != null)
                 Separators = separators;
 
             if (Separators == null)
                 throw new Exception("At least one instance of the Separators needs to be provided");
 
-            CloseGroup();
-            CloseInterchange();
             _interchangeControlNumber = controlNumber;
             Write(FormatSegment(interchangeHeader));
         }
@@ -214,6 +215,7 @@ namespace GarmeNia.Framework.Writers
         /// <param name="separators">Separators for the group, where the group gives its own.</param>
         public Task WriteAsync(U groupHeader, Separators separators)
         {
+            CloseGroup();
             if (separators != null)
                 Separators = separators;
 

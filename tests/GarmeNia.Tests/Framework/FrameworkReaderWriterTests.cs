@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.Edifact;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
+using GarmeNia.Core.Model.Edi.X12;
 using GarmeNia.Core.Model.Hl7;
 using GarmeNia.Core.Model.Telco;
 using GarmeNia.Framework;
@@ -123,6 +124,33 @@ namespace GarmeNia.Tests
 
             stream.Position = 0;
             Assert.Equal("UNA*|.# ~UNB|||||1~UNZ|0|1~UNA*|.# ~UNB|||||2~UNZ|0|2~", new StreamReader(stream).ReadToEnd());
+        }
+
+        [Fact]
+        public async Task X12WriterClosesTheOpenInterchangeWithItsOwnSeparators()
+        {
+            var stream = new MemoryStream();
+            var writer = new X12Writer(stream, new X12WriterSettings(Separators.X12));
+            await writer.WriteAsync(new ISA { InterchangeControlNumber_13 = "1" }, null);
+            await writer.WriteAsync(new GS { GroupControlNumber_6 = "1" }, null);
+            await writer.WriteAsync(new ISA { InterchangeControlNumber_13 = "2" }, new Separators('!', ':', '|', null, null, '.', null));
+            writer.Dispose();
+
+            stream.Position = 0;
+            Assert.Contains("GE*0*1~IEA*1*1~ISA|", new StreamReader(stream).ReadToEnd());
+        }
+
+        [Fact]
+        public async Task Hl7WriterClosesTheOpenBatchWithItsOwnSeparators()
+        {
+            var stream = new MemoryStream();
+            var writer = new Hl7Writer(stream, new Hl7WriterSettings());
+            await writer.WriteAsync(new BHS { BatchControlID_11 = "1" }, Separators.Hl7);
+            await writer.WriteAsync(new BHS { BatchControlID_11 = "2" }, new Separators('\n', '^', '#', '~', '\\', '.', '&'));
+            writer.Dispose();
+
+            stream.Position = 0;
+            Assert.Contains("BTS|0\rBHS", new StreamReader(stream).ReadToEnd());
         }
 
         [Fact]
