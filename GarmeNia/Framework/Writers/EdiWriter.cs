@@ -184,7 +184,7 @@ namespace GarmeNia.Framework.Writers
                 return;
 
             var last = segments.Last();
-            if (last is SE || last is UNT)
+            if (autoTrailer && (last is SE || last is UNT))
                 segments.Remove(last);
 
             foreach (var segment in segments)

@@ -141,6 +141,19 @@ namespace GarmeNia.Tests
         }
 
         [Fact]
+        public async Task X12WriterKeepsTheMessageTrailerWithoutAutoTrailer()
+        {
+            var stream = new MemoryStream();
+            var writer = new X12Writer(stream, new X12WriterSettings(Separators.X12));
+            var message = new TS997 { ST = new ST { TransactionSetControlNumber_02 = "7" }, SE = new SE { NumberofIncludedSegments_01 = "2", TransactionSetControlNumber_02 = "7" } };
+            await writer.WriteAsync(message, default, false);
+            writer.Dispose();
+
+            stream.Position = 0;
+            Assert.Equal("ST**7~SE*2*7~", new StreamReader(stream).ReadToEnd());
+        }
+
+        [Fact]
         public async Task Hl7WriterClosesTheOpenBatchWithItsOwnSeparators()
         {
             var stream = new MemoryStream();
