@@ -270,8 +270,8 @@ internal static class EdiSerializerExtensions
     }
 
     /// <summary>
-    /// Joins list items. Non-empty strings are escaped as they are; any other item nests one level
-    /// down.
+    /// Joins list items. Non-empty strings are escaped as they are; a null item is an empty
+    /// repetition; any other item nests one level down.
     /// </summary>
     private static string SerializeRepetitions(this IList obj, Separators separators, bool preserveWhitespace, bool isLast,
         bool positional, char elementDelimiter, bool optimized, bool obfuscate)
@@ -289,7 +289,7 @@ internal static class EdiSerializerExtensions
                     val = PadToLength(val, 'X');
                 sb.Append(SeparatorExtensions.UnescapeValue(val, separators, positional));
             }
-            else
+            else if (elem != null)
                 // Sub-Element
                 sb.Append(elem.SerializeComposite(separators, separators.NextDelimiter(elementDelimiter), preserveWhitespace, obfuscate));
 

@@ -110,7 +110,7 @@ internal static class SegmentFormatter
 
             var stringValue = value as string;
 
-            if (!string.IsNullOrEmpty(stringValue))
+            if (value == null || stringValue != null)
                 result.Append(ValueFormatter.Unescape(stringValue, separators));
             else
                 result.Append(value.GenerateSegmentData(separators, separators.ComponentDataElement, preserveWhitespace));

@@ -6,6 +6,7 @@ using GarmeNia.Core.Model.Edi;
 using GarmeNia.Core.Model.Edi.ErrorContexts;
 using GarmeNia.Templates.Hipaa5010;
 using GarmeNia.Templates.X12004010;
+using GarmeNia.Framework;
 using Xunit;
 
 namespace GarmeNia.Tests
@@ -70,6 +71,21 @@ namespace GarmeNia.Tests
 
             f02.ReferenceIdentification_05 = "12345";
             Assert.Empty(Codes(f02, out name));
+        }
+
+        // No X12 template segment holds a repeating string element, so the test declares one.
+        [Segment("REP")]
+        private class Repeating : EdiItem
+        {
+            [Pos(1)]
+            public List<string> Values_01 { get; set; }
+        }
+
+        [Fact]
+        public void X12NullOrEmptyRepetitionIsWrittenEmpty()
+        {
+            var segment = new Repeating { Values_01 = new List<string> { "A", "", null, "B" } };
+            Assert.Equal("REP*A^^^B~", segment.ToEdi(new Separators('~', ':', '*', '^', null, '.', null)));
         }
     }
 }
