@@ -105,7 +105,7 @@ internal static class ValueFormatter
         {
             return null;
         }
-        if (terminator.HasValue && !str.EndsWith(terminator.ToString(), StringComparison.Ordinal))
+        if (terminator.HasValue && str.Reverse().TakeWhile((char character) => character == terminator).Count() % 2 == 1)
         {
             str = str + separator.ToString();
         }
