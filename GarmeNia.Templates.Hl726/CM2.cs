@@ -43,7 +43,7 @@ namespace GarmeNia.Templates.Hl726
         /// </summary>
         [DataMember]
         [Pos(3)]
-        [StringLength(0, 3)]
+        [StringLength(0, 250)]
         [DataElement("01026", typeof (Core.Model.Hl7.HL7_AN))]
         public virtual string DescriptionOfTimePoint_03{ get; set; }
 

@@ -141,8 +141,7 @@ namespace GarmeNia.Templates.Hl726
 	}
 
 	/// <summary>
-	/// Vaccination response: unlike the other messages here, MSA is required and sits at Pos 2,
-	/// before SFT and UAC.
+	/// Vaccination response: MSA is required and sits at Pos 4, after SFT and UAC.
 	/// </summary>
 	[Serializable]
 	[DataContract]
@@ -159,20 +158,19 @@ namespace GarmeNia.Templates.Hl726
 		public virtual MSH MSH { get; set; }
 
 		/// <summary>
-		/// Position 2 is fixed by Pos, so moving SFT ahead of MSA changes the accepted segment
-		/// order.
+		/// The segment order is fixed by Pos, so MSA at Pos 4 comes after SFT and UAC.
 		/// </summary>
 		[DataMember]
 		[Required]
-		[Pos(2)]
+		[Pos(4)]
 		public virtual MSA MSA { get; set; }
 
 		[DataMember]
-		[Pos(3)]
+		[Pos(2)]
 		public virtual List<SFT> SFT { get; set; }
 
 		[DataMember]
-		[Pos(4)]
+		[Pos(3)]
 		public virtual UAC UAC { get; set; }
 
 		[DataMember]

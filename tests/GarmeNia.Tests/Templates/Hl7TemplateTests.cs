@@ -1,9 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Text.Json;
 using GarmeNia.Core.Annotations.Edi;
 using GarmeNia.Core.ErrorCodes;
 using GarmeNia.Core.Model.Edi;
+using GarmeNia.Framework;
 using GarmeNia.Templates.Hl726;
 using Xunit;
 
@@ -13,6 +15,9 @@ namespace GarmeNia.Tests
     {
         [Pos(1)]
         public ECR ECR { get; set; }
+
+        [Pos(2)]
+        public CM2 CM2 { get; set; }
     }
 
     public class Hl7TemplateTests
@@ -34,6 +39,24 @@ namespace GarmeNia.Tests
             segment.CommandResponse_01.NameOfCodingSystem_03 = "XYZ";
             var exception = Assert.Throws<KeyNotFoundException>(() => Errors(segment));
             Assert.Contains(exception.StackTrace.Split('\n'), line => line.Contains("ResourceStrings.GetString"));
+
+            // A free-text description (ST) longer than three characters is valid.
+            var timePoint = new CM2 { ScheduledTimePoint_02 = new AssigningAgencyOrDepartment(), DescriptionOfTimePoint_03 = "Second visit, four weeks after the first dose",
+                EventsScheduledThisTimePoint_04 = new List<AssigningAgencyOrDepartment> { new AssigningAgencyOrDepartment() } };
+            Assert.Empty(new Hl7Probe { CM2 = timePoint }.Validate().SelectMany(s => s.Errors));
+        }
+
+        [Fact]
+        public void VaccinationResponseTakesSoftwareSegmentsBetweenHeaderAndAcknowledgment()
+        {
+            // Segments as the HL7 reader hands them to the message parser, in the standard order.
+            var parser = new EdiMessageParser(new MessageContext("VXRV03", "1", "2.6", "HL7", typeof(TSVXRV03).GetTypeInfo(), null, null, null, null), true);
+            foreach (var raw in new[] { "MSH|^~\\&|A|B|C|D|20260101||VXR^V03|1|P|2.6", "SFT|Vendor|1.0", "MSA|AA|1", "QRD|20260101|R|I|Q1", "PID|||123" })
+                parser.ReadSegment(new Segment(raw.Substring(0, 3), raw, separators: Separators.Hl7));
+            var message = (TSVXRV03)parser.Message;
+            Assert.Single(message.SFT);
+            Assert.NotNull(message.MSA);
+            Assert.NotNull(message.PID);
         }
 
         [Fact]
