@@ -118,8 +118,7 @@ namespace GarmeNia.Templates.Iata131
 
   /// <summary>
   /// Pricing group composite with one repeating element. ListCount(5) allows up to five
-  /// occurrences, yet the property holds a single string, so only one value is carried per
-  /// instance.
+  /// occurrences, held as a list, with StringList1 as its flat string form.
   /// </summary>
   [Serializable]
   [CompositeAttribute("C644")]
@@ -128,7 +127,11 @@ namespace GarmeNia.Templates.Iata131
     public int Id { get; set; }  
     ///<summary>Pricing group</summary>
     [ListCount(5)][StringLength(1,35)][DataElement("5388", typeof(EDIFACT_AN))][PosAttribute(1)]
-    public virtual System.String PricingGroup_01 { get; set; } 
+    public virtual List<System.String> PricingGroup_01 { get; set; } 
+	/// <summary>
+	/// Same '^' round trip as the place list in C663: ["A","B"] maps to "A^B" and back.
+	/// </summary>
+	public virtual string StringList1 { get { return PricingGroup_01 == null ? null : String.Join("^", PricingGroup_01); } set { if (!String.IsNullOrEmpty(value)) { PricingGroup_01 = value.Split(new char[] {'^'}).ToList<string>();} } }
   }
 
   /// <summary>

@@ -63,5 +63,16 @@ namespace GarmeNia.Tests
             amount.MonetaryAmountTypeQualifier_01 = "TOTAL";
             AssertOneError(Validate(mon), "MON", "5025", DataElementErrorCode.DataElementTooLong);
         }
+
+        [Fact]
+        public void Iata121FarCarriesUpToFivePricingGroups()
+        {
+            var far = new Iata121.FAR { C644_05 = new Iata121.C644 { StringList1 = "A^B^C^D^E" } };
+            Assert.Empty(Validate(far));
+
+            far.C644_05.PricingGroup_01.Add("F");
+            AssertOneError(Validate(far), "FAR", "5388", DataElementErrorCode.TooManyRepetitions);
+            Assert.Equal(new List<string> { "A", "B" }, new Iata131.C644 { StringList1 = "A^B" }.PricingGroup_01);
+        }
     }
 }
